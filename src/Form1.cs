@@ -9,7 +9,6 @@ using System.IO.Ports;
 using System.Management;
 using System.Net.Mail;
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Drawing.Imaging;
 using CrystalDecisions.Windows.Forms;
 using System.Security;
