@@ -20,6 +20,17 @@ namespace Automobiles_e_billing_System
 {
     public partial class Form1 : Form
     {
+        System.Data.Odbc.OdbcConnection db = new System.Data.Odbc.OdbcConnection(System.Configuration.ConfigurationManager.ConnectionStrings["EBilling"].ConnectionString);
+        System.Data.Odbc.OdbcCommand rs;
+        System.Data.Odbc.OdbcTransaction ot;
+        OleDbConnection Accdb;
+        BindingSource bs = new BindingSource();
+        StatementSetParams g = new StatementSetParams();
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
 
         /// <summary>
         /// Lays out the enquiry followup, retail invoice and vehicle GRN tabs; the status,

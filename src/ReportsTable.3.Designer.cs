@@ -18,10 +18,8 @@ namespace Automobiles_e_billing_System {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PartsStockSummaryRow : global::System.Data.DataRow {
             
-            private PartsStockSummaryDataTable tablePartsStockSummary;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCategoryNull() {
