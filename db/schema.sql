@@ -419,11 +419,33 @@ CREATE TABLE TransactionPrint (
   CreatedOn    DATE
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- Insert gate for InsertPurchaseTransactions (see the procedure). It always holds exactly the
+-- one row GATE_ID=1, so the procedure's INSERT IGNORE of GATE_ID=1 never adds a row here; its
+-- BEFORE INSERT trigger still fires and writes the real row into PurchaseTransactions.
+DROP TABLE IF EXISTS PurchaseTransactionsInput;
+CREATE TABLE PurchaseTransactionsInput (
+  GATE_ID      TINYINT NOT NULL PRIMARY KEY,
+  PURDATE      DATE,
+  DCNO         VARCHAR(200),
+  MODEL        VARCHAR(200),
+  TYPEOFVEH    VARCHAR(50),
+  COLOUROFVEH  VARCHAR(50),
+  PRICE        DECIMAL(18,2),
+  QTY          INT,
+  AMOUNT       DECIMAL(18,2),
+  MOP          VARCHAR(20),
+  TRANSTYPE    VARCHAR(20),
+  TRANSDETAIL  VARCHAR(30),
+  CREATEDBY    VARCHAR(50),
+  CREATEDON    DATE
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- ===================================================================== seed rows
 INSERT INTO EBILL_USERS VALUES
   ('ADMIN', 'Administrator', 'admin123', 'Admin', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y');
 INSERT INTO EBILL_PARTS_TAX VALUES ('TX00001', 'CGST', 9, 'SGST', 9);
 INSERT INTO EBILL_LABOUR_TAX VALUES ('LX00001', 'Service Tax', 18);
+INSERT INTO PurchaseTransactionsInput (GATE_ID) VALUES (1);
 INSERT INTO EBILL_COM_INFO VALUES
   (1, 'Sample Motors Pvt Ltd', '12 Main Road, Sample City 600001', '9800000000',
    '044-2400000', 'info@samplemotors.example', 'TIN0000000001');
@@ -494,12 +516,34 @@ DROP PROCEDURE IF EXISTS RPTPrintTransProc;
 
 DELIMITER //
 
+-- Writes the row that an INSERT IGNORE into PurchaseTransactionsInput tries to add.
+CREATE TRIGGER PurchaseTransactionsInput_bi BEFORE INSERT ON PurchaseTransactionsInput
+FOR EACH ROW
+BEGIN
+  INSERT INTO PurchaseTransactions
+    (PURDATE, DCNO, MODEL, TYPEOFVEH, COLOUROFVEH, PRICE, QTY, AMOUNT, MOP,
+     TRANSTYPE, TRANSDETAIL, CREATEDBY, CREATEDON)
+  VALUES
+    (NEW.PURDATE, NEW.DCNO, NEW.MODEL, NEW.TYPEOFVEH, NEW.COLOUROFVEH, NEW.PRICE, NEW.QTY,
+     NEW.AMOUNT, NEW.MOP, NEW.TRANSTYPE, NEW.TRANSDETAIL, NEW.CREATEDBY, NEW.CREATEDON);
+  SET @ebill_new_trid = LAST_INSERT_ID();
+END //
+
 -- 14 parameters in the order of the call at Form1.11.cs:729; the new id goes out in parameter 12.
--- MariaDB 10.11 has no parameter defaults, so the 12-marker call at Form1.12.cs:110 fails with
--- error 1318 until that call passes 14 markers (see the setup report).
--- p_TrId is BINARY(8) holding the id as a little-endian 64-bit integer: Connector/ODBC 3.1.15
--- copies the OUT value's text into the caller's binary buffer, so a BIGINT OUT would reach
--- OdbcType.BigInt as ASCII digits (id 4 read as 52); these 8 bytes reach it as the real id.
+-- MariaDB 10.11 has no parameter defaults (11.8 has) and no overloading, so the 12-marker call
+-- at Form1.12.cs:110 fails with error 1318 until that call passes 14 markers.
+--
+-- Two workarounds for MariaDB Connector/ODBC 3.1.15 + System.Data.Odbc (notes §4 item 2):
+-- * The id. The driver copies an OUT value's text into the caller's OdbcType.BigInt buffer, so a
+--   BIGINT OUT id 4 arrives as 52 ('4' = 0x34). p_TrId is therefore BINARY(8) holding the id as a
+--   little-endian 64-bit integer, which the buffer then reads as the right Int64.
+-- * The count. ExecuteNonQuery adds the OUT-parameter result set (1 row) to the CALL's affected
+--   rows, and MariaDB sums the affected rows of every statement in the procedure: a plain INSERT
+--   gives 2, while Form1.12.cs:136 wants 1. Rows written by a trigger are not counted, so the row
+--   is written by the BEFORE INSERT trigger above, fired by an INSERT IGNORE that adds nothing
+--   (GATE_ID 1 always exists): the CALL reports 0 affected rows and ExecuteNonQuery returns 1.
+--   The handler discards the resulting duplicate-key warning (and any conversion warning).
+-- Both rest on this driver's behaviour; recheck them if the client's driver version changes.
 CREATE PROCEDURE InsertPurchaseTransactions(
   IN  p_PurDate      VARCHAR(20),
   IN  p_DCNo         VARCHAR(200),
@@ -517,15 +561,20 @@ CREATE PROCEDURE InsertPurchaseTransactions(
   IN  p_ColourofVeh  VARCHAR(50)
 )
 BEGIN
-  INSERT INTO PurchaseTransactions
-    (PURDATE, DCNO, MODEL, TYPEOFVEH, COLOUROFVEH, PRICE, QTY, AMOUNT, MOP,
+  DECLARE CONTINUE HANDLER FOR SQLWARNING BEGIN END;
+  SET @ebill_new_trid = NULL;
+  INSERT IGNORE INTO PurchaseTransactionsInput
+    (GATE_ID, PURDATE, DCNO, MODEL, TYPEOFVEH, COLOUROFVEH, PRICE, QTY, AMOUNT, MOP,
      TRANSTYPE, TRANSDETAIL, CREATEDBY, CREATEDON)
   VALUES
-    (STR_TO_DATE(REPLACE(REPLACE(p_PurDate, '-', '/'), '.', '/'), '%m/%d/%Y'),
+    (1, STR_TO_DATE(REPLACE(REPLACE(p_PurDate, '-', '/'), '.', '/'), '%m/%d/%Y'),
      p_DCNo, p_Model, p_TypeofVeh, p_ColourofVeh, p_Price, p_Qty, p_Amount, p_MOP,
      p_TransType, p_TransDetail, p_CreatedBy,
      STR_TO_DATE(REPLACE(REPLACE(p_CreateOn, '-', '/'), '.', '/'), '%m/%d/%Y'));
-  SET p_TrId = REVERSE(UNHEX(LPAD(HEX(LAST_INSERT_ID()), 16, '0')));
+  IF @ebill_new_trid IS NULL THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'InsertPurchaseTransactions: row not saved';
+  END IF;
+  SET p_TrId = REVERSE(UNHEX(LPAD(HEX(@ebill_new_trid), 16, '0')));
 END //
 
 -- (from, to, comma-separated type list): 11 columns in the order the grids read them by index.

@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data.Odbc;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Automobiles_e_billing_System.Tests
+{
+    /// <summary>
+    /// Drives Form1 as the program does: creates and shows it (which runs Form1_Load), calls its
+    /// handlers, and answers the message boxes and dialogs they open, keeping their text.
+    /// </summary>
+    public class Ui : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        public readonly Form1 Form;
+        public readonly List<string> Messages = new List<string>();
+        /// <summary>How the next message boxes are answered; OK/Yes by default.</summary>
+        public Func<string, DialogResult> Answer = text => DialogResult.Yes;
+        /// <summary>Runs on each dialog that is not a message box (file dialogs, previews).</summary>
+        public Func<Form, bool> OnDialog = dialog => false;
+        readonly Timer timer = new Timer();
+
+        /// <summary>The database the tests use: EBILL_DATABASE, else the one App.config names.</summary>
+        public static string ConnectionString
+        {
+            get
+            {
+                string cs = ConfigurationManager.ConnectionStrings["EBilling"].ConnectionString;
+                string name = Environment.GetEnvironmentVariable("EBILL_DATABASE");
+                return string.IsNullOrEmpty(name) ? cs : cs.Replace("Database=ebill;", "Database=" + name + ";");
+            }
+        }
+
+        public Ui(bool login = true)
+        {
+            Form = new Form1();
+            Get<OdbcConnection>("db").ConnectionString = ConnectionString;
+            timer.Interval = 50;
+            timer.Tick += (s, e) => AnswerOpenDialogs();
+            timer.Start();
+            Form.Show();
+            Application.DoEvents();
+            if (login)
+            {
+                Login("ADMIN", "admin123");
+            }
+        }
+
+        public void Login(string user, string password)
+        {
+            Text("textBox1").Text = user;
+            Text("textBox2").Text = password;
+            Call("button1_Click", null, EventArgs.Empty);
+        }
+
+        void AnswerOpenDialogs()
+        {
+            foreach (Form open in new List<Form>(OpenForms()))
+            {
+                if (open == Form || !open.Visible)
+                {
+                    continue;
+                }
+                if (open.GetType().Name == "MessageBoxForm")
+                {
+                    string text = (string)open.GetType().GetField("msgbox_text", Any).GetValue(open);
+                    Messages.Add(text);
+                    open.DialogResult = Answer(text);
+                }
+                else if (OnDialog(open) && open.Modal)
+                {
+                    open.DialogResult = DialogResult.OK;
+                }
+            }
+        }
+
+        static IEnumerable<Form> OpenForms()
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                yield return f;
+            }
+        }
+
+        public object Call(string method, params object[] args)
+        {
+            MethodInfo m = typeof(Form1).GetMethod(method, Any);
+            Assert.True(m != null, "no method " + method);
+            try
+            {
+                object result = m.Invoke(Form, args);
+                Application.DoEvents();
+                return result;
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        public void Click(string handler)
+        {
+            Call(handler, Form, EventArgs.Empty);
+        }
+
+        public void Key(string handler, Keys key)
+        {
+            Call(handler, Form, new KeyEventArgs(key));
+        }
+
+        public void Cell(string handler, int row, int column)
+        {
+            Call(handler, Form, new DataGridViewCellEventArgs(column, row));
+        }
+
+        public T Get<T>(string field)
+        {
+            FieldInfo f = typeof(Form1).GetField(field, Any);
+            Assert.True(f != null, "no field " + field);
+            return (T)f.GetValue(Form);
+        }
+
+        public Control Text(string control)
+        {
+            return Get<Control>(control);
+        }
+
+        /// <summary>The text of the last message box, or "".</summary>
+        public string LastMessage
+        {
+            get { return Messages.Count == 0 ? "" : Messages[Messages.Count - 1]; }
+        }
+
+        public static object Scalar(string sql, params object[] values)
+        {
+            using (OdbcConnection c = new OdbcConnection(ConnectionString))
+            {
+                c.Open();
+                OdbcCommand cmd = new OdbcCommand(sql, c);
+                foreach (object v in values)
+                {
+                    cmd.Parameters.AddWithValue("@p", v);
+                }
+                object r = cmd.ExecuteScalar();
+                return r == DBNull.Value ? null : r;
+            }
+        }
+
+        public static int Execute(string sql, params object[] values)
+        {
+            using (OdbcConnection c = new OdbcConnection(ConnectionString))
+            {
+                c.Open();
+                OdbcCommand cmd = new OdbcCommand(sql, c);
+                foreach (object v in values)
+                {
+                    cmd.Parameters.AddWithValue("@p", v);
+                }
+                return cmd.ExecuteNonQuery();
+            }
+        }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            Form.Close();
+            Form.Dispose();
+            Application.DoEvents();
+        }
+    }
+}
