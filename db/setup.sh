@@ -50,10 +50,12 @@ else
   if [ ! -d "$DATADIR/mysql" ]; then
     log "initialising data directory $DATADIR"
     mkdir -p "$DATADIR"
+    INSTALL_LOG="$(mktemp)"
     mariadb-install-db --no-defaults --datadir="$DATADIR" --user=root \
       --auth-root-authentication-method=normal --lower-case-table-names=1 \
-      --skip-test-db >"$DB_DIR/install-db.log" 2>&1 \
-      || { cat "$DB_DIR/install-db.log" >&2; die "mariadb-install-db failed"; }
+      --skip-test-db >"$INSTALL_LOG" 2>&1 \
+      || { cat "$INSTALL_LOG" >&2; rm -f "$INSTALL_LOG"; rm -rf "$DATADIR"; die "mariadb-install-db failed"; }
+    rm -f "$INSTALL_LOG"
   fi
   log "starting mariadbd on $HOST:$PORT (log: $DATADIR/mariadbd.err)"
   nohup setsid mariadbd --no-defaults \
@@ -93,7 +95,8 @@ fi
 
 # Warn (do not change someone else's server) when the settings the program needs are missing.
 read -r LCTN GMODE < <("${ADMIN[@]}" -N -B -e "SELECT @@lower_case_table_names, @@GLOBAL.sql_mode")
-[ "$LCTN" = "1" ] || log "WARNING: lower_case_table_names=$LCTN on this server; the program needs 1"
+# Not fatal for the server, fatal for the schema: it and the program spell one table several ways.
+[ "$LCTN" = "1" ] || die "the server on $HOST:$PORT runs with lower_case_table_names=$LCTN; the schema and the program need 1 (stop that server, or start it with --lower-case-table-names=1)"
 case ",$GMODE," in *,MSSQL,*) ;; *) log "WARNING: global sql_mode is '$GMODE'; the program needs MSSQL ([bracket] names)" ;; esac
 case ",$GMODE," in *STRICT*) log "WARNING: global sql_mode is strict; the program relies on non-strict inserts" ;; esac
 

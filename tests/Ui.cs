@@ -26,21 +26,29 @@ namespace Automobiles_e_billing_System.Tests
         public Func<Form, bool> OnDialog = dialog => false;
         readonly Timer timer = new Timer();
 
-        /// <summary>The database the tests use: EBILL_DATABASE, else the one App.config names.</summary>
+        /// <summary>
+        /// Points the program's EBilling setting at the test database: EBILL_DATABASE, else the
+        /// one App.config names. Every connection the program opens reads that setting.
+        /// </summary>
+        static Ui()
+        {
+            ConnectionStringSettings setting = ConfigurationManager.ConnectionStrings["EBilling"];
+            string name = Environment.GetEnvironmentVariable("EBILL_DATABASE");
+            if (!string.IsNullOrEmpty(name))
+            {
+                typeof(ConfigurationElement).GetField("readOnly", Any).SetValue(setting, false);
+                setting.ConnectionString = setting.ConnectionString.Replace("Database=ebill;", "Database=" + name + ";");
+            }
+        }
+
         public static string ConnectionString
         {
-            get
-            {
-                string cs = ConfigurationManager.ConnectionStrings["EBilling"].ConnectionString;
-                string name = Environment.GetEnvironmentVariable("EBILL_DATABASE");
-                return string.IsNullOrEmpty(name) ? cs : cs.Replace("Database=ebill;", "Database=" + name + ";");
-            }
+            get { return ConfigurationManager.ConnectionStrings["EBilling"].ConnectionString; }
         }
 
         public Ui(bool login = true)
         {
             Form = new Form1();
-            Get<OdbcConnection>("db").ConnectionString = ConnectionString;
             timer.Interval = 50;
             timer.Tick += (s, e) => AnswerOpenDialogs();
             timer.Start();
