@@ -79,7 +79,7 @@ namespace Automobiles_e_billing_System
         private void TotalPurchases_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             PurchaseId.Text = TotalPurchases.SelectedRows[0].Cells[0].Value.ToString();
-            PurchaseDate.Text = TotalPurchases.SelectedRows[0].Cells[1].Value.ToString();
+            PurchaseDate.Value = Convert.ToDateTime(TotalPurchases.SelectedRows[0].Cells[1].Value);
             DCNoPur.Text = TotalPurchases.SelectedRows[0].Cells[2].Value.ToString();
             ModelPur.Text = TotalPurchases.SelectedRows[0].Cells[3].Value.ToString();
             TypePur.Text = TotalPurchases.SelectedRows[0].Cells[4].Value.ToString();
@@ -105,9 +105,9 @@ namespace Automobiles_e_billing_System
             try
             {
                 db.Open();
-                // 12 markers: 11 input values plus the output id, in the procedure's positional
-                // order.
-                rs = new OdbcCommand("{call InsertPurchaseTransactions(?,?,?,?,?,?,?,?,?,?,?,?)}", db);
+                // 14 markers: 11 input values, the output id and the two vehicle fields (empty
+                // here), in the procedure's positional order.
+                rs = new OdbcCommand("{call InsertPurchaseTransactions(?,?,?,?,?,?,?,?,?,?,?,?,?,?)}", db);
                 rs.CommandType = CommandType.StoredProcedure;
 
                 rs.Parameters.AddWithValue("@PurDate", date.ToString("MM/dd/yyyy"));
@@ -128,6 +128,8 @@ namespace Automobiles_e_billing_System
                 OdbcParameter p = new OdbcParameter("@TrId",OdbcType.BigInt);
                 p.Direction=ParameterDirection.Output;
                 rs.Parameters.Add(p);
+                rs.Parameters.AddWithValue("@TypeofVeh", "");
+                rs.Parameters.AddWithValue("@ColourofVeh", "");
                 DialogResult s = DialogResult.None;
                 s = MessageBox.Show("Are you sure to Proceed", "Info - Bluepeak Apps", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information);
                 if (s == DialogResult.Yes)
@@ -214,7 +216,7 @@ namespace Automobiles_e_billing_System
         private void TotalExpenses_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             ExpId.Text = TotalExpenses.SelectedRows[0].Cells[0].Value.ToString();
-            ExpDate.Text = TotalExpenses.SelectedRows[0].Cells[1].Value.ToString();
+            ExpDate.Value = Convert.ToDateTime(TotalExpenses.SelectedRows[0].Cells[1].Value);
             ExpDescription.Text = TotalExpenses.SelectedRows[0].Cells[2].Value.ToString();
             ExpPatyName.Text = TotalExpenses.SelectedRows[0].Cells[3].Value.ToString();
             ExpAmount.Text = TotalExpenses.SelectedRows[0].Cells[8].Value.ToString();
@@ -265,7 +267,7 @@ namespace Automobiles_e_billing_System
         private void PaymentGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             PaymentId.Text = PaymentGrid.SelectedRows[0].Cells[0].Value.ToString();
-            PaymentDate.Text = PaymentGrid.SelectedRows[0].Cells[1].Value.ToString();
+            PaymentDate.Value = Convert.ToDateTime(PaymentGrid.SelectedRows[0].Cells[1].Value);
             PaymentDescr.Text = PaymentGrid.SelectedRows[0].Cells[2].Value.ToString();
             PaymentPartyName.Text = PaymentGrid.SelectedRows[0].Cells[3].Value.ToString();
             PaidAmount.Text = PaymentGrid.SelectedRows[0].Cells[8].Value.ToString();
@@ -440,8 +442,8 @@ namespace Automobiles_e_billing_System
         private void RptGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             Rptid.Text = RptGrid.SelectedRows[0].Cells[0].Value.ToString();
-            RptDate.Text = RptGrid.SelectedRows[0].Cells[1].Value.ToString();
-            RptType.Text = RptGrid.SelectedRows[0].Cells[9].Value.ToString();
+            RptDate.Value = Convert.ToDateTime(RptGrid.SelectedRows[0].Cells[1].Value);
+            RptType.Text = RptGrid.SelectedRows[0].Cells[10].Value.ToString();
             RptContact.Text = RptGrid.SelectedRows[0].Cells[2].Value.ToString();
             RptPartyName.Text = RptGrid.SelectedRows[0].Cells[3].Value.ToString();
             RptAmount.Text = RptGrid.SelectedRows[0].Cells[8].Value.ToString();
