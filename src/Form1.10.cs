@@ -20,7 +20,7 @@ namespace Automobiles_e_billing_System
 
                 // Unbinding the grid first means that if opening the file fails, no grid from an
                 // earlier import is left bound and could be saved by mistake.
-                ModelGrid.DataSource = "";
+                ModelGrid.DataSource = null;
                 OpenFileDialog opf = new OpenFileDialog();
                 opf.Filter = "Excel Only .|*.xls;*.xlsx;*.*;";
                 DialogResult result = opf.ShowDialog();
@@ -129,7 +129,7 @@ namespace Automobiles_e_billing_System
                 // The counts cover only rows sent to the database; rows with an empty column are
                 // skipped without being counted.
                 MessageBox.Show("(" + insert + ")Records Saved..\n(" + update + ")Records Updated..");
-                ModelGrid.DataSource = "";
+                ModelGrid.DataSource = null;
             }
             catch (Exception xp)
             {
@@ -663,6 +663,7 @@ namespace Automobiles_e_billing_System
 
         private void linkLabel11_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            MainMenu.SelectedIndex = 3;
             MastersMenu.SelectedIndex = 3;
         }
 

@@ -720,7 +720,7 @@ namespace Automobiles_e_billing_System
                     rs.ExecuteNonQuery();
                     MessageBox.Show(Message);
                     Clear();
-                    ModelGrid.DataSource = "";
+                    ModelGrid.DataSource = null;
                 }
                 else
                 {

@@ -24,6 +24,7 @@ namespace Automobiles_e_billing_System
             supp_grid();
             FinancierList.DataSource = GridFill("select FinName as [Financier Name] from EBILL_FinMaster");
             FinCount.Text = "No.of Financier's: " + FinancierList.Rows.Count;
+            users_grid();
         }
 
         private void button1_Click(object sender, EventArgs e)
