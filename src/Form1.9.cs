@@ -187,14 +187,14 @@ namespace Automobiles_e_billing_System
         }
 
         /// <summary>
-        /// Assigning "" as DataSource clears both grids.
+        /// Assigning null as DataSource clears both grids.
         /// </summary>
         private void button72_Click(object sender, EventArgs e)
         {
             search_mobile.Text = "";
             search_name.Text = "";
-            EnqCustomerGrid.DataSource = "";
-            EnqHistory.DataSource = "";
+            EnqCustomerGrid.DataSource = null;
+            EnqHistory.DataSource = null;
             EnqClear();
             EnqCount.Text = "";
         }
@@ -338,7 +338,7 @@ namespace Automobiles_e_billing_System
                 // DISTINCT removes the repeat rows an enquiry gets from having several follow-ups.
                 // Only follow-ups without an ActualFollowupDate, in the EnqFrom to Enqto range,
                 // are listed, and only for enquiries whose status is Hot, Warm or Cold.
-                String Query = "select distinct(I.Enq_No) as [Enq No],I.Enq_date as [Enq Date],C.CUST_NAME as [Customer Name],C.Contact_No as [Contact No],C.CUST_ADS as [Address],C.EMAIL,I.MODEL,I.TYPE as [TYPE],I.Colour,I.Enq_Type as [Enq Type] FROM EBILL_ENQMaster I inner join EBILL_ENQFollowups F ON I.Enq_no=F.Enq_No inner join EBILL_CUST_MASTER C ON c.CUST_ID=I.CUSTOMER_ID where F.FollowupDate>='" + DateTime.Parse(EnqFrom.Text).ToString("dd-MMM-yyyy") + "' and F.FollowupDate<='" + DateTime.Parse(Enqto.Text).ToString("dd-MMM-yyyy") + "' and I.STATUS IN('Hot','Warm','Cold') and F.ActualFollowupDate is null";
+                String Query = "select distinct(I.Enq_No) as [Enq No],I.Enq_date as [Enq Date],C.CUST_NAME as [Customer Name],C.Contact_No as [Contact No],C.CUST_ADS as [Address],C.EMAIL,I.MODEL,I.TYPE as [TYPE],I.Colour,I.Enq_Type as [Enq Type] FROM EBILL_ENQMaster I inner join EBILL_ENQFollowups F ON I.Enq_no=F.Enq_No inner join EBILL_CUST_MASTER C ON c.CUST_ID=I.CUSTOMER_ID where F.FollowupDate>='" + DateTime.Parse(EnqFrom.Text).ToString("MM/dd/yyyy") + "' and F.FollowupDate<='" + DateTime.Parse(Enqto.Text).ToString("MM/dd/yyyy") + "' and I.STATUS IN('Hot','Warm','Cold') and F.ActualFollowupDate is null";
                 rs = new OdbcCommand(Query, db);
                 OdbcDataAdapter oda = new OdbcDataAdapter(rs);
                 DataTable dt = new DataTable();
