@@ -68,11 +68,12 @@ CREATE TABLE EBILL_LABOUR_TAX (
   TAX_VALUE  DECIMAL(9,2)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.4 labour jobs (read only)
+-- 1.4 labour jobs (Service > Job Master; ACTIVE is its Y/N box)
 DROP TABLE IF EXISTS EBILL_LABOUR_MASTER;
 CREATE TABLE EBILL_LABOUR_MASTER (
   JOB_DESC  VARCHAR(200) NOT NULL PRIMARY KEY,
-  AMOUNT    DECIMAL(18,2)
+  AMOUNT    DECIMAL(18,2),
+  ACTIVE    VARCHAR(1)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- 1.5 parts and stock counters (column-list insert, Form1.7.cs:684)

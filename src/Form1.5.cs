@@ -688,7 +688,7 @@ namespace Automobiles_e_billing_System
                             Labour_Search.Visible = true;
                             // Setting an empty data source clears the results left over from the
                             // previous search.
-                            dataGridView5.DataSource = "";
+                            dataGridView5.DataSource = null;
                             textBox7.Focus();
                             break;
                         }
