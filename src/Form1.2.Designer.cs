@@ -398,6 +398,7 @@ namespace Automobiles_e_billing_System
             this.po_grid.DefaultCellStyle = dataGridViewCellStyle35;
             this.po_grid.Location = new System.Drawing.Point(13, 172);
             this.po_grid.Name = "po_grid";
+            this.po_grid.RowTemplate.Height = 30;
             dataGridViewCellStyle36.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle36.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataGridViewCellStyle36.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -484,6 +485,7 @@ namespace Automobiles_e_billing_System
             this.dataGridView9.DefaultCellStyle = dataGridViewCellStyle38;
             this.dataGridView9.Location = new System.Drawing.Point(766, 172);
             this.dataGridView9.Name = "dataGridView9";
+            this.dataGridView9.RowTemplate.Height = 30;
             dataGridViewCellStyle39.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle39.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataGridViewCellStyle39.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -894,6 +896,7 @@ namespace Automobiles_e_billing_System
             this.mrn_grid.DefaultCellStyle = dataGridViewCellStyle41;
             this.mrn_grid.Location = new System.Drawing.Point(75, 150);
             this.mrn_grid.Name = "mrn_grid";
+            this.mrn_grid.RowTemplate.Height = 30;
             dataGridViewCellStyle42.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle42.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataGridViewCellStyle42.ForeColor = System.Drawing.SystemColors.WindowText;

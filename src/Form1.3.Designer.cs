@@ -60,6 +60,7 @@ namespace Automobiles_e_billing_System
             this.button51.TabIndex = 58;
             this.button51.Text = "Delete";
             this.button51.UseVisualStyleBackColor = false;
+            this.button51.Click += new System.EventHandler(this.button51_Click);
             // 
             // button52
             // 
@@ -73,6 +74,7 @@ namespace Automobiles_e_billing_System
             this.button52.TabIndex = 57;
             this.button52.Text = "Update";
             this.button52.UseVisualStyleBackColor = false;
+            this.button52.Click += new System.EventHandler(this.button52_Click);
             // 
             // button53
             // 
@@ -585,6 +587,7 @@ namespace Automobiles_e_billing_System
             this.CI_GRID.DefaultCellStyle = dataGridViewCellStyle2;
             this.CI_GRID.Location = new System.Drawing.Point(16, 72);
             this.CI_GRID.Name = "CI_GRID";
+            this.CI_GRID.RowTemplate.Height = 30;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -1057,6 +1060,7 @@ namespace Automobiles_e_billing_System
             this.dataGridView10.DefaultCellStyle = dataGridViewCellStyle4;
             this.dataGridView10.Location = new System.Drawing.Point(597, 101);
             this.dataGridView10.Name = "dataGridView10";
+            this.dataGridView10.RowTemplate.Height = 30;
             dataGridViewCellStyle5.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle5.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataGridViewCellStyle5.ForeColor = System.Drawing.SystemColors.WindowText;

@@ -948,6 +948,10 @@ namespace Automobiles_e_billing_System
             //
             this.M_part_category.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.M_part_category.FormattingEnabled = true;
+            this.M_part_category.Items.AddRange(new object[] {
+                "",
+                "Part",
+                "Lub"});
             this.M_part_category.Location = new System.Drawing.Point(304, 186);
             this.M_part_category.Name = "M_part_category";
             this.M_part_category.Size = new System.Drawing.Size(380, 23);

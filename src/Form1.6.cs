@@ -393,7 +393,7 @@ namespace Automobiles_e_billing_System
                 {
                     // Clears the result grid so that old results are not shown when the panel
                     // reopens.
-                    case Keys.F1: m_part_se_gr.Visible = true; dataGridView8.DataSource = ""; 
+                    case Keys.F1: m_part_se_gr.Visible = true; dataGridView8.DataSource = null; 
                         M_part_search.Focus();
                         break;
                     case Keys.Escape: m_part_se_gr.Visible = false;
@@ -852,7 +852,7 @@ namespace Automobiles_e_billing_System
                     Po_Part_Search.Visible = true;
                     Po_part_text.Focus();
                     Po_part_text.Text = "";
-                    dataGridView10.DataSource = "";
+                    po_part_list.DataSource = null;
                     break;
             }
         }

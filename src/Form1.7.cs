@@ -24,14 +24,14 @@ namespace Automobiles_e_billing_System
                     po_txt_cat.Text = po_part_list.SelectedRows[0].Cells[4].Value.ToString();
                     PostockinHand.Text = "Stock-In-Hand :" + po_part_list.SelectedRows[0].Cells[3].Value.ToString();
                     Po_Part_Search.Visible = false;
-                    // Setting DataSource to "" unbinds the grid, so the list starts empty the next
+                    // Setting DataSource to null unbinds the grid, so the list starts empty the next
                     // time it is opened.
-                    po_part_list.DataSource = "";
+                    po_part_list.DataSource = null;
                     po_txt_qty.Focus();
                     break;
                 case Keys.Escape:
                     Po_Part_Search.Visible = false;
-                    po_part_list.DataSource = "";
+                    po_part_list.DataSource = null;
                     break;
             }
         }
@@ -41,7 +41,7 @@ namespace Automobiles_e_billing_System
             {
                 case Keys.Escape:
                     Po_Part_Search.Visible = false;
-                    po_part_list.DataSource = "";
+                    po_part_list.DataSource = null;
                     break;
                 case Keys.Return:
                     PartSrch();
@@ -58,7 +58,7 @@ namespace Automobiles_e_billing_System
                 po_supp_search.Visible = true;
                 textBox22.Text = "";
                 textBox22.Focus();
-                dataGridView11.DataSource = "";
+                dataGridView11.DataSource = null;
             }
         }
         private void textBox22_KeyDown(object sender, KeyEventArgs e)
@@ -357,9 +357,8 @@ namespace Automobiles_e_billing_System
                     {
                         // Here SLNO continues from label112, which is expected to hold the highest
                         // SLNO already stored for this PO. For example, with label112 = 3, the new
-                        // rows get 4, 5 and so on. This insert passes one fewer trailing value
-                        // than the one in button41_Click_1.
-                        string p_det = "insert into EBILL_PARTS_PO_DETAILS values(?,?,?,?,?,?,?,0," + (i + 1 + Convert.ToDecimal(label112.Text)) + ")";
+                        // rows get 4, 5 and so on.
+                        string p_det = "insert into EBILL_PARTS_PO_DETAILS values(?,?,?,?,?,?,?,0," + (i + 1 + Convert.ToDecimal(label112.Text)) + ",0)";
                         rs = new OdbcCommand(p_det, db, ot);
                         rs.Parameters.AddWithValue("?", Po_no.Text);
                         for (int c = 0; c < 6; c++)
@@ -430,7 +429,7 @@ namespace Automobiles_e_billing_System
                 // The extra amount is reset to "0" rather than "", because po_sum calls
                 // double.Parse on it.
                 po_ex_amt.Text = "0"; label112.Text = "0";
-                dataGridView9.DataSource = "";
+                dataGridView9.DataSource = null;
                 // RemoveAt(i) followed by i-- removes row 0 on every pass until the grid is empty.
                 // Rows.Clear would also work unless the grid's new row is in use.
                 for (int i = 0; i < po_grid.Rows.Count; i++)
@@ -474,7 +473,7 @@ namespace Automobiles_e_billing_System
             if (key == Keys.F1)
             {
                 mrn_supp_search.Visible = true;
-                dataGridView13.DataSource = "";
+                dataGridView13.DataSource = null;
                 textBox3.Text = "";
                 textBox3.Focus();
             }
@@ -578,7 +577,9 @@ namespace Automobiles_e_billing_System
                 dr.Read();
                 if (dr.HasRows)
                 {
-                    mrn_po_date.Text = dr.GetValue(0).ToString();
+                    // PO_DATE is stored month-first; it is shown day-first, as the MRN save
+                    // parses it back under the program's culture.
+                    mrn_po_date.Text = DateTime.ParseExact(dr.GetValue(0).ToString(), "MM/dd/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture).ToString("dd/MM/yyyy HH:mm:ss");
                     mrn_po_amt.Text = dr.GetValue(1).ToString();
                 }
                 else

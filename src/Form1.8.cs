@@ -334,7 +334,7 @@ namespace Automobiles_e_billing_System
                 ot.Commit();
                 // The form is cleared before the preview is shown. The report depends only on the
                 // committed view, not on these fields.
-                mrn_grid.DataSource = "";
+                mrn_grid.DataSource = null;
                 mrn_no.Text = "";
                 mrn_date.Text = "";
                 Mrn_supp_code.Text = "";
@@ -516,7 +516,7 @@ namespace Automobiles_e_billing_System
 			        CI_GROUP.Visible=true;
 			        textBox6.Text="";
 			        textBox6.Focus();
-			        dataGridView12.DataSource="";
+			        dataGridView12.DataSource=null;
 			        break;
 		        }
 	        default:
@@ -765,7 +765,8 @@ namespace Automobiles_e_billing_System
 
         private void button50_Click(object sender, EventArgs e)
         {
-
+            CI_Cust_id.ReadOnly = false;
+            CI_Cust_id.Focus();
         }
 
         private void button53_Click(object sender, EventArgs e)
@@ -923,7 +924,7 @@ namespace Automobiles_e_billing_System
 
 			        CI_Cust_Group.Visible=true;
 			        textBox8.Text="";
-			        dataGridView17.DataSource="";
+			        dataGridView17.DataSource=null;
 			        textBox8.Focus();
 			        break;
 		        }
