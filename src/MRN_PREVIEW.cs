@@ -1,11 +1,12 @@
-using System;
-using System.Windows.Forms;
-
 namespace Automobiles_e_billing_System
 {
-    public class MRN_PREVIEW : Form
+    /// <summary>
+    /// Print preview of the goods received note that button39_Click has just put into the view
+    /// mrn_print.
+    /// </summary>
+    public class MRN_PREVIEW : ViewPreview
     {
-        public MRN_PREVIEW()
+        public MRN_PREVIEW() : base("mrn_print", "Goods Received Note")
         {
         }
     }

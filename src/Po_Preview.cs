@@ -1,11 +1,11 @@
-using System;
-using System.Windows.Forms;
-
 namespace Automobiles_e_billing_System
 {
-    public class Po_Preview : Form
+    /// <summary>
+    /// Print preview of the purchase order that button42_Click has just put into the view po_print.
+    /// </summary>
+    public class Po_Preview : ViewPreview
     {
-        public Po_Preview()
+        public Po_Preview() : base("po_print", "Purchase Order")
         {
         }
     }
