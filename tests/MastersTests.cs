@@ -161,12 +161,7 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Call("linkLabel8_LinkClicked", ui.Form, new LinkLabelLinkClickedEventArgs(null));
                 Assert.True(ui.Get<Panel>("UploadPanel").Visible);
                 Assert.True(ui.Get<Button>("button95").Visible);
-                ui.OnDialog = dialog =>
-                {
-                    object owner = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-                    ((FileDialog)owner).FileName = file;
-                    return true;
-                };
+                ui.OnDialog = Ui.PickFile(file);
                 ui.Click("button97_Click");
                 Assert.Equal(file, ui.Text("ExcelPathModel").Text);
                 Assert.Contains("Prices", ui.Get<ComboBox>("WorksheetModel").Items.Cast<object>().Select(i => i.ToString()));

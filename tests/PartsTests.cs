@@ -159,29 +159,6 @@ namespace Automobiles_e_billing_System.Tests
             return path;
         }
 
-        /// <summary>
-        /// Types the path into Mono's open-file dialog and presses Open (called once the dialog
-        /// has listed its folder: closing it earlier kills the listing thread).
-        /// </summary>
-        static bool ChooseFile(Form dialog, string path)
-        {
-            foreach (Control c in dialog.Controls)
-            {
-                if (c.GetType() == typeof(ComboBox) && c.Text == "")
-                {
-                    c.Text = path;
-                }
-            }
-            foreach (Control c in dialog.Controls)
-            {
-                if (c is Button && c.Text == "Open")
-                {
-                    ((Button)c).PerformClick();
-                }
-            }
-            return false;
-        }
-
         [Fact]
         public void ImportInsertsNewPartsAndUpdatesKnownOnes()
         {
@@ -196,8 +173,7 @@ namespace Automobiles_e_billing_System.Tests
             {
                 ui.Call("linkLabel2_LinkClicked", ui.Form, new LinkLabelLinkClickedEventArgs(null));
                 Assert.True(ui.Get<GroupBox>("ExcelUpload").Visible);
-                int ticks = 0;
-                ui.OnDialog = d => ++ticks > 10 && ChooseFile(d, path);
+                ui.OnDialog = Ui.PickFile(path);
                 ui.Click("button89_Click");
                 Assert.Equal(path, ui.Text("Excelpath").Text);
                 ui.Get<ComboBox>("Worksheet").SelectedItem = "Parts";

@@ -73,26 +73,6 @@ namespace Automobiles_e_billing_System.Tests
             }
         }
 
-        /// <summary>Types a path into an open or save file dialog and presses its Open/Save button.</summary>
-        static bool PickFile(Form dialog, string path)
-        {
-            foreach (Control c in dialog.Controls)
-            {
-                if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown)
-                {
-                    c.Text = path;
-                }
-            }
-            foreach (Control c in dialog.Controls)
-            {
-                if (c is Button && (c.Text == "Open" || c.Text == "Save"))
-                {
-                    ((Button)c).PerformClick();
-                }
-            }
-            return false;
-        }
-
         /// <summary>Opens Sales page i, as a user clicks its tab.</summary>
         static void Page(Ui ui, int i)
         {
@@ -357,7 +337,7 @@ namespace Automobiles_e_billing_System.Tests
             string path = Path.Combine(Path.GetTempPath(), "followups-" + u + ".xls");
             using (Ui ui = new Ui())
             {
-                ui.OnDialog = dialog => PickFile(dialog, path);
+                ui.OnDialog = Ui.PickFile(path);
                 Page(ui, 1);
                 ui.Get<DateTimePicker>("EnqFrom").Value = new DateTime(2031, 3, 1);
                 ui.Get<DateTimePicker>("Enqto").Value = new DateTime(2031, 3, 31);
@@ -524,7 +504,7 @@ namespace Automobiles_e_billing_System.Tests
                 new[] { "M" + u, "STD", "RED", "FB" + u, "EB" + u, "DAMAGE", "05/03/2031", "SI-" + u, "DC-1" });
             using (Ui ui = new Ui())
             {
-                ui.OnDialog = dialog => PickFile(dialog, path);
+                ui.OnDialog = Ui.PickFile(path);
                 Page(ui, 3);
                 ui.Call("linkLabel10_LinkClicked", ui.Form, new LinkLabelLinkClickedEventArgs(null));
                 Assert.True(ui.Get<Panel>("panel2").Visible);

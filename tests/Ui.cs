@@ -25,6 +25,7 @@ namespace Automobiles_e_billing_System.Tests
         /// <summary>Runs on each dialog that is not a message box (file dialogs, previews).</summary>
         public Func<Form, bool> OnDialog = dialog => false;
         readonly Timer timer = new Timer();
+        readonly Timer dialogTimer = new Timer();
 
         /// <summary>
         /// Points the program's EBilling setting at the test database: EBILL_DATABASE, else the
@@ -50,8 +51,13 @@ namespace Automobiles_e_billing_System.Tests
         {
             Form = new Form1();
             timer.Interval = 50;
-            timer.Tick += (s, e) => AnswerOpenDialogs();
+            // Two timers: while a dialog is being answered (dialogTimer's tick), a message box it
+            // opens is still answered by the other.
+            timer.Tick += (s, e) => AnswerMessageBoxes();
+            dialogTimer.Interval = 50;
+            dialogTimer.Tick += (s, e) => AnswerDialogs();
             timer.Start();
+            dialogTimer.Start();
             Form.Show();
             Application.DoEvents();
             if (login)
@@ -67,25 +73,60 @@ namespace Automobiles_e_billing_System.Tests
             Call("button1_Click", null, EventArgs.Empty);
         }
 
-        void AnswerOpenDialogs()
+        void AnswerMessageBoxes()
         {
             foreach (Form open in new List<Form>(OpenForms()))
             {
-                if (open == Form || !open.Visible)
-                {
-                    continue;
-                }
-                if (open.GetType().Name == "MessageBoxForm")
+                if (open.Visible && open.GetType().Name == "MessageBoxForm")
                 {
                     string text = (string)open.GetType().GetField("msgbox_text", Any).GetValue(open);
                     Messages.Add(text);
                     open.DialogResult = Answer(text);
                 }
-                else if (OnDialog(open) && open.Modal)
+            }
+        }
+
+        void AnswerDialogs()
+        {
+            foreach (Form open in new List<Form>(OpenForms()))
+            {
+                if (open != Form && open.Visible && open.GetType().Name != "MessageBoxForm" && OnDialog(open) && open.Modal)
                 {
                     open.DialogResult = DialogResult.OK;
                 }
             }
+        }
+
+        /// <summary>
+        /// Answers a file dialog as a user does: types the file's path and presses Open or Save,
+        /// once the dialog has had time to list its folder (closing it earlier stops Mono's
+        /// listing thread mid-way).
+        /// </summary>
+        public static Func<Form, bool> PickFile(string path)
+        {
+            int ticks = 0;
+            return dialog =>
+            {
+                if (dialog.GetType().GetField("owner", Any) == null || ++ticks < 10)
+                {
+                    return false;
+                }
+                foreach (Control c in dialog.Controls)
+                {
+                    if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown)
+                    {
+                        c.Text = path;
+                    }
+                }
+                foreach (Control c in dialog.Controls)
+                {
+                    if (c is Button && (c.Text == "Open" || c.Text == "Save"))
+                    {
+                        ((Button)c).PerformClick();
+                    }
+                }
+                return false;
+            };
         }
 
         static IEnumerable<Form> OpenForms()
@@ -177,6 +218,7 @@ namespace Automobiles_e_billing_System.Tests
         public void Dispose()
         {
             timer.Stop();
+            dialogTimer.Stop();
             Form.Close();
             Form.Dispose();
             Application.DoEvents();

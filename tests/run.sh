@@ -6,8 +6,8 @@ cd "$(dirname "$0")/.."
 dotnet build tests/Tests.csproj -nologo -v q || exit 1
 log=$(mktemp)
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-xvfb-run -a -s "-screen 0 1400x800x24" env LANG=en_GB.UTF-8 MONO_IOMAP=all \
-  mono "$runner" tests/bin/Debug/net48/Automobiles_e_billing_System.Tests.dll "$@" 2>&1 \
+xvfb-run -a -s "-screen 0 1400x800x24" env LANG=en_GB.UTF-8 MONO_IOMAP=all HOME="$(mktemp -d)" \
+  timeout 1800 mono "$runner" tests/bin/Debug/net48/Automobiles_e_billing_System.Tests.dll "$@" 2>&1 \
   | grep -v "Gtk-WARNING\|fallback 'C' locale" | tee "$log"
 status=${PIPESTATUS[0]}
 grep -o "Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*" "$log" | tail -1 \
