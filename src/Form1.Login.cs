@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Data.Odbc;
 using System.Windows.Forms;
@@ -147,34 +146,7 @@ namespace Automobiles_e_billing_System
         /// </summary>
         private void Modellist()
         {
-            List<string> models = new List<string>();
-            models.Add("");
-            try
-            {
-                db.Open();
-                rs = new OdbcCommand("select Distinct(Model) from Ebill_Model_List order by Model", db);
-                OdbcDataReader dr = rs.ExecuteReader();
-                while (dr.Read())
-                {
-                    models.Add(dr.GetValue(0).ToString());
-                }
-                dr.Close();
-            }
-            catch (Exception)
-            {
-            }
-            finally
-            {
-                if (db != null)
-                {
-                    db.Close();
-                }
-            }
-            foreach (ComboBox list in new ComboBox[] { model_list, model, InvModels, ModelListMrn, ModelPur })
-            {
-                list.Items.Clear();
-                list.Items.AddRange(models.ToArray());
-            }
+            FillLists("select Distinct(Model) from Ebill_Model_List order by Model", model_list, model, InvModels, ModelListMrn, ModelPur);
         }
 
         /// <summary>
@@ -182,33 +154,23 @@ namespace Automobiles_e_billing_System
         /// </summary>
         private void Finlist()
         {
-            List<string> financiers = new List<string>();
-            financiers.Add("");
-            try
-            {
-                db.Open();
-                rs = new OdbcCommand("select FinName from EBILL_FinMaster order by FinName", db);
-                OdbcDataReader dr = rs.ExecuteReader();
-                while (dr.Read())
-                {
-                    financiers.Add(dr.GetValue(0).ToString());
-                }
-                dr.Close();
-            }
-            catch (Exception)
-            {
-            }
-            finally
-            {
-                if (db != null)
-                {
-                    db.Close();
-                }
-            }
-            foreach (ComboBox list in new ComboBox[] { FinList, fin_name })
+            FillLists("select FinName from EBILL_FinMaster order by FinName", FinList, fin_name);
+        }
+
+        /// <summary>
+        /// Puts a blank item, then the first column of the query's rows, into each list.
+        /// </summary>
+        private void FillLists(string query, params ComboBox[] lists)
+        {
+            DataTable dt = GridFill(query);
+            foreach (ComboBox list in lists)
             {
                 list.Items.Clear();
-                list.Items.AddRange(financiers.ToArray());
+                list.Items.Add("");
+                foreach (DataRow row in dt.Rows)
+                {
+                    list.Items.Add(row[0].ToString());
+                }
             }
         }
 
