@@ -48,15 +48,6 @@ namespace Automobiles_e_billing_System.Tests
             return Convert.ToInt64(Ui.Scalar("select max(TRID) from PurchaseTransactions where DCNO=?", dc));
         }
 
-        /// <summary>Clicks row <paramref name="row"/> of a list, as a user clicking its text.</summary>
-        static void Pick(Ui ui, string grid, int row)
-        {
-            DataGridView g = ui.Get<DataGridView>(grid);
-            g.ClearSelection();
-            g.Rows[row].Selected = true;
-            ui.Cell(grid + "_CellContentClick", row, 2);
-        }
-
         static DataTable Shown(Form preview)
         {
             CrystalReportViewer viewer = preview.Controls.OfType<CrystalReportViewer>().Single();
@@ -82,15 +73,15 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("VehPrice").Text = "55000";
                 ui.Text("VehQty").Text = "2";
                 Assert.Equal("110000.00", ui.Text("PurAmt").Text);
-                ui.Key("VehQty_KeyDown", Keys.Return);
+                ui.Key("VehQty", Keys.Return);
                 ui.Text("DCNoPur").Text = "VP-DC2";
                 ui.Text("VehQty").Text = "1";
-                ui.Click("AddVeh_Click");
+                ui.Click("AddVeh");
                 Assert.Equal(2, ui.Get<DataGridView>("VehPurGrid").Rows.Count);
                 Assert.Equal("Total Qty : 3", ui.Text("PurVehCount").Text);
                 Assert.Equal("Total Value : 165000", ui.Text("TotalPurchase").Text);
 
-                ui.Click("SaveVehPur_Click");
+                ui.Click("SaveVehPur");
 
                 Assert.Equal(new[] { "Are you sure to Proceed", "Record Saved" }, ui.Messages);
                 Assert.Equal(Id("VP-DC2").ToString(), ui.Text("PurchaseId").Text);
@@ -116,16 +107,16 @@ namespace Automobiles_e_billing_System.Tests
                     ui.Text("ModelPur").Text = "Passion";
                     ui.Text("VehPrice").Text = "60000";
                     ui.Text("VehQty").Text = "1";
-                    ui.Click("AddVeh_Click");
+                    ui.Click("AddVeh");
                 }
                 DataGridView lines = ui.Get<DataGridView>("VehPurGrid");
                 lines.CurrentCell = lines.Rows[0].Cells[1];
-                ui.Cell("VehPurGrid_CellContentClick", 0, 8);
+                ui.Cell("VehPurGrid", 0, 8);
                 Assert.Equal("VP-RM2", lines.Rows.Cast<DataGridViewRow>().Single().Cells[1].Value);
                 Assert.Equal("Total Qty : 1", ui.Text("PurVehCount").Text);
 
                 ui.Answer = text => DialogResult.No;
-                ui.Click("SaveVehPur_Click");
+                ui.Click("SaveVehPur");
 
                 Assert.Equal(new[] { "Are you sure to Proceed" }, ui.Messages);
                 Assert.Null(Ui.Scalar("select max(TRID) from PurchaseTransactions where DCNO like 'VP-RM%'"));
@@ -140,8 +131,8 @@ namespace Automobiles_e_billing_System.Tests
             Add(d, "VP-UP2", "Glamour", 70000, 1, 70000, "", "VehPurchase", "VehPurchase");
             using (Ui ui = Open("tabPage1", new DateTime(2031, 3, 1), "PurFrom", "PurTo"))
             {
-                ui.Click("GetPurchases_Click");
-                Pick(ui, "TotalPurchases", 0);
+                ui.Click("GetPurchases");
+                ui.Cell("TotalPurchases", 0, 2);
                 Assert.Equal(Id("VP-UP1").ToString(), ui.Text("PurchaseId").Text);
                 Assert.Equal(d, ui.Get<DateTimePicker>("PurchaseDate").Value.Date);
                 Assert.False(ui.Get<Button>("SaveVehPur").Enabled);
@@ -149,7 +140,7 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("VehQty").Text = "3";
                 Assert.Equal("210000.00", ui.Text("PurAmt").Text);
 
-                ui.Click("PurUpdate_Click");
+                ui.Click("UpdateVeh");
 
                 Assert.Equal(new[] { "Are you sure to Proceed", "Record Updated" }, ui.Messages);
                 Assert.Equal("", ui.Text("PurchaseId").Text);
@@ -170,7 +161,7 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("ExpPatyName").Text = "Electricity Board";
                 ui.Text("ExpAmount").Text = "4500";
 
-                ui.Click("ExpSaveBtn_Click");
+                ui.Click("ExpSaveBtn");
 
                 Assert.Equal(new[] { "Are you sure to Proceed", "Record Saved" }, ui.Messages);
                 long id = Id("EXP-Power bill");
@@ -179,17 +170,17 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("Total Exp : 1", ui.Text("ExpCount").Text);
                 Assert.Equal("Total Value : 4500", ui.Text("TotalExp").Text);
 
-                ui.Click("PrintOthExp_Click");
+                ui.Click("PrintOthExp");
                 PrintTransactionPreview voucher = Preview<PrintTransactionPreview>();
                 DataRow printed = Shown(voucher).Rows.Cast<DataRow>().Single();
                 Assert.Equal(id, Convert.ToInt64(printed["TrId"]));
                 Assert.Equal("Electricity Board", printed["Model"]);
                 voucher.Close();
 
-                Pick(ui, "TotalExpenses", 0);
+                ui.Cell("TotalExpenses", 0, 2);
                 Assert.Equal("Electricity Board", ui.Text("ExpPatyName").Text);
                 ui.Text("ExpAmount").Text = "4750";
-                ui.Click("UpdateExp_Click");
+                ui.Click("UpdateExp");
 
                 Assert.Equal("Record Updated", ui.LastMessage);
                 Assert.Equal(4750m, Ui.Scalar("select AMOUNT from PurchaseTransactions where TRID=?", id));
@@ -203,7 +194,7 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = Open("tabPage3", new DateTime(2031, 5, 1)))
             {
                 int open = Application.OpenForms.OfType<PrintTransactionPreview>().Count();
-                ui.Click("PrintPayment_Click");
+                ui.Click("PrintPayment");
                 Assert.Equal("Input string was not in a correct format.", ui.LastMessage);
                 Assert.Equal(open, Application.OpenForms.OfType<PrintTransactionPreview>().Count());
             }
@@ -220,7 +211,7 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("PaidAmount").Text = "100000";
                 ui.Get<ComboBox>("ModeofPayment").SelectedItem = "Cheque/DD";
 
-                ui.Click("SavePayBtn_Click");
+                ui.Click("SavePayBtn");
 
                 long id = Id("PAY-Advance");
                 Assert.Equal(id.ToString(), ui.Text("PaymentId").Text);
@@ -228,11 +219,11 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("Total Payments : 1", ui.Text("PaymentCount").Text);
                 Assert.Equal("Total Payment Made : 100000", ui.Text("TotalPaymentMade").Text);
 
-                Pick(ui, "PaymentGrid", 0);
+                ui.Cell("PaymentGrid", 0, 2);
                 Assert.Equal("Cheque/DD", ui.Text("ModeofPayment").Text);
                 ui.Text("PaidAmount").Text = "90000";
                 ui.Get<ComboBox>("ModeofPayment").SelectedItem = "Online";
-                ui.Click("UpdatePayBtn_Click");
+                ui.Click("UpdatePayBtn");
 
                 Assert.Equal("Record Updated", ui.LastMessage);
                 Assert.Equal("Online", Ui.Scalar("select MOP from PurchaseTransactions where TRID=? and AMOUNT=90000", id));
@@ -252,18 +243,18 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("RptAmount").Text = "2500";
                 ui.Get<ComboBox>("Rptmop").SelectedItem = "Card";
 
-                ui.Click("SaveRpt_Click");
+                ui.Click("SaveRpt");
 
                 long id = Id("RCP-9800011111");
                 Assert.Equal(id.ToString(), ui.Text("Rptid").Text);
                 Assert.Equal("Receipt VehService Card", Ui.Scalar("select concat(TRANSTYPE,' ',TRANSDETAIL,' ',MOP) from PurchaseTransactions where TRID=?", id));
                 Assert.Equal("Total Receipt's: 1", ui.Text("RptCount").Text);
 
-                Pick(ui, "RptGrid", 0);
+                ui.Cell("RptGrid", 0, 2);
                 Assert.Equal("VehService", ui.Text("RptType").Text);
                 Assert.Equal("Card", ui.Text("Rptmop").Text);
                 ui.Text("RptAmount").Text = "3000";
-                ui.Click("UpdateRpt_Click");
+                ui.Click("UpdateRpt");
 
                 Assert.Equal("Record Updated", ui.LastMessage);
                 Assert.Equal("Receipt VehService 3000.00", Ui.Scalar("select concat(TRANSTYPE,' ',TRANSDETAIL,' ',AMOUNT) from PurchaseTransactions where TRID=?", id));
@@ -283,7 +274,7 @@ namespace Automobiles_e_billing_System.Tests
             Add(m.AddMonths(1), "ST-after", "Supplier", 0, 0, 888, "Cash", "Payment", "Payment");
             using (Ui ui = Open("tabPage4", m, "StFrom", "StTo"))
             {
-                ui.Click("BtnGetStatement_Click");
+                ui.Click("BtnGetStatement");
 
                 Assert.Equal(new[] { "ST-edge-from", "ST-exp" }, ui.Get<DataGridView>("StExpGrid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value));
                 Assert.Equal("ST-pay", ui.Get<DataGridView>("StPaymentGrid").Rows.Cast<DataGridViewRow>().Single().Cells[2].Value);
@@ -305,13 +296,13 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = Open("tabPage4", m, "StFrom", "StTo"))
             {
                 ui.Get<ComboBox>("RPTTransType").SelectedItem = "Payment";
-                ui.Click("BtnPrintStatement_Click");
+                ui.Click("BtnPrintStatement");
                 StatementAccounts payments = Preview<StatementAccounts>();
                 Assert.Equal(new object[] { "SP-pay" }, Shown(payments).Rows.Cast<DataRow>().Select(r => r["DCNo"]));
                 payments.Close();
 
                 ui.Get<ComboBox>("RPTTransType").SelectedItem = "";
-                ui.Click("BtnPrintStatement_Click");
+                ui.Click("BtnPrintStatement");
                 StatementAccounts all = Preview<StatementAccounts>();
                 Assert.Equal(new object[] { "SP-pur", "SP-pay" }, Shown(all).Rows.Cast<DataRow>().Select(r => r["DCNo"]));
                 all.Close();

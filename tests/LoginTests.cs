@@ -28,7 +28,7 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.False(ui.Get<TabPage>("Sales_page").Enabled);
                 ui.Text("textBox1").Text = "ADMIN";
                 ui.Text("textBox2").Text = "wrong";
-                ui.Key("textBox2_KeyDown", Keys.Enter);
+                ui.Key("textBox2", Keys.Enter);
                 Assert.Equal("Invalid User Id / Password", ui.LastMessage);
                 Assert.Equal("", ui.Text("User_id_singin").Text);
                 Assert.False(ui.Get<TabPage>("Sales_page").Enabled);
@@ -42,7 +42,7 @@ namespace Automobiles_e_billing_System.Tests
         {
             using (Ui ui = new Ui())
             {
-                ui.Call("linkLabel1_LinkClicked", ui.Form, new LinkLabelLinkClickedEventArgs(null));
+                ui.Click("linkLabel1");
                 Assert.Equal("", ui.Text("User_id_singin").Text);
                 Assert.False(ui.Get<TabPage>("Service_page").Enabled);
                 Assert.True(ui.Get<GroupBox>("groupBox10").Visible);

@@ -24,21 +24,6 @@ namespace Automobiles_e_billing_System.Tests
             return ui;
         }
 
-        /// <summary>Makes the row whose first cell is value the grid's selected row.</summary>
-        static int Pick(DataGridView grid, string value)
-        {
-            foreach (DataGridViewRow row in grid.Rows)
-            {
-                if (row.Cells[0].Value.ToString() == value)
-                {
-                    grid.CurrentCell = row.Cells[0];
-                    row.Selected = true;
-                    return row.Index;
-                }
-            }
-            throw new Exception(value + " not in " + grid.Name);
-        }
-
         static void FillModel(Ui ui, string code, string colour, string exShowroom, string purchase)
         {
             ui.Text("ModelName").Text = "M" + code;
@@ -57,14 +42,14 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = OpenMasters(0))
             {
                 FillModel(ui, code, "RED", "80000", "72000");
-                ui.Click("button99_Click");
+                ui.Click("button99");
                 Assert.Equal("Record Saved...", ui.LastMessage);
                 Assert.Equal(72000m, Ui.Scalar("select PURCHASEPRICE from EBILL_MODEL_LIST where MODELCODE=? and TYPEID='STD' and COLOUR='RED'", code));
                 Assert.Equal("", ui.Text("ModelName").Text);
                 Assert.Contains("M" + code, ui.Get<ComboBox>("model_list").Items.Cast<object>().Select(i => i.ToString()));
 
                 FillModel(ui, code, "RED", "81000", "73000");
-                ui.Click("button99_Click");
+                ui.Click("button99");
                 Assert.Equal("Record Updated...", ui.LastMessage);
                 Assert.Equal(1L, Convert.ToInt64(Ui.Scalar("select count(*) from EBILL_MODEL_LIST where MODELCODE=?", code)));
                 Assert.Equal(81000m, Ui.Scalar("select EXSHOWROOM from EBILL_MODEL_LIST where MODELCODE=?", code));
@@ -79,7 +64,7 @@ namespace Automobiles_e_billing_System.Tests
             {
                 FillModel(ui, code, "", "80000", "72000");
                 ui.Text("ModelVariant").Text = "";
-                ui.Click("button99_Click");
+                ui.Click("button99");
                 Assert.Equal("Please Check all the mandatory fields...", ui.LastMessage);
                 Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("select count(*) from EBILL_MODEL_LIST where MODELCODE=?", code)));
             }
@@ -96,12 +81,11 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("textBox23").Text = code;
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("No.of Records: 1", ui.Text("ModelCount").Text);
-                Pick(grid, "M" + code);
-                ui.Cell("ModelGrid_CellContentClick", 0, 0);
+                ui.Cell("ModelGrid", 0, 0);
                 Assert.Equal(code, ui.Text("ModelCode").Text);
                 Assert.Equal("BLUE", ui.Text("ColourName").Text);
                 Assert.Equal("85000.00", ui.Text("VehPurchasePrice").Text);
-                ui.Click("button98_Click");
+                ui.Click("button98");
                 Assert.Equal("", ui.Text("ModelName").Text);
                 Assert.Equal("", ui.Text("VehPurchasePrice").Text);
             }
@@ -158,25 +142,25 @@ namespace Automobiles_e_billing_System.Tests
                 new[] { "M" + code, "Variant", code, "SPL", null, "81000", "75000" });
             using (Ui ui = OpenMasters(0))
             {
-                ui.Call("linkLabel8_LinkClicked", ui.Form, new LinkLabelLinkClickedEventArgs(null));
+                ui.Click("linkLabel8");
                 Assert.True(ui.Get<Panel>("UploadPanel").Visible);
                 Assert.True(ui.Get<Button>("button95").Visible);
                 ui.OnDialog = Ui.PickFile(file);
-                ui.Click("button97_Click");
+                ui.Click("button97");
                 Assert.Equal(file, ui.Text("ExcelPathModel").Text);
                 Assert.Contains("Prices", ui.Get<ComboBox>("WorksheetModel").Items.Cast<object>().Select(i => i.ToString()));
                 ui.Get<ComboBox>("WorksheetModel").SelectedItem = "Prices";
-                ui.Click("button96_Click");
+                ui.Click("button96");
                 Assert.Equal(3, ui.Get<DataGridView>("ModelGrid").Rows.Count);
                 Assert.False(ui.Get<Panel>("UploadPanel").Visible);
 
-                ui.Click("button95_Click");
+                ui.Click("button95");
                 Assert.Equal("(1)Records Saved..\n(1)Records Updated..", ui.LastMessage);
                 Assert.Equal(55000m, Ui.Scalar("select PURCHASEPRICE from EBILL_MODEL_LIST where MODELCODE=? and TYPEID='STD'", code));
                 Assert.Equal(65000m, Ui.Scalar("select PURCHASEPRICE from EBILL_MODEL_LIST where MODELCODE=? and TYPEID='DLX' and COLOUR='RED'", code));
                 Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("select count(*) from EBILL_MODEL_LIST where MODELCODE=? and TYPEID='SPL'", code)));
 
-                ui.Call("linkLabel7_LinkClicked", ui.Form, new LinkLabelLinkClickedEventArgs(null));
+                ui.Click("linkLabel7");
                 Assert.False(ui.Get<Button>("button95").Visible);
             }
             File.Delete(file);
@@ -193,11 +177,11 @@ namespace Automobiles_e_billing_System.Tests
                     ui.Text("GoodsCGSTPer").Text = "6";
                     ui.Text("GoodsSGSTLed").Text = "SGST Goods";
                     ui.Text("GoodsSGSTPer").Text = "7";
-                    ui.Click("button4_Click");
+                    ui.Click("button4");
                     Assert.Equal("Record Updated", ui.LastMessage);
                     ui.Text("STCGSTLed").Text = "Labour GST";
                     ui.Text("LABOUR_TAX_VALUE").Text = "12";
-                    ui.Click("button25_Click");
+                    ui.Click("button25");
                     Assert.Equal("Record Updated", ui.LastMessage);
                     Assert.Equal("6.00", ui.Text("part_tax_per").Text);
                 }
@@ -230,7 +214,7 @@ namespace Automobiles_e_billing_System.Tests
                     Assert.Equal(Ui.Scalar("select COMPANY_NAME from EBILL_COM_INFO"), ui.Text("Cmp_name").Text);
                     ui.Text("Cmp_name").Text = "Other Motors";
                     ui.Text("Cmp_tin").Text = "TIN42";
-                    ui.Click("button26_Click");
+                    ui.Click("button26");
                     Assert.Equal("Record Updated...", ui.LastMessage);
                     Assert.Equal("Other Motors", ui.Text("Cmp_name").Text);
                 }
@@ -253,12 +237,12 @@ namespace Automobiles_e_billing_System.Tests
             string name = Unique("Fin ");
             using (Ui ui = OpenMasters(0))
             {
-                ui.Call("linkLabel11_LinkClicked", ui.Form, new LinkLabelLinkClickedEventArgs(null));
+                ui.Click("linkLabel11");
                 Assert.Equal(3, ui.Get<TabControl>("MainMenu").SelectedIndex);
                 Assert.Equal(3, ui.Get<TabControl>("MastersMenu").SelectedIndex);
 
                 ui.Text("AddNewFin").Text = name;
-                ui.Click("button70_Click");
+                ui.Click("button70");
                 Assert.Equal("Financier Added...", ui.LastMessage);
                 Assert.Equal(name, Ui.Scalar("select FINNAME from EBILL_FINMASTER where FINNAME=?", name));
                 Assert.Contains(name, ui.Get<ComboBox>("FinList").Items.Cast<object>().Select(i => i.ToString()));
@@ -267,7 +251,7 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("No.of Financier's: " + grid.Rows.Count, ui.Text("FinCount").Text);
 
                 ui.Text("AddNewFin").Text = "";
-                ui.Cell("FinancierList_CellContentClick", Pick(grid, name), 0);
+                ui.Cell("FinancierList", ui.Row("FinancierList", name), 0);
                 Assert.Equal(name, ui.Text("AddNewFin").Text);
             }
         }
@@ -294,13 +278,13 @@ namespace Automobiles_e_billing_System.Tests
                 FillUser(ui, id, "pw1", "pw1", "chksales", "checkBox2", "chkaccounts");
                 Assert.Equal("Y", ui.Text("PARTS_YN").Text);
                 Assert.Equal("N", ui.Text("SERVICE_YN").Text);
-                ui.Click("button54_Click");
+                ui.Click("button54");
                 Assert.Equal("Record Saved", ui.LastMessage);
                 Assert.Equal("", ui.Text("UR_Id").Text);
-                Pick(ui.Get<DataGridView>("USERS_GRID"), id);
+                ui.Pick("USERS_GRID", ui.Row("USERS_GRID", id));
                 Assert.Equal("YNYNNY", Ui.Scalar("select concat(SALES,SERVICE,PARTS,MASTERS,USERS,ACCOUNTS) from EBILL_USERS where USER_ID=? and PASSWORD='pw1' and USER_TYPE='User'", id));
 
-                ui.Call("linkLabel1_LinkClicked", ui.Form, new LinkLabelLinkClickedEventArgs(null));
+                ui.Click("linkLabel1");
                 ui.Login(id, "pw1");
                 Assert.Equal(id, ui.Text("User_id_singin").Text);
                 Assert.True(ui.Get<TabPage>("Sales_page").Enabled);
@@ -319,7 +303,7 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = OpenMasters(4))
             {
                 FillUser(ui, id, "pw1", "pw2", "chksales");
-                ui.Click("button54_Click");
+                ui.Click("button54");
                 Assert.Equal("Password and Confirm Password do not match", ui.LastMessage);
                 Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("select count(*) from EBILL_USERS where USER_ID=?", id)));
             }
@@ -334,7 +318,7 @@ namespace Automobiles_e_billing_System.Tests
             {
                 DataGridView grid = ui.Get<DataGridView>("USERS_GRID");
                 Assert.False(grid.Columns[9].Visible);
-                ui.Cell("USERS_GRID_CellContentClick", Pick(grid, id), 0);
+                ui.Cell("USERS_GRID", ui.Row("USERS_GRID", id), 0);
                 Assert.Equal(id, ui.Text("Selected_UID").Text);
                 Assert.Equal("Old", ui.Text("UR_Name").Text);
                 Assert.Equal("pw", ui.Text("UR_Cpwd").Text);
@@ -345,13 +329,13 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("UR_Name").Text = "New";
                 ui.Get<CheckBox>("checkBox1").Checked = false;
                 ui.Get<CheckBox>("checkBox3").Checked = true;
-                ui.Click("button55_Click");
+                ui.Click("button55");
                 Assert.Equal("Record Updated...", ui.LastMessage);
                 Assert.Equal("New YNNYNN", Ui.Scalar("select concat(USER_NAME,' ',SALES,SERVICE,PARTS,MASTERS,USERS,ACCOUNTS) from EBILL_USERS where USER_ID=?", id));
                 Assert.Equal("", ui.Text("Selected_UID").Text);
 
-                ui.Cell("USERS_GRID_CellContentClick", Pick(grid, id), 0);
-                ui.Click("button56_Click");
+                ui.Cell("USERS_GRID", ui.Row("USERS_GRID", id), 0);
+                ui.Click("button56");
                 Assert.Equal("Record Deleted...", ui.LastMessage);
                 Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("select count(*) from EBILL_USERS where USER_ID=?", id)));
                 Assert.True(ui.Get<Button>("button54").Enabled);

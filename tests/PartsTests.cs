@@ -46,14 +46,6 @@ namespace Automobiles_e_billing_System.Tests
             return Ui.Scalar(sql, values);
         }
 
-        static void Pick(Ui ui, string grid, string handler)
-        {
-            DataGridView g = ui.Get<DataGridView>(grid);
-            Assert.Equal(1, g.Rows.Count);
-            g.Rows[0].Selected = true;
-            ui.Key(handler, Keys.Return);
-        }
-
         /// <summary>Opens Parts and the named sub-page, as a user does before working there.</summary>
         static Ui Open(string page)
         {
@@ -91,11 +83,12 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("Stock-In-Hand: 6", ui.Text("PMStockInHand").Text);
                 Assert.True(ui.Get<Button>("button31").Enabled);
                 ui.Text("M_part_no").Text = "";
-                ui.Key("textBox11_KeyDown", Keys.F1);
+                ui.Key("M_part_no", Keys.F1);
                 Assert.True(ui.Get<GroupBox>("m_part_se_gr").Visible);
                 ui.Text("M_part_search").Text = "Desc " + no;
-                ui.Key("M_part_search_KeyDown", Keys.Enter);
-                Pick(ui, "dataGridView8", "dataGridView8_KeyDown");
+                ui.Key("M_part_search", Keys.Enter);
+                Assert.Equal(1, ui.Pick("dataGridView8", 0).Rows.Count);
+                ui.Key("dataGridView8", Keys.Return);
                 Assert.Equal(no, ui.Text("M_part_no").Text);
                 Assert.False(ui.Get<GroupBox>("m_part_se_gr").Visible);
             }
@@ -107,20 +100,20 @@ namespace Automobiles_e_billing_System.Tests
             string no = "PM" + Id();
             using (Ui ui = Open("PartMaster"))
             {
-                ui.Click("button30_Click");
+                ui.Click("button30");
                 ui.Text("M_part_no").Text = no;
                 ui.Text("M_part_desc").Text = "Brake shoe";
                 ui.Text("M_part_category").Text = "Part";
                 ui.Text("M_part_price").Text = "120";
                 ui.Text("M_Part_active").Text = "Y";
                 ui.Text("PMGSTPER").Text = "28";
-                ui.Click("button29_Click");
+                ui.Click("button29");
                 Assert.Equal("Record Saved ", ui.LastMessage);
                 Assert.Equal(28m, Q("select [GST%] from EBILL_PART_MASTER where PART_NO=? and OP_BAL=0 and ISSUE_QTY=0", no));
                 ui.Text("M_part_no").Text = no;
                 ui.Text("M_part_price").Text = "135";
                 ui.Text("M_part_category").Text = "Lub";
-                ui.Click("button31_Click");
+                ui.Click("button31");
                 Assert.Equal("Record Updated ", ui.LastMessage);
                 Assert.Equal("Lub", Q("select CATAGORY from EBILL_PART_MASTER where PART_NO=? and SELL_PRICE=135", no));
             }
@@ -171,19 +164,19 @@ namespace Automobiles_e_billing_System.Tests
                 new[] { "", "row without a part no", "Part", "1", "Y", "0", "0" });
             using (Ui ui = Open("PartMaster"))
             {
-                ui.Call("linkLabel2_LinkClicked", ui.Form, new LinkLabelLinkClickedEventArgs(null));
+                ui.Click("linkLabel2");
                 Assert.True(ui.Get<GroupBox>("ExcelUpload").Visible);
                 ui.OnDialog = Ui.PickFile(path);
-                ui.Click("button89_Click");
+                ui.Click("button89");
                 Assert.Equal(path, ui.Text("Excelpath").Text);
                 ui.Get<ComboBox>("Worksheet").SelectedItem = "Parts";
-                ui.Click("button88_Click");
+                ui.Click("button88");
                 Assert.Equal("No of Records: 3", ui.Text("Count").Text);
-                ui.Click("button87_Click");
+                ui.Click("button87");
                 Assert.Equal("(1)Records Saved..\n(1)Records Updated..", ui.LastMessage);
                 Assert.Equal(12L, Convert.ToInt64(Q("select OP_BAL from EBILL_PART_MASTER where PART_NO=? and PART_DESC='Engine oil' and CATAGORY='Lub' and [GST%]=18", fresh)));
                 Assert.Equal(7L, Convert.ToInt64(Q("select OP_BAL from EBILL_PART_MASTER where PART_NO=? and PART_DESC='Clutch plate' and SELL_PRICE=120 and ACTIVE='N'", known)));
-                ui.Click("button90_Click");
+                ui.Click("button90");
                 Assert.False(ui.Get<GroupBox>("ExcelUpload").Visible);
             }
             File.Delete(path);
@@ -200,17 +193,18 @@ namespace Automobiles_e_billing_System.Tests
             int next = Convert.ToInt32(Q("select coalesce(max(No_Seq),0) from EBILL_PARTS_PO_MASTER")) + 1;
             using (Ui ui = Open("PO"))
             {
-                ui.Key("po_supp_code_KeyDown", Keys.F1);
+                ui.Key("po_supp_code", Keys.F1);
                 ui.Text("textBox22").Text = "Supplier " + supp;
-                ui.Key("textBox22_KeyDown", Keys.Return);
-                Pick(ui, "dataGridView11", "dataGridView11_KeyDown");
+                ui.Key("textBox22", Keys.Return);
+                Assert.Equal(1, ui.Pick("dataGridView11", 0).Rows.Count);
+                ui.Key("dataGridView11", Keys.Return);
                 Assert.Equal(supp, ui.Text("po_supp_code").Text);
                 ui.Text("po_txt_partno").Text = part;
                 ui.Text("po_txt_qty").Text = "5";
                 Assert.Equal("100", ui.Text("po_txt_amount").Text);
-                ui.Key("po_txt_qty_KeyDown", Keys.Return);
+                ui.Key("po_txt_qty", Keys.Return);
                 Assert.Equal("100", ui.Text("PO_AMOUNT").Text);
-                ui.Click("button41_Click_1");
+                ui.Click("PO_SAVE_BTN");
                 string po = DateTime.Now.ToString("yy") + "PO" + next.ToString("000000");
                 Assert.Equal(po, ui.Text("Po_no").Text);
                 Assert.Equal("PO Generated: " + po, ui.LastMessage);
@@ -229,16 +223,16 @@ namespace Automobiles_e_billing_System.Tests
             string po = Po(supp, part, 5, 20);
             using (Ui ui = Open("PO"))
             {
-                ui.Click("button40_Click");
+                ui.Click("PO_EDIT_BTN");
                 ui.Text("Po_no").Text = po;
-                ui.Key("Po_no_KeyDown", Keys.Return);
+                ui.Key("Po_no", Keys.Return);
                 Assert.Equal("1", ui.Text("label112").Text);
                 Assert.Equal(supp, ui.Text("po_supp_code").Text);
                 ui.Text("po_txt_partno").Text = part2;
                 ui.Text("po_txt_qty").Text = "2";
-                ui.Key("po_txt_qty_KeyDown", Keys.Return);
+                ui.Key("po_txt_qty", Keys.Return);
                 Assert.Equal("160", ui.Text("PO_AMOUNT").Text);
-                ui.Click("PO_UPDATE_BTN_Click");
+                ui.Click("PO_UPDATE_BTN");
                 Assert.Equal("PO Updated: " + po, ui.LastMessage);
                 Assert.Equal(160m, Q("select PO_AMOUNT from EBILL_PARTS_PO_MASTER where PO_NO=?", po));
                 Assert.Equal(2L, Convert.ToInt64(Q("select REQ_QTY from EBILL_PARTS_PO_DETAILS where PO_NO=? and PART_NO=? and SLNO=2", po, part2)));
@@ -256,7 +250,7 @@ namespace Automobiles_e_billing_System.Tests
             {
                 ui.OnDialog = d => { if (d is Po_Preview) { shown = Shown(d); return true; } return false; };
                 ui.Text("Po_no").Text = po;
-                ui.Click("button42_Click");
+                ui.Click("PO_Up_btn");
                 Assert.Equal("", ui.Text("Po_no").Text);
             }
             Assert.Equal(1, shown.Rows.Count);
@@ -271,18 +265,19 @@ namespace Automobiles_e_billing_System.Tests
         {
             using (Ui ui = Open("MRN"))
             {
-                ui.Key("textBox8_KeyDown", Keys.F1);
+                ui.Key("Mrn_supp_code", Keys.F1);
                 ui.Text("textBox3").Text = "Supplier " + supp;
-                ui.Key("textBox3_KeyDown", Keys.Return);
-                Pick(ui, "dataGridView13", "dataGridView13_KeyDown");
+                ui.Key("textBox3", Keys.Return);
+                Assert.Equal(1, ui.Pick("dataGridView13", 0).Rows.Count);
+                ui.Key("dataGridView13", Keys.Return);
                 ui.Get<ComboBox>("mrn_po_no").SelectedItem = po;
                 Assert.Equal("25/12/2026 10:00:00", ui.Text("mrn_po_date").Text);
                 DataGridView grid = ui.Get<DataGridView>("mrn_grid");
                 Assert.Equal(shownQty.ToString(), grid.Rows[0].Cells[5].Value.ToString());
                 grid.CurrentCell = grid.Rows[0].Cells[7];
                 grid.Rows[0].Cells[7].Value = qty;
-                ui.Cell("mrn_grid_CellEndEdit", 0, 7);
-                ui.Click("button40_Click_1");
+                ui.Cell("mrn_grid", 0, 7, "CellEndEdit");
+                ui.Click("button40");
                 Assert.Equal("MRN GENERATED FOR : " + po, ui.LastMessage);
                 Assert.Matches(DateTime.Now.ToString("yy") + @"MR\d{6}$", ui.Text("mrn_no").Text);
                 Assert.Equal("12/25/2026", Q("select PO_DATE from EBILL_MRN_MASTER where MRN_NO=?", ui.Text("mrn_no").Text));
@@ -318,10 +313,10 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = Open("MRN"))
             {
                 ui.OnDialog = d => { if (d is MRN_PREVIEW) { shown = Shown(d); return true; } return false; };
-                ui.Click("button41_Click_2");
+                ui.Click("button41");
                 Assert.True(ui.Text("mrn_no").Enabled);
                 ui.Text("mrn_no").Text = mrn;
-                ui.Click("button39_Click");
+                ui.Click("button39");
                 Assert.Equal("", ui.Text("mrn_no").Text);
             }
             Assert.Equal(1, shown.Rows.Count);
@@ -338,12 +333,13 @@ namespace Automobiles_e_billing_System.Tests
             Customer(id, "Counter " + id);
             using (Ui ui = Open("CounterSale"))
             {
-                ui.Key("textBox32_KeyDown", Keys.F1);
+                ui.Key("textBox32", Keys.F1);
                 Assert.True(ui.Get<GroupBox>("CI_Cust_Group").Visible);
                 ui.Get<RadioButton>("Ci_N").Checked = true;
                 ui.Text("textBox8").Text = "Counter " + id;
-                ui.Click("button44_Click");
-                Pick(ui, "dataGridView17", "dataGridView17_KeyDown");
+                ui.Click("button44");
+                Assert.Equal(1, ui.Pick("dataGridView17", 0).Rows.Count);
+                ui.Key("dataGridView17", Keys.Return);
                 Assert.Equal(id, ui.Text("textBox32").Text);
                 Assert.Equal("Counter " + id, ui.Text("textBox33").Text);
                 Assert.False(ui.Get<GroupBox>("CI_Cust_Group").Visible);
@@ -358,34 +354,34 @@ namespace Automobiles_e_billing_System.Tests
             string name = "Reg " + Id();
             using (Ui ui = Open("CounterSale"))
             {
-                ui.Click("button48_Click");
+                ui.Click("button48");
                 ui.Text("CI_Cust_name").Text = name;
                 foreach (string box in new[] { "CI_Cust_Contact", "CI_Cust_email", "CI_model", "CI_type", "CI_colour", "CI_reg_no" })
                 {
                     ui.Text(box).Text = "X";
                 }
-                ui.Click("button53_Click");
+                ui.Click("button53");
                 Assert.Equal("Record Saved...", ui.LastMessage);
                 string id = (string)Q("select CUST_ID from EBILL_CUST_MASTER where CUST_NAME=?", name);
-                ui.Click("button48_Click");
-                ui.Click("button50_Click");
+                ui.Click("button48");
+                ui.Click("button50");
                 Assert.False(((TextBox)ui.Text("CI_Cust_id")).ReadOnly);
                 ui.Text("CI_Cust_id").Text = id;
                 ui.Text("CI_Cust_name").Text = name + " B";
                 ui.Text("CI_Cust_dob").Text = "15081990";
                 ui.Text("CI_Cust_Contact").Text = "9822";
-                ui.Click("button52_Click");
+                ui.Click("button52");
                 Assert.Equal("Record Updated...", ui.LastMessage);
                 Assert.Equal("9822", Q("select CONTACT_NO from EBILL_CUST_MASTER where CUST_ID=? and CUST_NAME=?", id, name + " B"));
                 Assert.False(ui.Get<GroupBox>("CI_CR").Visible);
-                ui.Click("button52_Click");
+                ui.Click("button52");
                 Assert.Equal("Please select the Customer to Update", ui.LastMessage);
                 ui.Text("CI_Cust_id").Text = id;
                 ui.Answer = text => DialogResult.No;
-                ui.Click("button51_Click");
+                ui.Click("button51");
                 Assert.Equal(1L, Convert.ToInt64(Q("select count(*) from EBILL_CUST_MASTER where CUST_ID=?", id)));
                 ui.Answer = text => DialogResult.Yes;
-                ui.Click("button51_Click");
+                ui.Click("button51");
                 Assert.Equal("Record Deleted...", ui.LastMessage);
                 Assert.Equal(0L, Convert.ToInt64(Q("select count(*) from EBILL_CUST_MASTER where CUST_ID=?", id)));
             }
@@ -395,7 +391,7 @@ namespace Automobiles_e_billing_System.Tests
         {
             ui.Text("CI_Part_no").Text = part;
             ui.Text("CI_Part_qty").Text = qty;
-            ui.Key("CI_Part_qty_KeyDown", Keys.Return);
+            ui.Key("CI_Part_qty", Keys.Return);
         }
 
         [Fact]
@@ -418,7 +414,7 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("CI_Part_disc_per").Text = "0";
                 DataGridView grid = ui.Get<DataGridView>("CI_GRID");
                 grid.CurrentCell = grid.Rows[0].Cells[0];
-                ui.Cell("CI_GRID_CellContentClick", 0, 9);
+                ui.Cell("CI_GRID", 0, 9);
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("100", ui.Text("CI_Part_amt").Text);
                 Assert.Equal("0.00", ui.Text("CI_Part_tax_amt").Text);
@@ -430,7 +426,7 @@ namespace Automobiles_e_billing_System.Tests
             ui.Text("textBox32").Text = cust;
             AddLine(ui, part, "3");
             ui.Text("CI_Remarks").Text = "counter";
-            ui.Click("button45_Click");
+            ui.Click("button45");
             Assert.Equal("Invoice Generated...\nPlease Take Print Out", ui.LastMessage);
             return ui.Text("CI_invoice_no").Text;
         }
@@ -444,7 +440,7 @@ namespace Automobiles_e_billing_System.Tests
             int next = Convert.ToInt32(Q("select coalesce(max(No_Seq),0) from EBILL_WS_INVOICE_MASTER where REF_DOC_TYPE='CI'")) + 1;
             using (Ui ui = Open("CounterSale"))
             {
-                ui.Click("button45_Click");
+                ui.Click("button45");
                 Assert.Equal("Please select the Customer and add Parts", ui.LastMessage);
                 string inv = SaveCounterInvoice(ui, cust, part);
                 Assert.Equal(DateTime.Now.ToString("yyMM") + "CI" + next.ToString("000000"), inv);
@@ -469,16 +465,16 @@ namespace Automobiles_e_billing_System.Tests
             {
                 ui.OnDialog = d => { if (d is WORKSHOP_INVOICE) { previews++; return true; } return false; };
                 string inv = SaveCounterInvoice(ui, cust, part);
-                ui.Click("button47_Click");
+                ui.Click("button47");
                 Assert.Equal(1, previews);
                 Assert.Equal("", ui.Text("CI_invoice_no").Text);
                 Assert.Equal(0, ui.Get<DataGridView>("CI_GRID").Rows.Count);
                 Assert.Equal("Printed " + cust, Q("select CUST_NAME from EBILL_WS_INVOICE_LABOUR_VIEW where INVOICE_NO=? and JOBCARD_NO='NA'", inv));
                 Assert.Equal(part, Q("select PART_NO from EBILL_WS_INVOICE_PARTS_VIEW"));
-                ui.Click("button46_Click");
+                ui.Click("button46");
                 Assert.True(ui.Text("CI_invoice_no").Enabled);
                 ui.Text("CI_invoice_no").Text = inv;
-                ui.Click("button47_Click");
+                ui.Click("button47");
                 Assert.Equal(2, previews);
                 Assert.Equal(inv, Q("select INVOICE_NO from EBILL_WS_INVOICE_LABOUR_VIEW"));
             }
@@ -495,24 +491,17 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("Supp_Name").Text = name;
                 ui.Text("Supp_Mob").Text = "9833";
                 ui.Text("Supp_Ads").Text = "Road 1";
-                ui.Click("button34_Click");
+                ui.Click("button34");
                 Assert.Equal("Record Saved", ui.LastMessage);
                 string code = (string)Q("select SUPP_CODE from EBILL_SUPP_MASTER where SUPP_NAME=?", name);
-                DataGridView list = ui.Get<DataGridView>("dataGridView10");
-                int row = -1;
-                for (int i = 0; i < list.Rows.Count; i++)
-                {
-                    if (list.Rows[i].Cells[0].Value.ToString() == code) row = i;
-                }
-                list.Rows[row].Selected = true;
-                ui.Cell("dataGridView10_CellContentClick", row, 0);
+                ui.Cell("dataGridView10", ui.Row("dataGridView10", code), 0);
                 Assert.Equal(name, ui.Text("Supp_Name").Text);
                 ui.Text("Supp_Mob").Text = "9844";
-                ui.Click("button35_Click");
+                ui.Click("button35");
                 Assert.Equal("Record Updated...", ui.LastMessage);
                 Assert.Equal("9844", Q("select SUPP_MOBILE from EBILL_SUPP_MASTER where SUPP_CODE=?", code));
                 ui.Text("Supp_id").Text = code;
-                ui.Click("button36_Click");
+                ui.Click("button36");
                 Assert.Equal("Record Deleted...", ui.LastMessage);
                 Assert.Null(Q("select SUPP_CODE from EBILL_SUPP_MASTER where SUPP_CODE=?", code));
             }
@@ -537,7 +526,7 @@ namespace Automobiles_e_billing_System.Tests
                 for (int report = 0; report < 4; report++)
                 {
                     ui.Get<ComboBox>("PartsReportsList").SelectedIndex = report;
-                    ui.Click("button100_Click");
+                    ui.Click("button100");
                     DataTable shown = (DataTable)ui.Get<CrystalReportViewer>("PartsCryView").Grid.DataSource;
                     DataRow[] rows = shown.Select("[" + expect[report, 0] + "]='" + expect[report, 1] + "'");
                     Assert.Single(rows);

@@ -53,23 +53,15 @@ namespace Automobiles_e_billing_System.Tests
                 "INT" + u, "CT" + u, "M" + u, "FR" + u, "EN" + u, "BOT" + u);
         }
 
-        /// <summary>Makes the row current, as a click on it does, then runs the grid's click handler.</summary>
-        static void ClickRow(Ui ui, string grid, string handler, int row, int column = 0)
-        {
-            DataGridView g = ui.Get<DataGridView>(grid);
-            g.CurrentCell = g.Rows[row].Cells[0];
-            ui.Cell(handler, row, column);
-        }
-
         /// <summary>Searches customer "Name {u}", picks it and, if it has one, opens its first enquiry.</summary>
         static void OpenEnquiry(Ui ui, string u)
         {
             ui.Text("search_name").Text = "Name " + u;
-            ui.Click("button73_Click");
-            ClickRow(ui, "EnqCustomerGrid", "EnqCustomerGrid_CellContentClick", 0);
+            ui.Click("button73");
+            ui.Cell("EnqCustomerGrid", 0, 0);
             if (ui.Get<DataGridView>("EnqHistory").Rows.Count > 0)
             {
-                ClickRow(ui, "EnqHistory", "EnqHistory_CellContentClick", 0);
+                ui.Cell("EnqHistory", 0, 0);
             }
         }
 
@@ -91,7 +83,7 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Get<Button>("button73").PerformClick();
                 DataGridView customers = ui.Get<DataGridView>("EnqCustomerGrid");
                 Assert.Equal(1, customers.Rows.Count);
-                ClickRow(ui, "EnqCustomerGrid", "EnqCustomerGrid_CellContentClick", 0, 1);
+                ui.Cell("EnqCustomerGrid", 0, 1);
                 Assert.Equal("CT" + u, ui.Text("Selected_Cust_id").Text);
                 Assert.Equal("Name " + u, ui.Text("CustNameSelected").Text);
                 DataGridView history = ui.Get<DataGridView>("EnqHistory");
@@ -116,7 +108,7 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = new Ui())
             {
                 OpenEnquiry(ui, u);
-                ui.Click("button77_Click");
+                ui.Click("button77");
                 string no = ui.Text("enq_no").Text;
                 Assert.StartsWith(Month + "EQ", no);
                 ui.Text("enq_type").Text = "Telephone";
@@ -188,7 +180,7 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = new Ui())
             {
                 OpenEnquiry(ui, u);
-                ui.Click("button79_Click");
+                ui.Click("button79");
                 Assert.Equal("", ui.Text("Booking_no").Text);
                 ui.Text("BookingAmount").Text = "5000";
                 ui.Get<Button>("button75").PerformClick();
@@ -200,7 +192,7 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("BOOKED", Ui.Scalar("select STATUS from EBILL_ENQMASTER where ENQ_NO=?", "EQT" + u));
 
                 ui.Text("BookingAmount").Text = "6500";
-                ui.Click("button75_Click");
+                ui.Click("button75");
                 Assert.Equal("Booking Updated...", ui.LastMessage);
                 Assert.Equal(6500m, Ui.Scalar("select BOOKINGAMOUNT from EBILL_BOOKINGMASTER where BOOKING_NO=?", no));
 
@@ -219,7 +211,7 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = new Ui())
             {
                 OpenEnquiry(ui, u);
-                ui.Click("button79_Click");
+                ui.Click("button79");
                 ui.Get<Button>("button63").PerformClick();
                 Assert.Equal(2, ui.Get<TabControl>("tabControl6").SelectedIndex);
                 Assert.Equal("BOT" + u, ui.Text("RiBookingNo").Text);
@@ -229,7 +221,7 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("RED", ui.Text("InvColours").Text);
                 Assert.Equal("112000.00", ui.Text("RiExshowroomPrice").Text);
                 Assert.True(ui.Get<GroupBox>("InvDetails").Enabled);
-                ui.Click("button67_Click");
+                ui.Click("button67");
                 Assert.Equal(0, ui.Get<TabControl>("tabControl6").SelectedIndex);
             }
         }
@@ -250,7 +242,7 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.StartsWith("Followups Count: ", ui.Text("CountEnqFollowups").Text);
 
                 ui.Get<DateTimePicker>("Enqto").Value = new DateTime(2031, 3, 11);
-                ui.Click("button91_Click");
+                ui.Click("button91");
                 Assert.DoesNotContain("EQT" + u, Listed(ui.Get<DataGridView>("EnqFollowups")));
             }
         }
@@ -271,10 +263,10 @@ namespace Automobiles_e_billing_System.Tests
             Page(ui, 1);
             ui.Get<DateTimePicker>("EnqFrom").Value = new DateTime(2031, 3, 1);
             ui.Get<DateTimePicker>("Enqto").Value = new DateTime(2031, 3, 31);
-            ui.Click("button91_Click");
+            ui.Click("button91");
             DataGridView grid = ui.Get<DataGridView>("EnqFollowups");
             int row = Listed(grid).Split(';').ToList().IndexOf("EQT" + u);
-            ClickRow(ui, "EnqFollowups", "EnqFollowups_CellContentClick", row);
+            ui.Cell("EnqFollowups", row, 0);
         }
 
         [Fact]
@@ -312,7 +304,7 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("FollowupRemarks").Text = "Visit on Friday";
                 ui.Text("FollowupStatus").Text = "WARM";
                 ui.Text("NextFollowupDate").Text = "25/03/2031";
-                ui.Click("button94_Click");
+                ui.Click("button94");
                 Assert.Contains("Followup Generated...", ui.Messages);
                 Assert.Equal("03/25/2031|Visit on Friday|WARM", Ui.Scalar("select concat_ws('|',FOLLOWUPDATE,REMARKS,STATUS) from EBILL_ENQFOLLOWUPS where ENQ_NO=? and SLNO=2", "EQT" + u));
                 Assert.Equal(DateTime.Now.ToString("MM/dd/yyyy"), Ui.Scalar("select ACTUALFOLLOWUPDATE from EBILL_ENQFOLLOWUPS where ENQ_NO=? and SLNO=1", "EQT" + u));
@@ -341,8 +333,8 @@ namespace Automobiles_e_billing_System.Tests
                 Page(ui, 1);
                 ui.Get<DateTimePicker>("EnqFrom").Value = new DateTime(2031, 3, 1);
                 ui.Get<DateTimePicker>("Enqto").Value = new DateTime(2031, 3, 31);
-                ui.Click("button91_Click");
-                ui.Click("button65_Click");
+                ui.Click("button91");
+                ui.Click("button65");
                 Assert.Equal("Data Exported", ui.LastMessage);
                 string text = File.ReadAllText(path);
                 Assert.StartsWith("Enq No\tEnq Date\tCustomer Name\t", text);
@@ -355,8 +347,8 @@ namespace Automobiles_e_billing_System.Tests
         static void OpenInvoicePage(Ui ui, string u)
         {
             OpenEnquiry(ui, u);
-            ui.Click("button79_Click");
-            ui.Click("button63_Click");
+            ui.Click("button79");
+            ui.Click("button63");
         }
 
         [Fact]
@@ -378,7 +370,7 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Get<ComboBox>("RiFrameNo").SelectedItem = "FR" + u;
                 Assert.Equal("EN" + u, ui.Text("RiEngineNo").Text);
                 ui.Text("RiKeyNo").Text = "KEY7";
-                ui.Click("button64_Click");
+                ui.Click("button64");
                 Assert.Equal("Confirm to Generate Retail Invoice", ui.Messages[0]);
                 Assert.Equal("Invoice Generated", ui.LastMessage);
                 string no = ui.Text("RiInvoiceNo").Text;
@@ -404,7 +396,7 @@ namespace Automobiles_e_billing_System.Tests
                 OpenInvoicePage(ui, u);
                 Assert.Equal("INT" + u, ui.Text("RiInvoiceNo").Text);
                 Assert.False(ui.Get<GroupBox>("InvDetails").Enabled);
-                ui.Click("button83_Click");
+                ui.Click("button83");
                 Control viewer = ui.Text("RetailInvoiceView");
                 Assert.True(viewer.Visible);
                 RetailInvoice report = Assert.IsType<RetailInvoice>(viewer.GetType().GetProperty("ReportSource").GetValue(viewer));
@@ -412,7 +404,7 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal(1, invoice.Rows.Count);
                 Assert.Equal("Name " + u, invoice.Rows[0]["Customer Name"]);
                 Assert.Equal("FR" + u, invoice.Rows[0]["Frame no"]);
-                ui.Click("button84_Click");
+                ui.Click("button84");
                 Assert.False(viewer.Visible);
             }
         }
@@ -429,7 +421,7 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = new Ui())
             {
                 OpenInvoicePage(ui, u);
-                ui.Click("button66_Click");
+                ui.Click("button66");
                 Assert.Equal("Do you really want to Cancel the Invoice", ui.Messages[0]);
                 Assert.Equal("Invoice Cancelled...", ui.LastMessage);
                 Assert.Equal("C", Ui.Scalar("select STATUS from EBILL_RETAILINVOICEMASTER where INVOICENO=?", "INT" + u));
@@ -450,12 +442,12 @@ namespace Automobiles_e_billing_System.Tests
             Ui.Execute("insert into EBILL_USERS values(?,'Clerk','pw','User','Y','N','N','N','N','N')", "SL" + u);
             using (Ui ui = new Ui(login: false))
             {
-                ui.Click("button66_Click");
+                ui.Click("button66");
                 Assert.Equal("No Invoice selected to Cancel...", ui.LastMessage);
 
                 ui.Login("SL" + u, "pw");
                 OpenInvoicePage(ui, u);
-                ui.Click("button66_Click");
+                ui.Click("button66");
                 Assert.Equal("Your don't have sufficient Privilages...", ui.LastMessage);
                 Assert.Equal("I", Ui.Scalar("select STATUS from EBILL_RETAILINVOICEMASTER where INVOICENO=?", "INT" + u));
                 Assert.Equal("I", Ui.Scalar("select STOCKSTATUS from EBILL_VEH_MRN_DETAILS where FRAMENO=?", "FR" + u));
@@ -506,18 +498,18 @@ namespace Automobiles_e_billing_System.Tests
             {
                 ui.OnDialog = Ui.PickFile(path);
                 Page(ui, 3);
-                ui.Call("linkLabel10_LinkClicked", ui.Form, new LinkLabelLinkClickedEventArgs(null));
+                ui.Click("linkLabel10");
                 Assert.True(ui.Get<Panel>("panel2").Visible);
-                ui.Click("button69_Click");
+                ui.Click("button69");
                 Assert.Equal(path, ui.Text("GrnExcelPath").Text);
                 ui.Text("MRNWorksheet").Text = "Vehicles";
-                ui.Click("button68_Click");
+                ui.Click("button68");
                 DataGridView grid = ui.Get<DataGridView>("GrnList");
                 Assert.Equal(2, grid.Rows.Count);
                 Assert.Equal("FB" + u, grid.Rows[1].Cells[3].Value);
                 Assert.Equal("No of Records: 2", ui.Text("GRNCount").Text);
 
-                ui.Click("button71_Click");
+                ui.Click("button71");
                 Assert.Equal("(2) Vehicles Uploaded", ui.LastMessage);
                 Assert.Equal("M" + u + "|STD|RED|EB" + u + "|DAMAGE|03/05/2031|SI-" + u + "|DC-1",
                     Ui.Scalar("select concat_ws('|',MODEL,TYPEID,COLOUR,ENGINENO,STOCKSTATUS,INVOICEDATE,INVOICENO,DCNO) from EBILL_VEH_MRN_DETAILS where FRAMENO=?", "FB" + u));
@@ -537,7 +529,7 @@ namespace Automobiles_e_billing_System.Tests
             ui.Text("MrnStockStatus").Text = "OK";
             ui.Text("InvoiceNo").Text = "SI-" + u;
             ui.Text("DCNo").Text = "DC-2";
-            ui.Click("button86_Click");
+            ui.Click("button86");
         }
 
         [Fact]
@@ -560,7 +552,7 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("Duplicate Entry found", ui.LastMessage);
                 Assert.Equal(2, grid.Rows.Count);
 
-                ClickRow(ui, "GrnList", "dataGridView4_CellContentClick", 0, 9);
+                ui.Cell("GrnList", 0, 9);
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("FB" + u, grid.Rows[0].Cells[3].Value);
 
@@ -582,7 +574,7 @@ namespace Automobiles_e_billing_System.Tests
                 Page(ui, 3);
                 AddVehicle(ui, u, "FR" + u);
                 AddVehicle(ui, u, "FN" + u);
-                ui.Click("button71_Click");
+                ui.Click("button71");
                 Assert.Equal("(1) Vehicles Uploaded", ui.LastMessage);
                 Assert.Equal("M" + u + "|EFN" + u + "|OK|SI-" + u + "|DC-2|" + DateTime.Now.ToString("MM/dd/yyyy"),
                     Ui.Scalar("select concat_ws('|',MODEL,ENGINENO,STOCKSTATUS,INVOICENO,DCNO,CREATED_DATE) from EBILL_VEH_MRN_DETAILS where FRAMENO=?", "FN" + u));
@@ -617,7 +609,7 @@ namespace Automobiles_e_billing_System.Tests
                 for (int i = 0; i < expected.Length; i++)
                 {
                     ui.Get<ComboBox>("ReportList").SelectedIndex = i;
-                    ui.Click("button93_Click");
+                    ui.Click("button93");
                     ReportDocument report = (ReportDocument)viewer.GetType().GetProperty("ReportSource").GetValue(viewer);
                     Assert.Equal(expected[i][0], report.GetType().Name);
                     DataRow[] rows = report.DataSource.Tables[expected[i][1]].Select("[" + expected[i][2] + "]='" + expected[i][3] + "'");
@@ -637,7 +629,7 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = new Ui())
             {
                 OpenEnquiry(ui, u);
-                ui.Click("button77_Click");
+                ui.Click("button77");
                 Assert.Equal(Month + "EQ" + (next + 1).ToString("000000"), ui.Text("enq_no").Text);
             }
         }
@@ -649,16 +641,16 @@ namespace Automobiles_e_billing_System.Tests
             SeedCustomer(u);
             using (Ui ui = new Ui())
             {
-                ui.Click("button80_Click");
+                ui.Click("button80");
                 Assert.Equal("Please Select the Enquiry to Update", ui.LastMessage);
-                ui.Click("button81_Click");
+                ui.Click("button81");
                 Assert.Equal("Before going to Followups please Generate/Select Enquiry", ui.LastMessage);
 
                 OpenEnquiry(ui, u);
-                ui.Click("button77_Click");
+                ui.Click("button77");
                 string no = ui.Text("enq_no").Text;
                 ui.Text("model_list").Text = "M" + u;
-                ui.Click("button78_Click");
+                ui.Click("button78");
                 Assert.Equal("Please check all the mandatory fileds", ui.LastMessage);
                 Assert.Null(Ui.Scalar("select ENQ_NO from EBILL_ENQMASTER where ENQ_NO=?", no));
             }
@@ -674,23 +666,23 @@ namespace Automobiles_e_billing_System.Tests
             SeedBooking(c);
             using (Ui ui = new Ui())
             {
-                ui.Click("button79_Click");
+                ui.Click("button79");
                 Assert.Equal("Before going to booking please Generate/Select Enquiry", ui.LastMessage);
-                ui.Click("button75_Click");
+                ui.Click("button75");
                 Assert.Equal("Please check all the mandatory fileds", ui.LastMessage);
-                ui.Click("button64_Click");
+                ui.Click("button64");
                 Assert.Equal("Check all mandatory fields...", ui.LastMessage);
 
                 OpenEnquiry(ui, u);
-                ui.Click("button79_Click");
-                ui.Click("button63_Click");
+                ui.Click("button79");
+                ui.Click("button63");
                 Assert.Equal("Before going to Retail Invoice Please Generate/Select Enquiry & Booking", ui.LastMessage);
                 Assert.Equal(0, ui.Get<TabControl>("tabControl6").SelectedIndex);
 
                 OpenEnquiry(ui, c);
                 Assert.False(ui.Get<GroupBox>("groupBox13").Enabled);
-                ui.Click("button79_Click");
-                ui.Click("button63_Click");
+                ui.Click("button79");
+                ui.Click("button63");
                 Assert.Equal("Invoice Cancelled", ui.LastMessage);
                 Assert.Null(Ui.Scalar("select INVOICENO from EBILL_RETAILINVOICEMASTER where BOOKINGNO=?", "BOT" + c));
             }

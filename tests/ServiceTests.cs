@@ -57,14 +57,14 @@ namespace Automobiles_e_billing_System.Tests
         static void LoadJobcard(Ui ui, string no)
         {
             ui.Text("textBox5").Text = no;
-            ui.Key("textBox5_KeyDown", Keys.Enter);
+            ui.Key("textBox5", Keys.Enter);
         }
 
         static void AddPart(Ui ui, string part, string qty)
         {
             ui.Text("S_PART").Text = part;
             ui.Text("IN_QTY").Text = qty;
-            ui.Key("IN_QTY_KeyDown", Keys.Return);
+            ui.Key("IN_QTY", Keys.Return);
         }
 
         /// <summary>The rows of a preview's report viewer, counted from the top of the form.</summary>
@@ -80,7 +80,7 @@ namespace Automobiles_e_billing_System.Tests
             Ui.Execute("insert into EBILL_MODEL_LIST values(?,'V','C1','STD','RED',1,1)", model);
             using (Ui ui = Open("Jobcard"))
             {
-                ui.Click("button15_Click");
+                ui.Click("button15");
                 Assert.True(ui.Get<GroupBox>("Cust_Registration").Visible);
                 string name = Tag("NAME ");
                 ui.Text("Cust_name").Text = name;
@@ -92,7 +92,7 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("colour").Text = "RED";
                 ui.Text("reg_no").Text = "KA09";
                 int next = Convert.ToInt32(Ui.Scalar("select coalesce(max(No_Seq),0) from EBILL_CUST_MASTER")) + 1;
-                ui.Click("button11_Click");
+                ui.Click("button11");
                 string id = "CS" + next.ToString("000000");
                 Assert.Equal("Record Saved : " + id, ui.LastMessage);
                 Assert.Equal(name, Ui.Scalar("select CUST_NAME from EBILL_CUST_MASTER where CUST_ID=?", id));
@@ -108,15 +108,15 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = Open("Jobcard"))
             {
                 ui.Text("jc_cust_id").Text = id;
-                ui.Click("button14_Click");
+                ui.Click("button14");
                 Assert.Equal(id, ui.Text("Cust_id").Text);
                 Assert.Equal("SV CUSTOMER", ui.Text("Cust_name").Text);
                 ui.Text("Cust_Contact").Text = "9111";
-                ui.Click("button12_Click");
+                ui.Click("button12");
                 Assert.Equal("Record Updated...", ui.LastMessage);
                 Assert.Equal("9111", Ui.Scalar("select CONTACT_NO from EBILL_CUST_MASTER where CUST_ID=?", id));
-                ui.Click("button14_Click");
-                ui.Click("button13_Click");
+                ui.Click("button14");
+                ui.Click("button13");
                 Assert.Equal("Record Deleted...", ui.LastMessage);
                 Assert.Null(Ui.Scalar("select CUST_ID from EBILL_CUST_MASTER where CUST_ID=?", id));
             }
@@ -129,15 +129,15 @@ namespace Automobiles_e_billing_System.Tests
             string id = Customer(name);
             using (Ui ui = Open("Jobcard"))
             {
-                ui.Key("jc_cust_id_KeyDown", Keys.F1);
+                ui.Key("jc_cust_id", Keys.F1);
                 Assert.True(ui.Get<GroupBox>("Cust_search").Visible);
                 ui.Get<RadioButton>("N").Checked = true;
                 ui.Text("searchbox").Text = name;
-                ui.Key("searchbox_KeyDown", Keys.Return);
+                ui.Key("searchbox", Keys.Return);
                 DataGridView grid = ui.Get<DataGridView>("dataGridView4");
                 Assert.Single(grid.Rows);
                 grid.Rows[0].Selected = true;
-                ui.Key("dataGridView4_KeyDown", Keys.Return);
+                ui.Key("dataGridView4", Keys.Return);
                 Assert.Equal(id, ui.Text("jc_cust_id").Text);
                 Assert.Equal(name, ui.Text("jc_custname").Text);
                 Assert.Equal("MODELX", ui.Text("jc_model").Text);
@@ -157,7 +157,7 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("jc_kms").Text = "1500";
                 ui.Text("Problem_narration").Text = "brakes";
                 int next = Convert.ToInt32(Ui.Scalar("select coalesce(max(No_Seq),0) from EBILL_JOBCARD_MASTER")) + 1;
-                ui.Click("button7_Click");
+                ui.Click("button7");
                 string no = DateTime.Now.ToString("yy") + "JC" + next.ToString("000000");
                 Assert.Equal(no, ui.Text("jc_no").Text);
                 Assert.Equal("Jobcard Saved : " + no, ui.LastMessage);
@@ -175,7 +175,7 @@ namespace Automobiles_e_billing_System.Tests
                 object count = Ui.Scalar("select count(*) from EBILL_JOBCARD_MASTER");
                 ui.Text("jc_type").Text = "Paid Service";
                 ui.Text("jc_kms").Text = "10";
-                ui.Click("button7_Click");
+                ui.Click("button7");
                 Assert.Equal("Please Check mandatory Fields...", ui.LastMessage);
                 Assert.Equal(count, Ui.Scalar("select count(*) from EBILL_JOBCARD_MASTER"));
             }
@@ -187,9 +187,9 @@ namespace Automobiles_e_billing_System.Tests
             string no = Jobcard("Close");
             using (Ui ui = Open("Jobcard"))
             {
-                ui.Click("button8_Click");
+                ui.Click("button8");
                 ui.Text("jc_no").Text = no;
-                ui.Key("jc_no_KeyDown", Keys.Return);
+                ui.Key("jc_no", Keys.Return);
                 Assert.Equal("1000", ui.Text("jc_kms").Text);
                 Assert.Equal("SV CUSTOMER", ui.Text("jc_custname").Text);
                 Assert.Equal("Close", ui.Text("jc_status").Text);
@@ -203,16 +203,16 @@ namespace Automobiles_e_billing_System.Tests
             string no = Jobcard();
             using (Ui ui = Open("Jobcard"))
             {
-                ui.Click("button8_Click");
+                ui.Click("button8");
                 ui.Text("jc_no").Text = no;
-                ui.Key("jc_no_KeyDown", Keys.Return);
+                ui.Key("jc_no", Keys.Return);
                 ui.Text("jc_kms").Text = "2222";
-                ui.Click("button62_Click");
+                ui.Click("button62");
                 Assert.Equal("Record Updated...", ui.LastMessage);
                 Assert.Equal(2222, Convert.ToInt32(Ui.Scalar("select KMS from EBILL_JOBCARD_MASTER where JOBCARD_NO=?", no)));
                 Assert.False(ui.Text("jc_no").Enabled);
-                ui.Click("button8_Click");
-                ui.Click("button9_Click");
+                ui.Click("button8");
+                ui.Click("button9");
                 Assert.Equal("Record Deleted...", ui.LastMessage);
                 Assert.Null(Ui.Scalar("select JOBCARD_NO from EBILL_JOBCARD_MASTER where JOBCARD_NO=?", no));
                 Assert.Equal("", ui.Text("jc_kms").Text);
@@ -228,7 +228,7 @@ namespace Automobiles_e_billing_System.Tests
                 string shown = null;
                 ui.OnDialog = f => { shown = f.GetType().Name + " " + Viewer(f).Rows[0].Cells["JOBCARD_NO"].Value; return true; };
                 ui.Text("jc_no").Text = no;
-                ui.Click("button17_Click");
+                ui.Click("button17");
                 Assert.Equal("JOBCARD_PRINT_PREVIEW " + no, shown);
             }
         }
@@ -268,19 +268,19 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = Open("Billing"))
             {
                 LoadJobcard(ui, Jobcard());
-                ui.Key("S_PART_KeyDown", Keys.F1);
+                ui.Key("S_PART", Keys.F1);
                 Assert.True(ui.Get<GroupBox>("part_search").Visible);
                 ui.Text("textBox24").Text = desc;
-                ui.Key("textBox24_KeyDown", Keys.Return);
+                ui.Key("textBox24", Keys.Return);
                 ui.Get<DataGridView>("dataGridView3").Rows[0].Selected = true;
-                ui.Key("dataGridView3_KeyDown", Keys.Return);
+                ui.Key("dataGridView3", Keys.Return);
                 Assert.Equal(p1, ui.Text("S_PART").Text);
                 ui.Text("IN_QTY").Text = "2";
                 Assert.Equal("590.00", ui.Text("S_TOT").Text);
-                ui.Key("IN_QTY_KeyDown", Keys.Return);
+                ui.Key("IN_QTY", Keys.Return);
                 ui.Text("S_PART").Text = p2;
                 ui.Text("IN_QTY").Text = "1";
-                ui.Click("button5_Click");
+                ui.Click("button5");
                 AddPart(ui, p2, "1");
                 Assert.Equal("Duplicate Entry", ui.LastMessage);
                 DataGridView grid = ui.Get<DataGridView>("dataGridView6");
@@ -292,7 +292,7 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("992.00", ui.Text("Part_amt_adt").Text);
                 Assert.Equal("992.00", ui.Text("Wr_Gr_total").Text);
                 grid.CurrentCell = grid.Rows[1].Cells[0];
-                ui.Cell("dataGridView6_CellContentClick", 1, 9);
+                ui.Cell("dataGridView6", 1, 9);
                 Assert.Equal("590.00", ui.Text("tot_part").Text);
                 Assert.Equal("531.00", ui.Text("Part_amt_adt").Text);
             }
@@ -307,17 +307,17 @@ namespace Automobiles_e_billing_System.Tests
             {
                 LoadJobcard(ui, Jobcard());
                 ui.Text("Lab_tax_per").Text = "18";
-                ui.Key("textBox39_KeyDown", Keys.F1);
+                ui.Key("Labour_id", Keys.F1);
                 Assert.True(ui.Get<GroupBox>("Labour_Search").Visible);
                 ui.Text("textBox7").Text = job;
-                ui.Click("button27_Click");
+                ui.Click("button27");
                 ui.Get<DataGridView>("dataGridView5").Rows[0].Selected = true;
-                ui.Key("dataGridView5_KeyDown", Keys.Enter);
+                ui.Key("dataGridView5", Keys.Enter);
                 Assert.Equal("300.00", ui.Text("textBox37").Text);
-                ui.Click("button28_Click");
+                ui.Click("button28");
                 ui.Text("Labour_id").Text = "WASH";
                 ui.Text("textBox37").Text = "200";
-                ui.Key("textBox37_KeyDown", Keys.Enter);
+                ui.Key("textBox37", Keys.Enter);
                 ui.Text("Labour_disc_per").Text = "10";
                 Assert.Equal(2, ui.Get<DataGridView>("dataGridView7").Rows.Count);
                 Assert.Equal("500.00", ui.Text("Labour_tot").Text);
@@ -326,7 +326,7 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("531.00", ui.Text("Labour_amt_adt").Text);
                 Assert.Equal("531.00", ui.Text("Wr_Gr_total").Text);
                 ui.Get<DataGridView>("dataGridView7").CurrentCell = ui.Get<DataGridView>("dataGridView7").Rows[1].Cells[0];
-                ui.Cell("dataGridView7_CellContentClick", 1, 2);
+                ui.Cell("dataGridView7", 1, 2);
                 Assert.Equal("318.60", ui.Text("Labour_amt_adt").Text);
             }
         }
@@ -343,9 +343,9 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("Lab_tax_per").Text = "0";
                 ui.Text("Labour_id").Text = "CHECK";
                 ui.Text("textBox37").Text = "100";
-                ui.Click("button28_Click");
+                ui.Click("button28");
                 ui.Text("Tech_Name").Text = "RAJ";
-                ui.Click("button20_Click");
+                ui.Click("button20");
                 string no = ui.Text("Ws_Invoice_No").Text;
                 Assert.Matches("^" + DateTime.Now.ToString("yyMM") + "WS[0-9]{6}$", no);
                 Assert.Equal("Invoice Generated...\nPlease Take Print Out", ui.LastMessage);
@@ -371,9 +371,9 @@ namespace Automobiles_e_billing_System.Tests
             {
                 string shown = null;
                 ui.OnDialog = f => { shown = f.GetType().Name + " " + Viewer(f, 0).Rows[0].Cells["LABOUR_DESCR"].Value + " " + Viewer(f, 1).Rows.Count; return true; };
-                ui.Click("button22_Click");
+                ui.Click("button22");
                 ui.Text("Ws_Invoice_No").Text = no;
-                ui.Click("button21_Click");
+                ui.Click("button21");
                 Assert.Equal("WORKSHOP_INVOICE WASH 2", shown);
                 Assert.Equal("", ui.Text("Ws_Invoice_No").Text);
             }
@@ -388,25 +388,25 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("job_desc").Text = job;
                 ui.Text("job_amount").Text = "350";
                 ui.Text("job_yn").Text = "Y";
-                ui.Click("button58_Click");
+                ui.Click("button58");
                 Assert.Equal("Record Saved...", ui.LastMessage);
                 Assert.Equal(350m, Ui.Scalar("select AMOUNT from EBILL_LABOUR_MASTER where JOB_DESC=? and ACTIVE='Y'", job));
                 ui.Text("textBox10").Text = job;
-                ui.Click("button59_Click");
+                ui.Click("button59");
                 DataGridView grid = ui.Get<DataGridView>("Job_Grid");
                 Assert.Equal("No of Records: 1", ui.Text("label148").Text);
                 grid.Rows[0].Selected = true;
-                ui.Cell("Job_Grid_CellContentClick", 0, 0);
+                ui.Cell("Job_Grid", 0, 0);
                 Assert.Equal(job, ui.Text("job_desc").Text);
                 Assert.True(ui.Get<Button>("button23").Enabled);
                 ui.Text("job_amount").Text = "400";
                 ui.Text("job_yn").Text = "N";
-                ui.Click("button23_Click_1");
+                ui.Click("button23");
                 Assert.Equal("Record Updated...", ui.LastMessage);
                 Assert.Equal(400m, Ui.Scalar("select AMOUNT from EBILL_LABOUR_MASTER where JOB_DESC=? and ACTIVE='N'", job));
                 grid.Rows[0].Selected = true;
-                ui.Cell("Job_Grid_CellContentClick", 0, 0);
-                ui.Click("button2_Click_2");
+                ui.Cell("Job_Grid", 0, 0);
+                ui.Click("button2");
                 Assert.Equal("Record Deleted...", ui.LastMessage);
                 Assert.Null(Ui.Scalar("select JOB_DESC from EBILL_LABOUR_MASTER where JOB_DESC=?", job));
                 Assert.Equal("No of Records: 0", ui.Text("label148").Text);
@@ -424,9 +424,9 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Get<DateTimePicker>("SrFromDate").Value = DateTime.Today;
                 ui.Get<DateTimePicker>("SrToDate").Value = DateTime.Today;
                 DataGridView report = ui.Get<CrystalReportViewer>("ServiceCryView").Grid;
-                ui.Click("button60_Click");
+                ui.Click("button60");
                 Assert.Contains(card, Column(report, "Jobcard No"));
-                ui.Click("button61_Click");
+                ui.Click("button61");
                 Assert.Contains(no, Column(report, "Invoice No"));
             }
         }

@@ -11,8 +11,8 @@ using Xunit;
 namespace Automobiles_e_billing_System.Tests
 {
     /// <summary>
-    /// Drives Form1 as the program does: creates and shows it (which runs Form1_Load), calls its
-    /// handlers, and answers the message boxes and dialogs they open, keeping their text.
+    /// Drives Form1 as a user does: creates and shows it (which runs Form1_Load), selects tabs,
+    /// clicks, presses keys and clicks grid cells through the controls, and answers the message boxes and dialogs they open, keeping their text.
     /// </summary>
     public class Ui : IDisposable
     {
@@ -70,7 +70,7 @@ namespace Automobiles_e_billing_System.Tests
         {
             Text("textBox1").Text = user;
             Text("textBox2").Text = password;
-            Call("button1_Click", null, EventArgs.Empty);
+            Click("button1");
         }
 
         void AnswerMessageBoxes()
@@ -137,35 +137,95 @@ namespace Automobiles_e_billing_System.Tests
             }
         }
 
-        public object Call(string method, params object[] args)
+        /// <summary>
+        /// Brings a control on screen as a user does, selecting each tab it lies on from the
+        /// outside in, and tells whether a user could then reach it (shown and enabled).
+        /// </summary>
+        bool Reach(Control control)
         {
-            MethodInfo m = typeof(Form1).GetMethod(method, Any);
-            Assert.True(m != null, "no method " + method);
+            List<TabPage> pages = new List<TabPage>();
+            for (Control c = control; c != null; c = c.Parent)
+            {
+                if (c is TabPage && c.Parent is TabControl)
+                {
+                    pages.Insert(0, (TabPage)c);
+                }
+            }
+            foreach (TabPage page in pages)
+            {
+                ((TabControl)page.Parent).SelectedTab = page;
+                Application.DoEvents();
+            }
+            return control.Visible && control.Enabled;
+        }
+
+        /// <summary>Raises a control's own On... method, so its event reaches every handler wired to it.</summary>
+        void Raise(Control control, string method, EventArgs args)
+        {
+            if (!Reach(control))
+            {
+                return;
+            }
             try
             {
-                object result = m.Invoke(Form, args);
-                Application.DoEvents();
-                return result;
+                control.GetType().GetMethod(method, Any, null, new[] { args.GetType() }, null).Invoke(control, new object[] { args });
             }
             catch (TargetInvocationException e)
             {
                 throw e.InnerException;
             }
+            Application.DoEvents();
         }
 
-        public void Click(string handler)
+        /// <summary>Clicks a button (PerformClick) or a link, once its tab is selected.</summary>
+        public void Click(string control)
         {
-            Call(handler, Form, EventArgs.Empty);
+            Control c = Get<Control>(control);
+            if (c is LinkLabel)
+            {
+                Raise(c, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null));
+            }
+            else if (Reach(c))
+            {
+                ((Button)c).PerformClick();
+                Application.DoEvents();
+            }
         }
 
-        public void Key(string handler, Keys key)
+        /// <summary>Presses a key in a control: its OnKeyDown.</summary>
+        public void Key(string control, Keys key)
         {
-            Call(handler, Form, new KeyEventArgs(key));
+            Raise(Get<Control>(control), "OnKeyDown", new KeyEventArgs(key));
         }
 
-        public void Cell(string handler, int row, int column)
+        /// <summary>Makes a grid's cell current and its row the selected one, as a click on it does.</summary>
+        public DataGridView Pick(string grid, int row, int column = 0)
         {
-            Call(handler, Form, new DataGridViewCellEventArgs(column, row));
+            DataGridView g = Get<DataGridView>(grid);
+            Reach(g);
+            g.ClearSelection();
+            g.CurrentCell = g.Rows[row].Cells[column];
+            g.Rows[row].Selected = true;
+            return g;
+        }
+
+        /// <summary>The index of the first row of a grid whose first cell is value.</summary>
+        public int Row(string grid, string value)
+        {
+            foreach (DataGridViewRow row in Get<DataGridView>(grid).Rows)
+            {
+                if (Convert.ToString(row.Cells[0].Value) == value)
+                {
+                    return row.Index;
+                }
+            }
+            throw new Exception(value + " not in " + grid);
+        }
+
+        /// <summary>Clicks a grid's cell: picks it, then the grid raises the event (CellContentClick unless named).</summary>
+        public void Cell(string grid, int row, int column, string gridEvent = "CellContentClick")
+        {
+            Raise(Pick(grid, row, column), "On" + gridEvent, new DataGridViewCellEventArgs(column, row));
         }
 
         public T Get<T>(string field)
