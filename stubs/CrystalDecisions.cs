@@ -86,9 +86,6 @@ namespace CrystalDecisions.Windows.Forms
         public string SelectionFormula { get; set; }
         public string ViewTimeSelectionFormula { get; set; }
 
-        /// <summary>Rows shown: every table of the report's data source, one after another.</summary>
-        public DataGridView Grid { get { return grid; } }
-
         public object ReportSource
         {
             get { return reportSource; }

@@ -14,7 +14,7 @@ namespace System.Data.OleDb
         public static readonly Guid Tables = new Guid("c8b52229-5cf3-11ce-ade5-00aa0044773d");
     }
 
-    public class OleDbConnection : IDisposable
+    public class OleDbConnection
     {
         private readonly string path;
 
@@ -24,25 +24,16 @@ namespace System.Data.OleDb
             path = m.Success ? m.Groups[1].Value.Trim() : "";
         }
 
-        public ConnectionState State { get; private set; }
-
         public void Open()
         {
             if (!File.Exists(path))
             {
                 throw new OleDbException("The Microsoft Access database engine could not find the object '" + path + "'.");
             }
-            State = ConnectionState.Open;
         }
 
         public void Close()
         {
-            State = ConnectionState.Closed;
-        }
-
-        public void Dispose()
-        {
-            Close();
         }
 
         /// <summary>Lists each worksheet as a row whose TABLE_NAME is the sheet name with '$'.</summary>

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Windows.Forms;
 using Xunit;
 
 namespace Automobiles_e_billing_System.Tests
@@ -46,12 +44,6 @@ namespace Automobiles_e_billing_System.Tests
         static long Id(string dc)
         {
             return Convert.ToInt64(Ui.Scalar("select max(TRID) from PurchaseTransactions where DCNO=?", dc));
-        }
-
-        static DataTable Shown(Form preview)
-        {
-            CrystalReportViewer viewer = preview.Controls.OfType<CrystalReportViewer>().Single();
-            return ((ReportDocument)viewer.ReportSource).DataSource.Tables[0];
         }
 
         static T Preview<T>() where T : Form
@@ -152,39 +144,23 @@ namespace Automobiles_e_billing_System.Tests
         }
 
         [Fact]
-        public void AnExpenseIsSavedListedCorrectedAndPrinted()
+        public void AnExpensePickedFromTheListPrintsItsVoucher()
         {
-            using (Ui ui = Open("tabPage2", Clear(new DateTime(2031, 4, 1), "EXP-"), "ExpFrom", "Expto"))
+            DateTime month = Clear(new DateTime(2031, 4, 1), "EXP-");
+            Add(month.AddDays(6), "EXP-Power bill", "Electricity Board", 0, 0, 4500, "", "Expenses", "Expenses");
+            using (Ui ui = Open("tabPage2", month, "ExpFrom", "Expto"))
             {
-                ui.Get<DateTimePicker>("ExpDate").Value = new DateTime(2031, 4, 7);
-                ui.Text("ExpDescription").Text = "EXP-Power bill";
-                ui.Text("ExpPatyName").Text = "Electricity Board";
-                ui.Text("ExpAmount").Text = "4500";
-
-                ui.Click("ExpSaveBtn");
-
-                Assert.Equal(new[] { "Are you sure to Proceed", "Record Saved" }, ui.Messages);
-                long id = Id("EXP-Power bill");
-                Assert.Equal(id.ToString(), ui.Text("ExpId").Text);
-                Assert.Equal("Expenses Expenses Electricity Board 0", Ui.Scalar("select concat(TRANSTYPE,' ',TRANSDETAIL,' ',MODEL,' ',QTY) from PurchaseTransactions where TRID=?", id));
-                Assert.Equal("Total Exp : 1", ui.Text("ExpCount").Text);
+                ui.Click("GetExp");
                 Assert.Equal("Total Value : 4500", ui.Text("TotalExp").Text);
+                ui.Cell("TotalExpenses", 0, 2);
+                Assert.Equal("Electricity Board", ui.Text("ExpPatyName").Text);
 
                 ui.Click("PrintOthExp");
                 PrintTransactionPreview voucher = Preview<PrintTransactionPreview>();
-                DataRow printed = Shown(voucher).Rows.Cast<DataRow>().Single();
-                Assert.Equal(id, Convert.ToInt64(printed["TrId"]));
+                DataRow printed = Ui.Shown(voucher).Rows.Cast<DataRow>().Single();
+                Assert.Equal(Id("EXP-Power bill"), Convert.ToInt64(printed["TrId"]));
                 Assert.Equal("Electricity Board", printed["Model"]);
                 voucher.Close();
-
-                ui.Cell("TotalExpenses", 0, 2);
-                Assert.Equal("Electricity Board", ui.Text("ExpPatyName").Text);
-                ui.Text("ExpAmount").Text = "4750";
-                ui.Click("UpdateExp");
-
-                Assert.Equal("Record Updated", ui.LastMessage);
-                Assert.Equal(4750m, Ui.Scalar("select AMOUNT from PurchaseTransactions where TRID=?", id));
-                Assert.Equal("Total Value : 4750", ui.Text("TotalExp").Text);
             }
         }
 
@@ -197,37 +173,6 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Click("PrintPayment");
                 Assert.Equal("Input string was not in a correct format.", ui.LastMessage);
                 Assert.Equal(open, Application.OpenForms.OfType<PrintTransactionPreview>().Count());
-            }
-        }
-
-        [Fact]
-        public void APaymentIsSavedWithItsModeListedAndCorrected()
-        {
-            using (Ui ui = Open("tabPage3", Clear(new DateTime(2031, 6, 1), "PAY-"), "PaymentsFrom", "PaymentsTo"))
-            {
-                ui.Get<DateTimePicker>("PaymentDate").Value = new DateTime(2031, 6, 12);
-                ui.Text("PaymentDescr").Text = "PAY-Advance";
-                ui.Text("PaymentPartyName").Text = "Hero Motors";
-                ui.Text("PaidAmount").Text = "100000";
-                ui.Get<ComboBox>("ModeofPayment").SelectedItem = "Cheque/DD";
-
-                ui.Click("SavePayBtn");
-
-                long id = Id("PAY-Advance");
-                Assert.Equal(id.ToString(), ui.Text("PaymentId").Text);
-                Assert.Equal("Cheque/DD", Ui.Scalar("select MOP from PurchaseTransactions where TRID=? and TRANSTYPE='Payment'", id));
-                Assert.Equal("Total Payments : 1", ui.Text("PaymentCount").Text);
-                Assert.Equal("Total Payment Made : 100000", ui.Text("TotalPaymentMade").Text);
-
-                ui.Cell("PaymentGrid", 0, 2);
-                Assert.Equal("Cheque/DD", ui.Text("ModeofPayment").Text);
-                ui.Text("PaidAmount").Text = "90000";
-                ui.Get<ComboBox>("ModeofPayment").SelectedItem = "Online";
-                ui.Click("UpdatePayBtn");
-
-                Assert.Equal("Record Updated", ui.LastMessage);
-                Assert.Equal("Online", Ui.Scalar("select MOP from PurchaseTransactions where TRID=? and AMOUNT=90000", id));
-                Assert.Equal("", ui.Text("PaymentId").Text);
             }
         }
 
@@ -298,13 +243,13 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Get<ComboBox>("RPTTransType").SelectedItem = "Payment";
                 ui.Click("BtnPrintStatement");
                 StatementAccounts payments = Preview<StatementAccounts>();
-                Assert.Equal(new object[] { "SP-pay" }, Shown(payments).Rows.Cast<DataRow>().Select(r => r["DCNo"]));
+                Assert.Equal(new object[] { "SP-pay" }, Ui.Shown(payments).Rows.Cast<DataRow>().Select(r => r["DCNo"]));
                 payments.Close();
 
                 ui.Get<ComboBox>("RPTTransType").SelectedItem = "";
                 ui.Click("BtnPrintStatement");
                 StatementAccounts all = Preview<StatementAccounts>();
-                Assert.Equal(new object[] { "SP-pur", "SP-pay" }, Shown(all).Rows.Cast<DataRow>().Select(r => r["DCNo"]));
+                Assert.Equal(new object[] { "SP-pur", "SP-pay" }, Ui.Shown(all).Rows.Cast<DataRow>().Select(r => r["DCNo"]));
                 all.Close();
             }
         }

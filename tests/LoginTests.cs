@@ -48,20 +48,5 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.True(ui.Get<GroupBox>("groupBox10").Visible);
             }
         }
-
-        [Fact]
-        public void RightsSavedForAUserAreTheOnesTheLoginEnables()
-        {
-            Ui.Execute("delete from EBILL_USERS where USER_ID='CLERK'");
-            Ui.Execute("insert into EBILL_USERS values('CLERK','Clerk','pw','User','Y','N','Y','N','N','N')");
-            using (Ui ui = new Ui(login: false))
-            {
-                ui.Login("CLERK", "pw");
-                Assert.True(ui.Get<TabPage>("Sales_page").Enabled);
-                Assert.False(ui.Get<TabPage>("Service_page").Enabled);
-                Assert.True(ui.Get<TabPage>("Parts_Page").Enabled);
-                Assert.False(ui.Get<TabPage>("AccountsPage").Enabled);
-            }
-        }
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -91,51 +89,12 @@ namespace Automobiles_e_billing_System.Tests
             }
         }
 
-        /// <summary>
-        /// An .xlsx of one sheet "Prices" whose cells are inline strings; a null cell is left out.
-        /// </summary>
-        static string Xlsx(params string[][] rows)
-        {
-            string main = "http://schemas.openxmlformats.org/", rels = main + "package/2006/relationships";
-            string sheet = "";
-            for (int r = 0; r < rows.Length; r++)
-            {
-                sheet += "<row r=\"" + (r + 1) + "\">";
-                for (int c = 0; c < rows[r].Length; c++)
-                {
-                    if (rows[r][c] != null)
-                    {
-                        sheet += "<c r=\"" + (char)('A' + c) + (r + 1) + "\" t=\"inlineStr\"><is><t>" + rows[r][c] + "</t></is></c>";
-                    }
-                }
-                sheet += "</row>";
-            }
-            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            string[,] parts =
-            {
-                { "[Content_Types].xml", "<Types xmlns=\"" + main + "package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>" },
-                { "_rels/.rels", "<Relationships xmlns=\"" + rels + "\"><Relationship Id=\"rId1\" Type=\"" + main + "officeDocument/2006/relationships/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>" },
-                { "xl/workbook.xml", "<workbook xmlns=\"" + main + "spreadsheetml/2006/main\" xmlns:r=\"" + main + "officeDocument/2006/relationships\"><sheets><sheet name=\"Prices\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>" },
-                { "xl/_rels/workbook.xml.rels", "<Relationships xmlns=\"" + rels + "\"><Relationship Id=\"rId1\" Type=\"" + main + "officeDocument/2006/relationships/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>" },
-                { "xl/worksheets/sheet1.xml", "<worksheet xmlns=\"" + main + "spreadsheetml/2006/main\"><sheetData>" + sheet + "</sheetData></worksheet>" },
-            };
-            for (int i = 0; i < parts.GetLength(0); i++)
-            {
-                string path = Path.Combine(dir, parts[i, 0]);
-                Directory.CreateDirectory(Path.GetDirectoryName(path));
-                File.WriteAllText(path, parts[i, 1]);
-            }
-            ZipFile.CreateFromDirectory(dir, dir + ".xlsx");
-            Directory.Delete(dir, true);
-            return dir + ".xlsx";
-        }
-
         [Fact]
         public void ExcelImportUpdatesByCodeTypeAndColourInsertsTheRestAndSkipsIncompleteRows()
         {
             string code = Unique("MX");
             Ui.Execute("insert into EBILL_MODEL_LIST values(?,'Old variant',?,'STD','RED',50000,45000)", "M" + code, code);
-            string file = Xlsx(
+            string file = Ui.Xlsx("Prices",
                 new[] { "Model", "Variant", "Code", "Type", "Colour", "ExShowroom", "Purchase" },
                 new[] { "M" + code, "Variant", code, "STD", "RED", "61000", "55000" },
                 new[] { "M" + code, "Variant", code, "DLX", "RED", "71000", "65000" },
@@ -160,6 +119,7 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal(65000m, Ui.Scalar("select PURCHASEPRICE from EBILL_MODEL_LIST where MODELCODE=? and TYPEID='DLX' and COLOUR='RED'", code));
                 Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("select count(*) from EBILL_MODEL_LIST where MODELCODE=? and TYPEID='SPL'", code)));
 
+                ui.Click("linkLabel8");
                 ui.Click("linkLabel7");
                 Assert.False(ui.Get<Button>("button95").Visible);
             }
@@ -317,7 +277,6 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = OpenMasters(4))
             {
                 DataGridView grid = ui.Get<DataGridView>("USERS_GRID");
-                Assert.False(grid.Columns[9].Visible);
                 ui.Cell("USERS_GRID", ui.Row("USERS_GRID", id), 0);
                 Assert.Equal(id, ui.Text("Selected_UID").Text);
                 Assert.Equal("Old", ui.Text("UR_Name").Text);

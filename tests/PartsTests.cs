@@ -1,10 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
-using System.IO.Compression;
-using System.Text;
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
 using Xunit;
 
 namespace Automobiles_e_billing_System.Tests
@@ -54,18 +51,6 @@ namespace Automobiles_e_billing_System.Tests
             ui.Get<TabControl>("tabControl5").SelectedTab = ui.Get<TabPage>(page);
             Application.DoEvents();
             return ui;
-        }
-
-        static DataTable Shown(Form preview)
-        {
-            foreach (Control c in preview.Controls)
-            {
-                if (c is CrystalReportViewer)
-                {
-                    return (DataTable)((CrystalReportViewer)c).Grid.DataSource;
-                }
-            }
-            return null;
         }
 
         // ------------------------------------------------------------------ part master
@@ -119,45 +104,12 @@ namespace Automobiles_e_billing_System.Tests
             }
         }
 
-        /// <summary>A one-sheet .xlsx ("Parts") whose cells are inline strings.</summary>
-        static string Sheet(params string[][] rows)
-        {
-            StringBuilder data = new StringBuilder();
-            foreach (string[] row in rows)
-            {
-                data.Append("<row>");
-                foreach (string cell in row)
-                {
-                    data.Append("<c t=\"inlineStr\"><is><t>" + cell + "</t></is></c>");
-                }
-                data.Append("</row>");
-            }
-            string path = Path.Combine(Path.GetTempPath(), "parts-" + Id() + ".xlsx");
-            string[,] files = {
-                { "[Content_Types].xml", "<?xml version=\"1.0\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>" },
-                { "_rels/.rels", "<?xml version=\"1.0\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>" },
-                { "xl/workbook.xml", "<?xml version=\"1.0\"?><workbook xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships\"><sheets><sheet name=\"Parts\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>" },
-                { "xl/_rels/workbook.xml.rels", "<?xml version=\"1.0\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>" },
-                { "xl/worksheets/sheet1.xml", "<?xml version=\"1.0\"?><worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>" + data + "</sheetData></worksheet>" } };
-            using (ZipArchive zip = new ZipArchive(File.Create(path), ZipArchiveMode.Create))
-            {
-                for (int i = 0; i < files.GetLength(0); i++)
-                {
-                    using (StreamWriter w = new StreamWriter(zip.CreateEntry(files[i, 0]).Open()))
-                    {
-                        w.Write(files[i, 1]);
-                    }
-                }
-            }
-            return path;
-        }
-
         [Fact]
         public void ImportInsertsNewPartsAndUpdatesKnownOnes()
         {
             string known = "XK" + Id(), fresh = "XN" + Id();
             Part(known, "100", "5", opBal: 7);
-            string path = Sheet(
+            string path = Ui.Xlsx("Parts",
                 new[] { "Part No", "Part Desc", "Category", "Sell Price", "Active", "GST%", "Opening Balance" },
                 new[] { fresh, "Engine oil", "Lub", "55", "Y", "18", "12" },
                 new[] { known, "Clutch plate", "Part", "120", "N", "12", "99" },
@@ -248,7 +200,7 @@ namespace Automobiles_e_billing_System.Tests
             DataTable shown = null;
             using (Ui ui = Open("PO"))
             {
-                ui.OnDialog = d => { if (d is Po_Preview) { shown = Shown(d); return true; } return false; };
+                ui.OnDialog = d => { if (d is Po_Preview) { shown = Ui.Shown(d); return true; } return false; };
                 ui.Text("Po_no").Text = po;
                 ui.Click("PO_Up_btn");
                 Assert.Equal("", ui.Text("Po_no").Text);
@@ -312,7 +264,7 @@ namespace Automobiles_e_billing_System.Tests
             DataTable shown = null;
             using (Ui ui = Open("MRN"))
             {
-                ui.OnDialog = d => { if (d is MRN_PREVIEW) { shown = Shown(d); return true; } return false; };
+                ui.OnDialog = d => { if (d is MRN_PREVIEW) { shown = Ui.Shown(d); return true; } return false; };
                 ui.Click("button41");
                 Assert.True(ui.Text("mrn_no").Enabled);
                 ui.Text("mrn_no").Text = mrn;
@@ -374,6 +326,7 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("Record Updated...", ui.LastMessage);
                 Assert.Equal("9822", Q("select CONTACT_NO from EBILL_CUST_MASTER where CUST_ID=? and CUST_NAME=?", id, name + " B"));
                 Assert.False(ui.Get<GroupBox>("CI_CR").Visible);
+                ui.Click("button48");
                 ui.Click("button52");
                 Assert.Equal("Please select the Customer to Update", ui.LastMessage);
                 ui.Text("CI_Cust_id").Text = id;
@@ -500,7 +453,7 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Click("button35");
                 Assert.Equal("Record Updated...", ui.LastMessage);
                 Assert.Equal("9844", Q("select SUPP_MOBILE from EBILL_SUPP_MASTER where SUPP_CODE=?", code));
-                ui.Text("Supp_id").Text = code;
+                ui.Cell("dataGridView10", ui.Row("dataGridView10", code), 0);
                 ui.Click("button36");
                 Assert.Equal("Record Deleted...", ui.LastMessage);
                 Assert.Null(Q("select SUPP_CODE from EBILL_SUPP_MASTER where SUPP_CODE=?", code));
@@ -527,7 +480,7 @@ namespace Automobiles_e_billing_System.Tests
                 {
                     ui.Get<ComboBox>("PartsReportsList").SelectedIndex = report;
                     ui.Click("button100");
-                    DataTable shown = (DataTable)ui.Get<CrystalReportViewer>("PartsCryView").Grid.DataSource;
+                    DataTable shown = Ui.Shown(ui.Text("PartsCryView"));
                     DataRow[] rows = shown.Select("[" + expect[report, 0] + "]='" + expect[report, 1] + "'");
                     Assert.Single(rows);
                     Assert.Equal(expect[report, 3], rows[0][expect[report, 2]].ToString());

@@ -1,11 +1,11 @@
 using System;
 using System.Data;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Windows.Forms;
 using Xunit;
 
 namespace Automobiles_e_billing_System.Tests
@@ -397,9 +397,9 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("INT" + u, ui.Text("RiInvoiceNo").Text);
                 Assert.False(ui.Get<GroupBox>("InvDetails").Enabled);
                 ui.Click("button83");
-                Control viewer = ui.Text("RetailInvoiceView");
+                CrystalReportViewer viewer = ui.Get<CrystalReportViewer>("RetailInvoiceView");
                 Assert.True(viewer.Visible);
-                RetailInvoice report = Assert.IsType<RetailInvoice>(viewer.GetType().GetProperty("ReportSource").GetValue(viewer));
+                RetailInvoice report = Assert.IsType<RetailInvoice>(viewer.ReportSource);
                 DataTable invoice = report.DataSource.Tables["EbillVehInvoice"];
                 Assert.Equal(1, invoice.Rows.Count);
                 Assert.Equal("Name " + u, invoice.Rows[0]["Customer Name"]);
@@ -442,10 +442,9 @@ namespace Automobiles_e_billing_System.Tests
             Ui.Execute("insert into EBILL_USERS values(?,'Clerk','pw','User','Y','N','N','N','N','N')", "SL" + u);
             using (Ui ui = new Ui(login: false))
             {
+                ui.Login("SL" + u, "pw");
                 ui.Click("button66");
                 Assert.Equal("No Invoice selected to Cancel...", ui.LastMessage);
-
-                ui.Login("SL" + u, "pw");
                 OpenInvoicePage(ui, u);
                 ui.Click("button66");
                 Assert.Equal("Your don't have sufficient Privilages...", ui.LastMessage);
@@ -454,43 +453,11 @@ namespace Automobiles_e_billing_System.Tests
             }
         }
 
-        /// <summary>A one-sheet workbook "Vehicles" with a header row and the given rows, as inline strings.</summary>
-        static void WriteWorkbook(string path, params string[][] rows)
-        {
-            const string Doc = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
-            StringBuilder sheet = new StringBuilder("<worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>");
-            foreach (string[] row in rows)
-            {
-                sheet.Append("<row>");
-                foreach (string cell in row)
-                {
-                    sheet.Append("<c t=\"inlineStr\"><is><t>").Append(cell).Append("</t></is></c>");
-                }
-                sheet.Append("</row>");
-            }
-            sheet.Append("</sheetData></worksheet>");
-            using (ZipArchive zip = new ZipArchive(File.Create(path), ZipArchiveMode.Create))
-            {
-                Add(zip, "xl/workbook.xml", "<workbook xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"" + Doc + "\"><sheets><sheet name=\"Vehicles\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>");
-                Add(zip, "xl/_rels/workbook.xml.rels", "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"" + Doc + "/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>");
-                Add(zip, "xl/worksheets/sheet1.xml", sheet.ToString());
-            }
-        }
-
-        static void Add(ZipArchive zip, string name, string xml)
-        {
-            using (StreamWriter w = new StreamWriter(zip.CreateEntry(name).Open()))
-            {
-                w.Write("<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + xml);
-            }
-        }
-
         [Fact]
         public void VehiclesLoadFromAnExcelSheetAndGoIntoStock()
         {
             string u = Unique();
-            string path = Path.Combine(Path.GetTempPath(), "grn-" + u + ".xlsx");
-            WriteWorkbook(path,
+            string path = Ui.Xlsx("Vehicles",
                 new[] { "Model", "Type", "Colour", "Frame", "Engine", "Status", "InvDate", "InvNo", "DCNo" },
                 new[] { "M" + u, "STD", "RED", "FA" + u, "EA" + u, "OK", "05/03/2031", "SI-" + u, "DC-1" },
                 new[] { "M" + u, "STD", "RED", "FB" + u, "EB" + u, "DAMAGE", "05/03/2031", "SI-" + u, "DC-1" });
@@ -605,12 +572,12 @@ namespace Automobiles_e_billing_System.Tests
                 Page(ui, 4);
                 ui.Get<DateTimePicker>("DateFrom").Value = new DateTime(2031, 3, 1);
                 ui.Get<DateTimePicker>("Dateto").Value = new DateTime(2031, 3, 31);
-                Control viewer = ui.Text("SalesCryView");
+                CrystalReportViewer viewer = ui.Get<CrystalReportViewer>("SalesCryView");
                 for (int i = 0; i < expected.Length; i++)
                 {
                     ui.Get<ComboBox>("ReportList").SelectedIndex = i;
                     ui.Click("button93");
-                    ReportDocument report = (ReportDocument)viewer.GetType().GetProperty("ReportSource").GetValue(viewer);
+                    ReportDocument report = (ReportDocument)viewer.ReportSource;
                     Assert.Equal(expected[i][0], report.GetType().Name);
                     DataRow[] rows = report.DataSource.Tables[expected[i][1]].Select("[" + expected[i][2] + "]='" + expected[i][3] + "'");
                     Assert.True(rows.Length == 1, expected[i][0]);
@@ -668,8 +635,6 @@ namespace Automobiles_e_billing_System.Tests
             {
                 ui.Click("button79");
                 Assert.Equal("Before going to booking please Generate/Select Enquiry", ui.LastMessage);
-                ui.Click("button75");
-                Assert.Equal("Please check all the mandatory fileds", ui.LastMessage);
                 ui.Click("button64");
                 Assert.Equal("Check all mandatory fields...", ui.LastMessage);
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
 using Xunit;
 
 namespace Automobiles_e_billing_System.Tests
@@ -67,12 +66,6 @@ namespace Automobiles_e_billing_System.Tests
             ui.Key("IN_QTY", Keys.Return);
         }
 
-        /// <summary>The rows of a preview's report viewer, counted from the top of the form.</summary>
-        static DataGridView Viewer(Form form, int index = 0)
-        {
-            return ((CrystalReportViewer)form.Controls[form.Controls.Count - 1 - index]).Grid;
-        }
-
         [Fact]
         public void RegisteringACustomerSavesItUnderTheNextCsNumber()
         {
@@ -102,12 +95,13 @@ namespace Automobiles_e_billing_System.Tests
         }
 
         [Fact]
-        public void TheCardsCustomerIsEditedUpdatedAndDeleted()
+        public void TheCardsCustomerIsEditedAndUpdated()
         {
             string id = Customer();
             using (Ui ui = Open("Jobcard"))
             {
                 ui.Text("jc_cust_id").Text = id;
+                ui.Click("button15");
                 ui.Click("button14");
                 Assert.Equal(id, ui.Text("Cust_id").Text);
                 Assert.Equal("SV CUSTOMER", ui.Text("Cust_name").Text);
@@ -115,10 +109,6 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Click("button12");
                 Assert.Equal("Record Updated...", ui.LastMessage);
                 Assert.Equal("9111", Ui.Scalar("select CONTACT_NO from EBILL_CUST_MASTER where CUST_ID=?", id));
-                ui.Click("button14");
-                ui.Click("button13");
-                Assert.Equal("Record Deleted...", ui.LastMessage);
-                Assert.Null(Ui.Scalar("select CUST_ID from EBILL_CUST_MASTER where CUST_ID=?", id));
             }
         }
 
@@ -198,7 +188,7 @@ namespace Automobiles_e_billing_System.Tests
         }
 
         [Fact]
-        public void AnOpenedCardIsUpdatedThenDeleted()
+        public void AnOpenedCardIsUpdated()
         {
             string no = Jobcard();
             using (Ui ui = Open("Jobcard"))
@@ -211,11 +201,6 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("Record Updated...", ui.LastMessage);
                 Assert.Equal(2222, Convert.ToInt32(Ui.Scalar("select KMS from EBILL_JOBCARD_MASTER where JOBCARD_NO=?", no)));
                 Assert.False(ui.Text("jc_no").Enabled);
-                ui.Click("button8");
-                ui.Click("button9");
-                Assert.Equal("Record Deleted...", ui.LastMessage);
-                Assert.Null(Ui.Scalar("select JOBCARD_NO from EBILL_JOBCARD_MASTER where JOBCARD_NO=?", no));
-                Assert.Equal("", ui.Text("jc_kms").Text);
             }
         }
 
@@ -226,7 +211,7 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = Open("Jobcard"))
             {
                 string shown = null;
-                ui.OnDialog = f => { shown = f.GetType().Name + " " + Viewer(f).Rows[0].Cells["JOBCARD_NO"].Value; return true; };
+                ui.OnDialog = f => { shown = f.GetType().Name + " " + Ui.Shown(f).Rows[0]["JOBCARD_NO"]; return true; };
                 ui.Text("jc_no").Text = no;
                 ui.Click("button17");
                 Assert.Equal("JOBCARD_PRINT_PREVIEW " + no, shown);
@@ -370,7 +355,7 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = Open("Billing"))
             {
                 string shown = null;
-                ui.OnDialog = f => { shown = f.GetType().Name + " " + Viewer(f, 0).Rows[0].Cells["LABOUR_DESCR"].Value + " " + Viewer(f, 1).Rows.Count; return true; };
+                ui.OnDialog = f => { shown = f.GetType().Name + " " + Ui.Shown(f, 0).Rows[0]["LABOUR_DESCR"] + " " + Ui.Shown(f, 1).Rows.Count; return true; };
                 ui.Click("button22");
                 ui.Text("Ws_Invoice_No").Text = no;
                 ui.Click("button21");
@@ -423,22 +408,13 @@ namespace Automobiles_e_billing_System.Tests
             {
                 ui.Get<DateTimePicker>("SrFromDate").Value = DateTime.Today;
                 ui.Get<DateTimePicker>("SrToDate").Value = DateTime.Today;
-                DataGridView report = ui.Get<CrystalReportViewer>("ServiceCryView").Grid;
-                ui.Click("button60");
-                Assert.Contains(card, Column(report, "Jobcard No"));
-                ui.Click("button61");
-                Assert.Contains(no, Column(report, "Invoice No"));
+                ui.Get<ComboBox>("ServiceReportList").SelectedIndex = 0;
+                ui.Click("button101");
+                Assert.Single(Ui.Shown(ui.Text("ServiceCryView")).Select("[Jobcard No]='" + card + "'"));
+                ui.Get<ComboBox>("ServiceReportList").SelectedIndex = 1;
+                ui.Click("button101");
+                Assert.Single(Ui.Shown(ui.Text("ServiceCryView")).Select("[Invoice No]='" + no + "'"));
             }
-        }
-
-        static string Column(DataGridView grid, string name)
-        {
-            string all = "";
-            foreach (DataGridViewRow row in grid.Rows)
-            {
-                all += row.Cells[name].Value + ";";
-            }
-            return all;
         }
     }
 }

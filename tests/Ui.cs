@@ -1,9 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Data;
 using System.Data.Odbc;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
+using CrystalDecisions.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -11,8 +17,9 @@ using Xunit;
 namespace Automobiles_e_billing_System.Tests
 {
     /// <summary>
-    /// Drives Form1 as a user does: creates and shows it (which runs Form1_Load), selects tabs,
-    /// clicks, presses keys and clicks grid cells through the controls, and answers the message boxes and dialogs they open, keeping their text.
+    /// Drives Form1 as a user does: creates and shows it (which runs Form1_Load), clicks, presses
+    /// keys and clicks grid cells through the controls once their tabs are selected, and answers
+    /// the message boxes and dialogs they open, keeping their text.
     /// </summary>
     public class Ui : IDisposable
     {
@@ -240,10 +247,60 @@ namespace Automobiles_e_billing_System.Tests
             return Get<Control>(control);
         }
 
+        /// <summary>
+        /// The rows a report viewer shows, read from the grid among its controls: the viewer
+        /// itself, or the index-th one on a form, counted from the top of the form.
+        /// </summary>
+        public static DataTable Shown(Control owner, int index = 0)
+        {
+            Control viewer = owner as CrystalReportViewer ?? owner.Controls.OfType<CrystalReportViewer>().Reverse().ElementAt(index);
+            return (DataTable)viewer.Controls.OfType<DataGridView>().Single().DataSource;
+        }
+
         /// <summary>The text of the last message box, or "".</summary>
         public string LastMessage
         {
             get { return Messages.Count == 0 ? "" : Messages[Messages.Count - 1]; }
+        }
+
+        /// <summary>
+        /// Writes an .xlsx of one worksheet named sheet to the temp folder, one row of inline strings
+        /// per array (a null cell left out), and returns its path.
+        /// </summary>
+        public static string Xlsx(string sheet, params string[][] rows)
+        {
+            const string Main = "http://schemas.openxmlformats.org/", Doc = Main + "officeDocument/2006/relationships";
+            StringBuilder data = new StringBuilder();
+            for (int r = 0; r < rows.Length; r++)
+            {
+                data.Append("<row>");
+                for (int c = 0; c < rows[r].Length; c++)
+                {
+                    if (rows[r][c] != null)
+                    {
+                        data.Append("<c r=\"" + (char)('A' + c) + (r + 1) + "\" t=\"inlineStr\"><is><t>" + rows[r][c] + "</t></is></c>");
+                    }
+                }
+                data.Append("</row>");
+            }
+            string[,] parts =
+            {
+                { "xl/workbook.xml", "<workbook xmlns=\"" + Main + "spreadsheetml/2006/main\" xmlns:r=\"" + Doc + "\"><sheets><sheet name=\"" + sheet + "\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>" },
+                { "xl/_rels/workbook.xml.rels", "<Relationships xmlns=\"" + Main + "package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"" + Doc + "/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>" },
+                { "xl/worksheets/sheet1.xml", "<worksheet xmlns=\"" + Main + "spreadsheetml/2006/main\"><sheetData>" + data + "</sheetData></worksheet>" },
+            };
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            using (ZipArchive zip = new ZipArchive(File.Create(path), ZipArchiveMode.Create))
+            {
+                for (int i = 0; i < parts.GetLength(0); i++)
+                {
+                    using (StreamWriter w = new StreamWriter(zip.CreateEntry(parts[i, 0]).Open()))
+                    {
+                        w.Write(parts[i, 1]);
+                    }
+                }
+            }
+            return path;
         }
 
         public static object Scalar(string sql, params object[] values)

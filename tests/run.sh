@@ -1,8 +1,12 @@
 #!/usr/bin/env bash
-# Builds the program and its tests, then runs the tests under Xvfb, on the database that
-# setup.sh made (or the one EBILL_DATABASE names).
+# Builds the program and its tests, then runs the tests under Xvfb on a database of their own:
+# ebill_test, made afresh by db/setup.sh, or the one EBILL_DATABASE names, as it is.
 set -uo pipefail
 cd "$(dirname "$0")/.."
+if [ -z "${EBILL_DATABASE:-}" ]; then
+  export EBILL_DATABASE=ebill_test
+  bash db/setup.sh "$EBILL_DATABASE" || exit 1
+fi
 dotnet build tests/Tests.csproj -nologo -v q || exit 1
 log=$(mktemp)
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
