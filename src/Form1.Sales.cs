@@ -159,9 +159,10 @@ namespace Automobiles_e_billing_System
                 ot = db.BeginTransaction();
                 if (enq_no.Text.Trim() != "" && Selected_Cust_id.Text.Trim() != "" && enq_type.Text.Trim() != "" && model_list.Text.Trim() != "" && type_list.Text.Trim() != "" && color_list.Text.Trim() != "" && c_f.Text.Trim() != "" && status.Text.Trim() != "")
                 {
-                    String Query = "insert into EBILL_ENQMaster values(?,'" + DateTime.Parse(enq_date.Text).ToString("MM/dd/yyyy HH:mm:ss") + "',?,?,?,?,?,?,?,?,?)";
+                    String Query = "insert into EBILL_ENQMaster values(?,?,?,?,?,?,?,?,?,?,?)";
                     rs = new OdbcCommand(Query, db, ot);
                     rs.Parameters.AddWithValue("@enqNo", enq_no.Text);
+                    rs.Parameters.AddWithValue("@enqDate", DateTime.Parse(enq_date.Text).ToString("MM/dd/yyyy HH:mm:ss"));
                     rs.Parameters.AddWithValue("@enqType", enq_type.Text);
                     rs.Parameters.AddWithValue("@model", model_list.Text);
                     rs.Parameters.AddWithValue("@type", type_list.Text);
@@ -173,11 +174,13 @@ namespace Automobiles_e_billing_System
                     rs.Parameters.AddWithValue("@custId", Selected_Cust_id.Text);
                     rs.ExecuteNonQuery();
 
-                    Query = "insert into EBILL_ENQFollowups(Enq_No,FollowupDate,Remarks,Status,Created_On,Done_YN,Slno) values(?,'" + DateTime.Parse(follow_dt.Text).ToString("MM/dd/yyyy") + "',?,?,'" + String.Format("{0:MM/dd/yyyy}", DateTime.Now) + "','N',1)";
+                    Query = "insert into EBILL_ENQFollowups(Enq_No,FollowupDate,Remarks,Status,Created_On,Done_YN,Slno) values(?,?,?,?,?,'N',1)";
                     rs = new OdbcCommand(Query, db, ot);
                     rs.Parameters.AddWithValue("@enqNo", enq_no.Text);
+                    rs.Parameters.AddWithValue("@followupDate", DateTime.Parse(follow_dt.Text).ToString("MM/dd/yyyy"));
                     rs.Parameters.AddWithValue("@remarks", remarks.Text);
                     rs.Parameters.AddWithValue("@status", status.Text);
+                    rs.Parameters.AddWithValue("@createdOn", String.Format("{0:MM/dd/yyyy}", DateTime.Now));
                     rs.ExecuteNonQuery();
 
                     ot.Commit();
