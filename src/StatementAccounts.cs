@@ -1,9 +1,6 @@
-using System;
-using System.Configuration;
 using System.Data;
 using System.Data.Odbc;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 
 namespace Automobiles_e_billing_System
@@ -22,30 +19,12 @@ namespace Automobiles_e_billing_System
             Controls.Add(viewer);
             Text = "Statement of Accounts " + p.fromdt.ToString("dd/MM/yyyy") + " - " + p.todt.ToString("dd/MM/yyyy");
             Size = new System.Drawing.Size(1000, 600);
-            OdbcConnection db = new OdbcConnection(ConfigurationManager.ConnectionStrings["EBilling"].ConnectionString);
-            try
-            {
-                db.Open();
-                OdbcCommand rs = new OdbcCommand("{call SelectPurchaseTransactions(?,?,?)}", db);
-                rs.CommandType = CommandType.StoredProcedure;
-                rs.Parameters.AddWithValue("@FromDt", p.fromdt.ToString("MM/dd/yyyy"));
-                rs.Parameters.AddWithValue("@ToDt", p.todt.ToString("MM/dd/yyyy"));
-                rs.Parameters.AddWithValue("@TransType", p.TransType == "" ? "VehPurchase,Expenses,Payment,Receipt" : p.TransType);
-                DataSet ds = new DataSet();
-                new OdbcDataAdapter(rs).Fill(ds, "Statement");
-                ReportDocument r = new ReportDocument();
-                r.SetDataSource(ds);
-                viewer.ReportSource = r;
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.ToString());
-            }
-            finally
-            {
-                if (db != null)
-                    db.Close();
-            }
+            OdbcCommand rs = new OdbcCommand("{call SelectPurchaseTransactions(?,?,?)}");
+            rs.CommandType = CommandType.StoredProcedure;
+            rs.Parameters.AddWithValue("@FromDt", p.fromdt.ToString("MM/dd/yyyy"));
+            rs.Parameters.AddWithValue("@ToDt", p.todt.ToString("MM/dd/yyyy"));
+            rs.Parameters.AddWithValue("@TransType", p.TransType == "" ? "VehPurchase,Expenses,Payment,Receipt" : p.TransType);
+            ViewPreview.Fill(viewer, "Statement", rs);
         }
     }
 }

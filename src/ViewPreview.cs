@@ -25,15 +25,34 @@ namespace Automobiles_e_billing_System
             this.Size = new System.Drawing.Size(1000, 600);
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = title;
+            Fill(crystalReportViewer1, view);
+        }
+
+        /// <summary>
+        /// Shows in viewer every row of the view.
+        /// </summary>
+        internal static void Fill(CrystalReportViewer viewer, string view)
+        {
+            Fill(viewer, view, new OdbcCommand("select * from " + view));
+        }
+
+        /// <summary>
+        /// The loader of every preview form: shows in viewer the rows that cmd reads, filled into
+        /// the DataSet table of the given name. A failed read shows its error box and leaves the
+        /// viewer as it was.
+        /// </summary>
+        internal static void Fill(CrystalReportViewer viewer, string table, OdbcCommand cmd)
+        {
             OdbcConnection db = new OdbcConnection(ConfigurationManager.ConnectionStrings["EBilling"].ConnectionString);
             try
             {
                 db.Open();
+                cmd.Connection = db;
                 DataSet ds = new DataSet();
-                new OdbcDataAdapter("select * from " + view, db).Fill(ds, view);
+                new OdbcDataAdapter(cmd).Fill(ds, table);
                 ReportDocument r = new ReportDocument();
                 r.SetDataSource(ds);
-                crystalReportViewer1.ReportSource = r;
+                viewer.ReportSource = r;
             }
             catch (Exception ex)
             {

@@ -1,10 +1,5 @@
-using System;
-using System.Configuration;
-using System.Data;
-using System.Data.Odbc;
 using System.Drawing;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 
 namespace Automobiles_e_billing_System
@@ -28,29 +23,8 @@ namespace Automobiles_e_billing_System
             Text = "Workshop Invoice";
             Size = new Size(1100, 600);
             StartPosition = FormStartPosition.CenterScreen;
-            crystalReportViewer1.ReportSource = Report("EBILL_WS_INVOICE_LABOUR_VIEW");
-            crystalReportViewer2.ReportSource = Report("EBILL_WS_INVOICE_PARTS_VIEW");
-        }
-
-        private ReportDocument Report(string view)
-        {
-            ReportDocument r = new ReportDocument();
-            OdbcConnection db = new OdbcConnection(ConfigurationManager.ConnectionStrings["EBilling"].ConnectionString);
-            try
-            {
-                DataSet ds = new DataSet();
-                new OdbcDataAdapter("select * from " + view, db).Fill(ds, view);
-                r.SetDataSource(ds);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.ToString());
-            }
-            finally
-            {
-                db.Close();
-            }
-            return r;
+            ViewPreview.Fill(crystalReportViewer1, "EBILL_WS_INVOICE_LABOUR_VIEW");
+            ViewPreview.Fill(crystalReportViewer2, "EBILL_WS_INVOICE_PARTS_VIEW");
         }
     }
 }
