@@ -1282,6 +1282,7 @@ namespace Automobiles_e_billing_System
         private System.Windows.Forms.Label label237;
         private System.Windows.Forms.TextBox GrnExcelPath;
         private System.Windows.Forms.LinkLabel linkLabel10;
+        private System.Windows.Forms.LinkLabel linkLabel11;
         private System.Windows.Forms.DataGridView GrnList;
         private System.Windows.Forms.DataGridViewTextBoxColumn ModelMRN;
         private System.Windows.Forms.DataGridViewTextBoxColumn TypeMRN;

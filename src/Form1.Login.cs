@@ -203,8 +203,9 @@ namespace Automobiles_e_billing_System
                 }
                 dr.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
             finally
             {

@@ -7,8 +7,6 @@ namespace Automobiles_e_billing_System
 {
     public partial class Form1 : Form
     {
-        private System.Windows.Forms.LinkLabel linkLabel11;
-
         private void button98_Click(object sender, EventArgs e)
         {
             Clear();
