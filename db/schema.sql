@@ -2,7 +2,7 @@
 -- System.Data.Odbc + MariaDB Connector/ODBC). Loaded into a fresh, empty database by
 -- db/setup.sh; every object is dropped first, so the file can also be re-run.
 --
--- Conventions (see shared/notes/schema.md):
+-- Conventions:
 --   * Dates the program writes as text ('MM/dd/yyyy' or 'MM/dd/yyyy HH:mm:ss') are VARCHAR(20).
 --     Only PurchaseTransactions, reached through the procedures, keeps real DATE columns.
 --   * Tables filled by positional inserts (insert into T values(...)) have exactly the columns,
@@ -23,7 +23,7 @@ DROP VIEW IF EXISTS jobcard_print, EBILL_WS_INVOICE_PARTS_VIEW, EBILL_WS_INVOICE
 
 -- ===================================================================== tables
 
--- Users read by the login (the login code itself is not in src).
+-- Users read by the login (Form1.Login.cs) and kept on the Users page (Form1.Masters.cs).
 DROP TABLE IF EXISTS EBILL_USERS;
 CREATE TABLE EBILL_USERS (
   USER_ID    VARCHAR(20)  NOT NULL PRIMARY KEY,
@@ -193,7 +193,8 @@ CREATE TABLE EBILL_CUST_MASTER (
   CUST_ADS      VARCHAR(500)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.12 job cards (no insert in src; order follows the select at Form1.8.cs:393)
+-- 1.12 job cards (column-list insert, Form1.Service.cs:22; order follows the select at
+-- Form1.8.cs:393)
 DROP TABLE IF EXISTS EBILL_JOBCARD_MASTER;
 CREATE TABLE EBILL_JOBCARD_MASTER (
   JOBCARD_NO      VARCHAR(20) NOT NULL PRIMARY KEY,
@@ -301,7 +302,8 @@ CREATE TABLE EBILL_VEH_MRN_DETAILS (
   KEY IX_VEH_STOCK (MODEL, TYPEID, COLOUR, STOCKSTATUS)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.18 sales enquiries (no insert in src; order follows the EnqHistory grid)
+-- 1.18 sales enquiries: values(?,?,?,?,?,?,?,?,?,?,?)  (Form1.Sales.cs:162, 11 values; the order
+-- also follows the EnqHistory grid)
 DROP TABLE IF EXISTS EBILL_ENQMASTER;
 CREATE TABLE EBILL_ENQMASTER (
   ENQ_NO        VARCHAR(20) NOT NULL PRIMARY KEY,
@@ -453,7 +455,7 @@ INSERT INTO EBILL_COM_INFO VALUES
 
 -- ===================================================================== views
 -- Placeholders for the 16 views the program drops and re-creates with a filter spliced in
--- (notes §3). Same SELECT as the program's, date / document filters left out.
+-- (README, database notes). Same SELECT as the program's, date / document filters left out.
 
 CREATE VIEW jobcard_print AS
 select J.JOBCARD_NO,J.JOBCARD_DATE,J.JOBCARD_TYPE,J.JOBCARD_STATUS,J.KMS,J.DAMAGES,J.FUEL,J.CUST_ID,C.CUST_NAME,C.CONTACT_NO,C.EMAIL,C.CUST_ADS,C.MODEL,C.TYPE,C.COLOUR,C.FRAME,C.ENGINE,C.REG_NO,J.PROBLEM_NARR FROM EBILL_JOBCARD_MASTER J INNER JOIN EBILL_CUST_MASTER C ON J.CUST_ID=C.CUST_ID;
@@ -531,16 +533,16 @@ BEGIN
 END //
 
 -- 14 parameters in the order of the call at Form1.11.cs:729; the new id goes out in parameter 12.
--- MariaDB 10.11 has no parameter defaults (11.8 has) and no overloading, so the 12-marker call
--- at Form1.12.cs:110 fails with error 1318 until that call passes 14 markers.
+-- MariaDB 10.11 has no parameter defaults (11.8 has) and no overloading, so the call at
+-- Form1.12.cs:110 passes all 14 markers too, the two vehicle fields empty.
 --
--- Two workarounds for MariaDB Connector/ODBC 3.1.15 + System.Data.Odbc (notes §4 item 2):
+-- Two workarounds for MariaDB Connector/ODBC 3.1.15 + System.Data.Odbc (README, database notes):
 -- * The id. The driver copies an OUT value's text into the caller's OdbcType.BigInt buffer, so a
 --   BIGINT OUT id 4 arrives as 52 ('4' = 0x34). p_TrId is therefore BINARY(8) holding the id as a
 --   little-endian 64-bit integer, which the buffer then reads as the right Int64.
 -- * The count. ExecuteNonQuery adds the OUT-parameter result set (1 row) to the CALL's affected
 --   rows, and MariaDB sums the affected rows of every statement in the procedure: a plain INSERT
---   gives 2, while Form1.12.cs:136 wants 1. Rows written by a trigger are not counted, so the row
+--   gives 2, while Form1.12.cs:138 wants 1. Rows written by a trigger are not counted, so the row
 --   is written by the BEFORE INSERT trigger above, fired by an INSERT IGNORE that adds nothing
 --   (GATE_ID 1 always exists): the CALL reports 0 affected rows and ExecuteNonQuery returns 1.
 --   The handler discards the resulting duplicate-key warning (and any conversion warning).
