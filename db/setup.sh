@@ -6,15 +6,13 @@
 # 1. If no server answers on 127.0.0.1:3306, initialise a data directory at db/data
 #    and start mariadbd in the background there (sql_mode=MSSQL,
 #    lower_case_table_names=1, socket /tmp/ebill-mariadb.sock), as the program needs.
-#    If a server already answers (ours from an earlier run, or one started by someone
-#    else), it is used as it is.
+#    If a server already answers (started by an earlier run), it is used as it is.
+#    Administration logs in as root through that socket.
 # 2. Create the users 'ebill'@'127.0.0.1' and 'ebill'@'localhost' (password 'ebill').
 # 3. DROP and CREATE the database DBNAME and load db/schema.sql into it.
-# 4. Register the "MariaDB Unicode" ODBC driver with unixODBC if the package did not.
 #
 # Safe to run again: each step checks before it acts; the database is rebuilt empty.
-# Optional environment: DB_ADMIN_USER / DB_ADMIN_PASSWORD for an administrator account
-# of a server that was started by someone else.
+# The "MariaDB Unicode" ODBC driver is registered by the odbc-mariadb package.
 set -euo pipefail
 
 DBNAME="${1:-ebill}"
@@ -74,31 +72,14 @@ else
   log "mariadbd is up (pid $(cat "$DATADIR/mariadbd.pid" 2>/dev/null || echo '?'))"
 fi
 
-# ---------------------------------------------------------------- an admin login
-# Tried in order; the first that may create users is used.
-ADMIN=()
-try_admin() {
-  if "$@" -N -B -e "SELECT 1" >/dev/null 2>&1 \
-     && [ "$("$@" -N -B -e "SELECT COUNT(*) FROM mysql.global_priv" 2>/dev/null || echo 0)" != "0" ]; then
-    ADMIN=("$@"); return 0
-  fi
-  return 1
-}
-if [ -n "${DB_ADMIN_USER:-}" ]; then
-  try_admin mariadb --no-defaults --protocol=tcp -h "$HOST" -P "$PORT" \
-    -u "$DB_ADMIN_USER" ${DB_ADMIN_PASSWORD:+-p"$DB_ADMIN_PASSWORD"} || true
-fi
-[ ${#ADMIN[@]} -gt 0 ] || { [ -S "$SOCK" ] && try_admin mariadb --no-defaults -u root --socket="$SOCK"; } || true
-[ ${#ADMIN[@]} -gt 0 ] || try_admin mariadb -u root || true                         # unix_socket root of a system server
-[ ${#ADMIN[@]} -gt 0 ] || try_admin mariadb --no-defaults --protocol=tcp -h "$HOST" -P "$PORT" -u root || true
-[ ${#ADMIN[@]} -gt 0 ] || die "no administrator login to the server on $HOST:$PORT works; set DB_ADMIN_USER / DB_ADMIN_PASSWORD"
+# ---------------------------------------------------------------- the admin login
+# root through the socket of the server that this script starts.
+ADMIN=(mariadb --no-defaults -u root --socket="$SOCK")
+"${ADMIN[@]}" -e "SELECT 1" >/dev/null 2>&1 || die "cannot log in as root through $SOCK; the server on $HOST:$PORT was not started by this script"
 
-# Warn (do not change someone else's server) when the settings the program needs are missing.
-read -r LCTN GMODE < <("${ADMIN[@]}" -N -B -e "SELECT @@lower_case_table_names, @@GLOBAL.sql_mode")
-# Not fatal for the server, fatal for the schema: it and the program spell one table several ways.
+LCTN="$("${ADMIN[@]}" -N -B -e "SELECT @@lower_case_table_names")"
+# The schema and the program spell one table several ways.
 [ "$LCTN" = "1" ] || die "the server on $HOST:$PORT runs with lower_case_table_names=$LCTN; the schema and the program need 1 (stop that server, or start it with --lower-case-table-names=1)"
-case ",$GMODE," in *,MSSQL,*) ;; *) log "WARNING: global sql_mode is '$GMODE'; the program needs MSSQL ([bracket] names)" ;; esac
-case ",$GMODE," in *STRICT*) log "WARNING: global sql_mode is strict; the program relies on non-strict inserts" ;; esac
 
 # ---------------------------------------------------------------- 2.+3. users, database, schema
 log "creating users ebill@127.0.0.1 / ebill@localhost and database $DBNAME"
@@ -115,26 +96,5 @@ CREATE DATABASE \`$DBNAME\` CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
 SQL
 log "loading $SCHEMA into $DBNAME"
 "${ADMIN[@]}" --default-character-set=utf8mb4 "$DBNAME" <"$SCHEMA"
-
-# ---------------------------------------------------------------- 4. ODBC driver
-if command -v odbcinst >/dev/null 2>&1; then
-  if odbcinst -q -d -n "$ODBC_DRIVER_NAME" >/dev/null 2>&1; then
-    log "ODBC driver \"$ODBC_DRIVER_NAME\" is registered"
-  else
-    SO=""
-    for f in /usr/lib/x86_64-linux-gnu/odbc/libmaodbc.so /usr/lib/*/odbc/libmaodbc.so /usr/lib/libmaodbc.so /usr/lib64/libmaodbc.so; do
-      [ -f "$f" ] && { SO="$f"; break; }
-    done
-    [ -n "$SO" ] || die "libmaodbc.so not found (apt-get install odbc-mariadb)"
-    TMPL="$(mktemp)"
-    printf '[%s]\nDescription=MariaDB Connector/ODBC (Unicode)\nDriver=%s\nThreading=0\n' \
-      "$ODBC_DRIVER_NAME" "$SO" >"$TMPL"
-    odbcinst -i -d -f "$TMPL" >/dev/null
-    rm -f "$TMPL"
-    log "registered ODBC driver \"$ODBC_DRIVER_NAME\" -> $SO"
-  fi
-else
-  log "WARNING: odbcinst not found (apt-get install unixodbc odbc-mariadb); ODBC driver not checked"
-fi
 
 log "done. ODBC: Driver={$ODBC_DRIVER_NAME};Server=$HOST;Port=$PORT;Database=$DBNAME;Uid=ebill;Pwd=ebill;Option=2;"
