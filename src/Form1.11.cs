@@ -213,6 +213,7 @@ namespace Automobiles_e_billing_System
                         string rr = "update EBILL_VEH_MRN_DETAILS set STOCKSTATUS='I' where frameno=?";
 
                         flag1 = ExecuteWithParameters(rr, RiFrameNo.Text);  // Updating the Veh Stock
+                        selectedframe.Text = RiFrameNo.Text;
                     }
                     else
                     {
@@ -368,8 +369,8 @@ namespace Automobiles_e_billing_System
                         int flag2 = 0;
                         if (flag1 > 0)
                         {
-                            // The frame is taken from selectedframe, not RiFrameNo, so this field
-                            // has to hold the frame of the invoice being cancelled.
+                            // The frame is taken from selectedframe, which holds the frame of the
+                            // invoice reopened (button63) or just generated (button64).
                             flag2 = ExecuteWithParameters(sql2, selectedframe.Text); // Updates Veh Stock
                         }
                         else
@@ -575,10 +576,9 @@ namespace Automobiles_e_billing_System
             // Export titles: 
             string sHeaders = "";
 
-            // The final column is left out of both the header and the rows; the count - 1 bounds
-            // do this. Cells are separated by tabs and lines end with CRLF, so the file is
-            // tab-separated text with an .xls name.
-            for (int j = 0; j < Dgv.Columns.Count - 1; j++)
+            // Every column is written. Cells are separated by tabs and lines end with CRLF, so
+            // the file is tab-separated text with an .xls name.
+            for (int j = 0; j < Dgv.Columns.Count; j++)
                 sHeaders = sHeaders.ToString() + Convert.ToString(Dgv.Columns[j].HeaderText) + "\t";
 
             stOutput +=  sHeaders + "\r\n"; 
@@ -587,7 +587,7 @@ namespace Automobiles_e_billing_System
             {
                 string stLine = ""; 
                
-                for (int j = 0; j < Dgv.Rows[i].Cells.Count - 1; j++) 
+                for (int j = 0; j < Dgv.Rows[i].Cells.Count; j++) 
                     stLine = stLine.ToString() + Convert.ToString(Dgv.Rows[i].Cells[j].Value)  + "\t"; 
                 
                 stOutput +=stLine + "\r\n";

@@ -324,6 +324,7 @@ namespace Automobiles_e_billing_System
                 StExpGrid.Columns[7].Visible = false;
                 StExpGrid.Columns[9].Visible = false;
                 StExpGrid.Columns[10].Visible = false;
+                StExpGrid.AutoResizeColumns();
 
                 StPaymentGrid.DataSource = PurchaseStatement(Convert.ToDateTime(StFrom.Text), Convert.ToDateTime(StTo.Text), "Payment");
                 setRowNumber(StPaymentGrid);
@@ -337,6 +338,7 @@ namespace Automobiles_e_billing_System
                 StPaymentGrid.Columns[1].HeaderText = "Date";
                 StPaymentGrid.Columns[2].HeaderText = "Descr";
                 StPaymentGrid.Columns[3].HeaderText = "Name";
+                StPaymentGrid.AutoResizeColumns();
                 double d1 = SumGrid(StPaymentGrid, 8);
                 StTotalPayments.Text = "Payments : " + d1;
 
@@ -352,6 +354,7 @@ namespace Automobiles_e_billing_System
                 StRptGrid.Columns[1].HeaderText = "Date";
                 StRptGrid.Columns[2].HeaderText = "Contact";
                 StRptGrid.Columns[3].HeaderText = "Name";
+                StRptGrid.AutoResizeColumns();
                 double d2 = SumGrid(StRptGrid, 8);
                 StRptTotal.Text = "Receipts : " + d2;
                 // Balance = payments + receipts − purchases/expenses; e.g. payments 500, receipts
@@ -416,6 +419,7 @@ namespace Automobiles_e_billing_System
                 RptGrid.Columns[2].HeaderText = "Contact Details";
                 RptGrid.Columns[3].HeaderText = "Party Name";
                 RptGrid.Columns[7].HeaderText = "Mode of Pay";
+                RptGrid.AutoResizeColumns();
 
             }
             catch (Exception) { }

@@ -234,6 +234,7 @@ namespace Automobiles_e_billing_System
             this.dataGridView1.Location = new System.Drawing.Point(50, 54);
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.RowTemplate.Height = 30;
             DataGridViewCellStyle21.BackColor = System.Drawing.SystemColors.Control;
             DataGridViewCellStyle21.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             DataGridViewCellStyle21.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -345,6 +346,7 @@ namespace Automobiles_e_billing_System
             this.Job_Grid.DefaultCellStyle = DataGridViewCellStyle22;
             this.Job_Grid.Location = new System.Drawing.Point(582, 108);
             this.Job_Grid.Name = "Job_Grid";
+            this.Job_Grid.RowTemplate.Height = 30;
             DataGridViewCellStyle23.BackColor = System.Drawing.SystemColors.Control;
             DataGridViewCellStyle23.Font = new System.Drawing.Font("Arial", 9.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             DataGridViewCellStyle23.ForeColor = System.Drawing.SystemColors.WindowText;

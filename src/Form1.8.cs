@@ -692,10 +692,11 @@ namespace Automobiles_e_billing_System
 			// The tax total is shown for reference only. Column 4 amounts already include tax, so
 			// the tax is not added again.
 			CI_Part_tax_amt.Text =CalGridTot(CI_GRID,8).ToString("0.00");
-	        // The value in CI_Part_disc_per is subtracted from the sum as a plain amount. For
-	        // example, a sum of 590 with 50 in that box gives 540. The box must hold a number or
-	        // this throws.
-	        double DisPer=double.Parse(CI_Part_disc_per.Text);
+	        // CI_Part_disc_per is a percentage of the sum; the discount is rounded to a whole
+	        // amount, as the workshop's sum() does. For example, a sum of 1040.80 at 10 gives 104
+	        // off and 936.8. The box must hold a number or this throws.
+	        double DisPer=Math.Round(cipartsum*double.Parse(CI_Part_disc_per.Text)/100);
+	        CI_Part_disc_amt.Text=DisPer.ToString();
 	        double DisPer1=cipartsum-DisPer;
 	        CITotPartsAmount.Text=DisPer1.ToString();
         }
@@ -763,10 +764,46 @@ namespace Automobiles_e_billing_System
             CI_CR.Visible = false;
         }
 
+        /// <summary>
+        /// Unlocks the id box and loads the customer whose id is in it into the panel for Update
+        /// or Delete, as button14 does on the Service page.
+        /// </summary>
         private void button50_Click(object sender, EventArgs e)
         {
             CI_Cust_id.ReadOnly = false;
             CI_Cust_id.Focus();
+            DataTable dt = new DataTable();
+            try
+            {
+                db.Open();
+                rs = new OdbcCommand("select CUST_ID,CUST_NAME,CONTACT_NO,EMAIL,DOB,MODEL,TYPE,COLOUR,FRAME,ENGINE,REG_NO,CUST_ADS from EBILL_CUST_MASTER where CUST_ID=?", db);
+                rs.Parameters.AddWithValue("@cust_id", CI_Cust_id.Text);
+                new OdbcDataAdapter(rs).Fill(dt);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                if (db != null) db.Close();
+            }
+            if (dt.Rows.Count > 0)
+            {
+                DataRow r = dt.Rows[0];
+                CI_Cust_id.Text = r[0].ToString();
+                CI_Cust_name.Text = r[1].ToString();
+                CI_Cust_Contact.Text = r[2].ToString();
+                CI_Cust_email.Text = r[3].ToString();
+                CI_Cust_dob.Text = r[4].ToString() == "" ? "" : DateTime.ParseExact(r[4].ToString(), "MM/dd/yyyy", null).ToString("dd/MM/yyyy");
+                CI_model.Text = r[5].ToString();
+                CI_type.Text = r[6].ToString();
+                CI_colour.Text = r[7].ToString();
+                CI_frame.Text = r[8].ToString();
+                CI_engine.Text = r[9].ToString();
+                CI_reg_no.Text = r[10].ToString();
+                CI_Cust_Ads.Text = r[11].ToString();
+            }
         }
 
         private void button53_Click(object sender, EventArgs e)

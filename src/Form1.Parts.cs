@@ -381,36 +381,18 @@ namespace Automobiles_e_billing_System
         /// </summary>
         private void button51_Click(object sender, EventArgs e)
         {
-            try
+            if (CI_Cust_id.Text.Trim() != "")
             {
-                if (CI_Cust_id.Text.Trim() != "")
+                DialogResult dr = MessageBox.Show("Do you really want to Delete the Record", "Info", MessageBoxButtons.YesNoCancel);
+                if (dr == DialogResult.Yes && InsertUpdateMethod("delete from EBILL_CUST_MASTER where CUST_ID=?", CI_Cust_id.Text) > 0)
                 {
-                    if (MessageBox.Show("Do you really want to Delete the Record", "Info", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
-                    {
-                        db.Open();
-                        ot = db.BeginTransaction();
-                        rs = new OdbcCommand("delete from EBILL_CUST_MASTER where CUST_ID=?", db, ot);
-                        rs.Parameters.AddWithValue("@cust_id", CI_Cust_id.Text);
-                        rs.ExecuteNonQuery();
-                        ot.Commit();
-                        MessageBox.Show("Record Deleted...");
-                        CI_Cust_Clear();
-                    }
-                }
-                else
-                {
-                    MessageBox.Show("Please select the Customer to Delete");
+                    MessageBox.Show("Record Deleted...");
+                    CI_Cust_Clear();
                 }
             }
-            catch (Exception ex)
+            else
             {
-                ot.Rollback();
-                MessageBox.Show(ex.ToString());
-            }
-            finally
-            {
-                if (db != null)
-                    db.Close();
+                MessageBox.Show("Please select the Customer to Delete");
             }
         }
 
@@ -419,40 +401,19 @@ namespace Automobiles_e_billing_System
         /// </summary>
         private void button52_Click(object sender, EventArgs e)
         {
-            try
+            if (CI_Cust_id.Text.Trim() != "")
             {
-                if (CI_Cust_id.Text.Trim() != "")
+                DialogResult dr = MessageBox.Show("Do you really want to Update the Record", "Info", MessageBoxButtons.YesNoCancel);
+                string Q = "update EBILL_CUST_MASTER set CUST_NAME=?,CONTACT_NO=?,EMAIL=?,DOB=?,MODEL=?,TYPE=?,COLOUR=?,FRAME=?,ENGINE=?,REG_NO=?,CUST_ADS=? where CUST_ID=?";
+                if (dr == DialogResult.Yes && InsertUpdateMethod(Q, CI_Cust_name.Text, CI_Cust_Contact.Text, CI_Cust_email.Text, CI_Cust_dob.MaskCompleted ? DateTime.Parse(CI_Cust_dob.Text).ToString("MM/dd/yyyy") : "", CI_model.Text, CI_type.Text, CI_colour.Text, CI_frame.Text, CI_engine.Text, CI_reg_no.Text, CI_Cust_Ads.Text, CI_Cust_id.Text) > 0)
                 {
-                    if (MessageBox.Show("Do you really want to Update the Record", "Info", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
-                    {
-                        db.Open();
-                        ot = db.BeginTransaction();
-                        string dob = CI_Cust_dob.Text.Trim() != "" ? DateTime.Parse(CI_Cust_dob.Text).ToString("MM/dd/yyyy") : "";
-                        rs = new OdbcCommand("update EBILL_CUST_MASTER set CUST_NAME=?,CONTACT_NO=?,EMAIL=?,DOB=?,MODEL=?,TYPE=?,COLOUR=?,FRAME=?,ENGINE=?,REG_NO=?,CUST_ADS=? where CUST_ID=?", db, ot);
-                        foreach (object value in new object[] { CI_Cust_name.Text, CI_Cust_Contact.Text, CI_Cust_email.Text, dob, CI_model.Text, CI_type.Text, CI_colour.Text, CI_frame.Text, CI_engine.Text, CI_reg_no.Text, CI_Cust_Ads.Text, CI_Cust_id.Text })
-                        {
-                            rs.Parameters.AddWithValue("?", value);
-                        }
-                        rs.ExecuteNonQuery();
-                        ot.Commit();
-                        MessageBox.Show("Record Updated...");
-                        CI_Cust_Clear();
-                    }
-                }
-                else
-                {
-                    MessageBox.Show("Please select the Customer to Update");
+                    MessageBox.Show("Record Updated...");
+                    CI_Cust_Clear();
                 }
             }
-            catch (Exception ex)
+            else
             {
-                ot.Rollback();
-                MessageBox.Show(ex.ToString());
-            }
-            finally
-            {
-                if (db != null)
-                    db.Close();
+                MessageBox.Show("Please select the Customer to Update");
             }
         }
 

@@ -120,20 +120,16 @@ namespace Automobiles_e_billing_System
         }
 
         /// <summary>
-        /// Generates the number and date of a new enquiry; Save writes it.
+        /// Clears the details and generates the number and date of a new enquiry; Save writes it.
         /// </summary>
         private void button77_Click(object sender, EventArgs e)
         {
             try
             {
+                EnqClear();
                 db.Open();
                 enq_no.Text = Enq_id("EQ", "select max(Enq_No) from EBILL_ENQMaster where Enq_No like");
                 enq_date.Text = String.Format("{0:dd/MM/yyyy HH:mm:ss}", DateTime.Now);
-                Booking.Visible = false;
-                Booking_no.Text = "";
-                Booking_date.Text = "";
-                BookingAmount.Text = "";
-                groupBox13.Enabled = true;
             }
             catch (Exception ex)
             {

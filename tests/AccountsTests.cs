@@ -308,5 +308,29 @@ namespace Automobiles_e_billing_System.Tests
                 all.Close();
             }
         }
+
+        [Fact]
+        public void ReceiptAndStatementColumnsAreWideEnoughForTheirText()
+        {
+            DateTime m = Clear(new DateTime(2032, 3, 1), "WD-");
+            Add(m, "WD-exp", "Shine", 70000, 2, 140000, "", "VehPurchase", "VehPurchase");
+            Add(m.AddDays(1), "WD-pay", "Supplier Ltd", 0, 0, 140000, "Cash", "Payment", "Payment");
+            Add(m.AddDays(2), "WD-rcpt", "Ravi Kumar", 0, 0, 140000, "Card", "Receipt", "VehSale");
+            using (Ui ui = Open("tabPage5", m, "RptFrom", "Rptto", "StFrom", "StTo"))
+            {
+                ui.Click("GetRpt");
+                ui.Click("BtnGetStatement");
+                foreach (string name in new[] { "RptGrid", "StExpGrid", "StPaymentGrid", "StRptGrid" })
+                {
+                    DataGridView grid = ui.Get<DataGridView>(name);
+                    foreach (DataGridViewColumn c in grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible))
+                    {
+                        DataGridViewCell cell = grid.Rows[0].Cells[c.Index];
+                        Assert.True(c.Width >= TextRenderer.MeasureText(c.HeaderText, grid.ColumnHeadersDefaultCellStyle.Font).Width, name + " " + c.HeaderText);
+                        Assert.True(c.Width >= TextRenderer.MeasureText(Convert.ToString(cell.FormattedValue), cell.InheritedStyle.Font).Width, name + " " + cell.FormattedValue);
+                    }
+                }
+            }
+        }
     }
 }

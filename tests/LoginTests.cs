@@ -63,5 +63,19 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.False(ui.Get<TabPage>("AccountsPage").Enabled);
             }
         }
+
+        [Fact]
+        public void APasswordMatchesOnlyWithItsCaseAndWithoutTrailingSpaces()
+        {
+            using (Ui ui = new Ui(login: false))
+            {
+                foreach (string password in new[] { "ADMIN123", "admin123  " })
+                {
+                    ui.Login("ADMIN", password);
+                    Assert.Equal("Invalid User Id / Password", ui.LastMessage);
+                    Assert.Equal("", ui.Text("User_id_singin").Text);
+                }
+            }
+        }
     }
 }

@@ -408,9 +408,9 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("90.00", ui.Text("CI_Part_tax_amt").Text);
                 Assert.Equal("690", ui.Text("CITotPartsAmount").Text);
                 ui.Text("CI_Part_disc_per").Text = "50";
-                Assert.Equal("640", ui.Text("CITotPartsAmount").Text);
+                Assert.Equal("345", ui.Text("CITotPartsAmount").Text);
                 ui.Text("CI_Part_disc_per").Text = "";
-                Assert.Equal("640", ui.Text("CITotPartsAmount").Text);
+                Assert.Equal("345", ui.Text("CITotPartsAmount").Text);
                 ui.Text("CI_Part_disc_per").Text = "0";
                 DataGridView grid = ui.Get<DataGridView>("CI_GRID");
                 grid.CurrentCell = grid.Rows[0].Cells[0];
@@ -532,6 +532,39 @@ namespace Automobiles_e_billing_System.Tests
                     Assert.Single(rows);
                     Assert.Equal(expect[report, 3], rows[0][expect[report, 2]].ToString());
                 }
+            }
+        }
+
+        [Fact]
+        public void CounterDiscountIsAPercentageOfTheSale()
+        {
+            string a = "PC" + Id();
+            Part(a, "1040.80", "0");
+            using (Ui ui = Open("CounterSale"))
+            {
+                AddLine(ui, a, "1");
+                ui.Text("CI_Part_disc_per").Text = "10";
+                Assert.Equal("104", ui.Text("CI_Part_disc_amt").Text);
+                Assert.Equal("936.8", ui.Text("CITotPartsAmount").Text);
+            }
+        }
+
+        [Fact]
+        public void EditLoadsTheCounterCustomerSoAnUpdateKeepsItsDetails()
+        {
+            string id = "CS" + Id();
+            Ui.Execute("insert into EBILL_CUST_MASTER(CUST_ID,CUST_NAME,CONTACT_NO,EMAIL,DOB,MODEL,TYPE,COLOUR,FRAME,ENGINE,REG_NO,CUST_ADS) values(?,'Kept','9811','k@m.in','08/15/1990','SHINE','STD','RED','F1','E1','TN01','Street 1')", id);
+            using (Ui ui = Open("CounterSale"))
+            {
+                ui.Click("button48");
+                ui.Click("button50");
+                ui.Text("CI_Cust_id").Text = id;
+                ui.Click("button50");
+                ui.Text("CI_Cust_Contact").Text = "9822";
+                ui.Click("button52");
+                Assert.Equal("Record Updated...", ui.LastMessage);
+                Assert.Equal("Kept|9822|k@m.in|08/15/1990|SHINE|STD|RED|F1|E1|TN01|Street 1",
+                    Q("select concat_ws('|',CUST_NAME,CONTACT_NO,EMAIL,DOB,MODEL,TYPE,COLOUR,FRAME,ENGINE,REG_NO,CUST_ADS) from EBILL_CUST_MASTER where CUST_ID=?", id));
             }
         }
     }

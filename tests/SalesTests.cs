@@ -687,5 +687,65 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Null(Ui.Scalar("select INVOICENO from EBILL_RETAILINVOICEMASTER where BOOKINGNO=?", "BOT" + c));
             }
         }
+
+        [Fact]
+        public void AnInvoiceJustGeneratedIsCancelledWithItsFrame()
+        {
+            string u = Unique();
+            SeedEnquiry(u, "BOOKED");
+            SeedBooking(u);
+            SeedFrame(u);
+            using (Ui ui = new Ui())
+            {
+                OpenInvoicePage(ui, u);
+                ui.Get<ComboBox>("RiFrameNo").SelectedItem = "FR" + u;
+                ui.Click("button64");
+                ui.Click("button66");
+                Assert.Equal("Invoice Cancelled...", ui.LastMessage);
+                Assert.Equal("OK", Ui.Scalar("select STOCKSTATUS from EBILL_VEH_MRN_DETAILS where FRAMENO=?", "FR" + u));
+                Assert.Equal("CLOSED", Ui.Scalar("select STATUS from EBILL_ENQMASTER where ENQ_NO=?", "EQT" + u));
+            }
+        }
+
+        [Fact]
+        public void FollowupExportHoldsTheLastColumn()
+        {
+            string u = Unique();
+            SeedEnquiry(u);
+            Ui.Execute("insert into EBILL_ENQFOLLOWUPS(ENQ_NO,SLNO,FOLLOWUPDATE,REMARKS,STATUS,CREATED_ON,DONE_YN) values(?,1,'03/12/2031','call','HOT','03/10/2031','N')", "EQT" + u);
+            string path = Path.Combine(Path.GetTempPath(), "followups-" + u + ".xls");
+            using (Ui ui = new Ui())
+            {
+                ui.OnDialog = Ui.PickFile(path);
+                Page(ui, 1);
+                ui.Get<DateTimePicker>("EnqFrom").Value = new DateTime(2031, 3, 1);
+                ui.Get<DateTimePicker>("Enqto").Value = new DateTime(2031, 3, 31);
+                ui.Click("button91");
+                ui.Click("button65");
+                string text = File.ReadAllText(path);
+                Assert.Contains("\tColour\tEnq Type\t\r\n", text);
+                Assert.Contains("\tM" + u + "\tSTD\tRED\tWalk In\t\r\n", text);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void NewEnquiryStartsFromClearedDetails()
+        {
+            string u = Unique();
+            SeedEnquiry(u);
+            using (Ui ui = new Ui())
+            {
+                OpenEnquiry(ui, u);
+                Assert.Equal("M" + u, ui.Text("model_list").Text);
+                ui.Text("remarks").Text = "first";
+                ui.Click("button77");
+                Assert.StartsWith(Month + "EQ", ui.Text("enq_no").Text);
+                foreach (string box in new[] { "enq_type", "model_list", "type_list", "color_list", "status", "remarks" })
+                {
+                    Assert.Equal("", ui.Text(box).Text);
+                }
+            }
+        }
     }
 }

@@ -440,5 +440,24 @@ namespace Automobiles_e_billing_System.Tests
             }
             return all;
         }
+
+        [Fact]
+        public void JobMasterAndBillingRowsAreTallEnoughForTheirText()
+        {
+            string job = Tag("TYRE ");
+            Ui.Execute("insert into EBILL_LABOUR_MASTER values(?,150,'Y')", job);
+            using (Ui ui = Open("JobMaster"))
+            {
+                ui.Text("textBox10").Text = job;
+                ui.Click("button59");
+                LoadJobcard(ui, Jobcard());
+                foreach (string name in new[] { "Job_Grid", "dataGridView1" })
+                {
+                    DataGridView grid = ui.Get<DataGridView>(name);
+                    DataGridViewCellStyle style = grid.Rows[0].Cells[0].InheritedStyle;
+                    Assert.True(grid.Rows[0].Height >= TextRenderer.MeasureText("Ag", style.Font).Height + style.Padding.Vertical, name);
+                }
+            }
+        }
     }
 }
