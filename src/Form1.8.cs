@@ -692,10 +692,11 @@ namespace Automobiles_e_billing_System
 			// The tax total is shown for reference only. Column 4 amounts already include tax, so
 			// the tax is not added again.
 			CI_Part_tax_amt.Text =CalGridTot(CI_GRID,8).ToString("0.00");
-	        // The value in CI_Part_disc_per is subtracted from the sum as a plain amount. For
-	        // example, a sum of 590 with 50 in that box gives 540. The box must hold a number or
-	        // this throws.
-	        double DisPer=double.Parse(CI_Part_disc_per.Text);
+	        // CI_Part_disc_per is a percentage of the sum; the discount is rounded to a whole
+	        // amount, as the workshop's sum() does. For example, a sum of 1040.80 at 10 gives 104
+	        // off and 936.8. The box must hold a number or this throws.
+	        double DisPer=Math.Round(cipartsum*double.Parse(CI_Part_disc_per.Text)/100);
+	        CI_Part_disc_amt.Text=DisPer.ToString();
 	        double DisPer1=cipartsum-DisPer;
 	        CITotPartsAmount.Text=DisPer1.ToString();
         }
@@ -763,10 +764,15 @@ namespace Automobiles_e_billing_System
             CI_CR.Visible = false;
         }
 
+        /// <summary>
+        /// Unlocks the id box and loads the customer whose id is in it into the panel for Update
+        /// or Delete, as button14 does on the Service page.
+        /// </summary>
         private void button50_Click(object sender, EventArgs e)
         {
             CI_Cust_id.ReadOnly = false;
             CI_Cust_id.Focus();
+            LoadCustomer(CI_Cust_id.Text, CI_Cust_id, CI_Cust_name, CI_Cust_Contact, CI_Cust_email, CI_Cust_dob, CI_model, CI_type, CI_colour, CI_frame, CI_engine, CI_reg_no, CI_Cust_Ads);
         }
 
         private void button53_Click(object sender, EventArgs e)

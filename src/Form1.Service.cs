@@ -180,17 +180,25 @@ namespace Automobiles_e_billing_System
 
         /// <summary>
         /// Loads the job card's customer into the registration fields for Update or Delete.
-        /// The row is read before any list is set, because the model and type lists open and
-        /// close db themselves.
         /// </summary>
         private void button14_Click(object sender, EventArgs e)
+        {
+            LoadCustomer(jc_cust_id.Text, Cust_id, Cust_name, Cust_Contact, Cust_email, Cust_dob, model, type, colour, frame, engine, reg_no, Cust_Ads);
+        }
+
+        /// <summary>
+        /// Loads customer id into boxes given in the order of the select's columns, the date of
+        /// birth (the fifth) shown day-first. The row is read before any box is set, because the
+        /// model and type lists open and close db themselves.
+        /// </summary>
+        private void LoadCustomer(string id, params Control[] boxes)
         {
             DataTable dt = new DataTable();
             try
             {
                 db.Open();
                 rs = new OdbcCommand("select CUST_ID,CUST_NAME,CONTACT_NO,EMAIL,DOB,MODEL,TYPE,COLOUR,FRAME,ENGINE,REG_NO,CUST_ADS from EBILL_CUST_MASTER where CUST_ID=?", db);
-                rs.Parameters.AddWithValue("@cust_id", jc_cust_id.Text);
+                rs.Parameters.AddWithValue("@cust_id", id);
                 new OdbcDataAdapter(rs).Fill(dt);
             }
             catch (Exception ex)
@@ -203,19 +211,11 @@ namespace Automobiles_e_billing_System
             }
             if (dt.Rows.Count > 0)
             {
-                DataRow r = dt.Rows[0];
-                Cust_id.Text = r[0].ToString();
-                Cust_name.Text = r[1].ToString();
-                Cust_Contact.Text = r[2].ToString();
-                Cust_email.Text = r[3].ToString();
-                Cust_dob.Text = r[4].ToString() == "" ? "" : DateTime.ParseExact(r[4].ToString(), "MM/dd/yyyy", null).ToString("dd/MM/yyyy");
-                model.Text = r[5].ToString();
-                type.Text = r[6].ToString();
-                colour.Text = r[7].ToString();
-                frame.Text = r[8].ToString();
-                engine.Text = r[9].ToString();
-                reg_no.Text = r[10].ToString();
-                Cust_Ads.Text = r[11].ToString();
+                for (int i = 0; i < boxes.Length; i++)
+                {
+                    string value = dt.Rows[0][i].ToString();
+                    boxes[i].Text = i == 4 && value != "" ? DateTime.ParseExact(value, "MM/dd/yyyy", null).ToString("dd/MM/yyyy") : value;
+                }
             }
         }
 

@@ -26,11 +26,15 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = new Ui(login: false))
             {
                 Assert.False(ui.Get<TabPage>("Sales_page").Enabled);
-                ui.Text("textBox1").Text = "ADMIN";
-                ui.Text("textBox2").Text = "wrong";
-                ui.Key("textBox2", Keys.Enter);
-                Assert.Equal("Invalid User Id / Password", ui.LastMessage);
-                Assert.Equal("", ui.Text("User_id_singin").Text);
+                // The password matches only as it was saved: case and trailing spaces count.
+                foreach (string password in new[] { "wrong", "ADMIN123", "admin123  " })
+                {
+                    ui.Text("textBox1").Text = "ADMIN";
+                    ui.Text("textBox2").Text = password;
+                    ui.Key("textBox2", Keys.Enter);
+                    Assert.Equal("Invalid User Id / Password", ui.LastMessage);
+                    Assert.Equal("", ui.Text("User_id_singin").Text);
+                }
                 Assert.False(ui.Get<TabPage>("Sales_page").Enabled);
                 Assert.False(ui.Get<TabPage>("AccountsPage").Enabled);
                 Assert.True(ui.Get<GroupBox>("groupBox10").Visible);

@@ -338,7 +338,9 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("Data Exported", ui.LastMessage);
                 string text = File.ReadAllText(path);
                 Assert.StartsWith("Enq No\tEnq Date\tCustomer Name\t", text);
+                Assert.Contains("\tColour\tEnq Type\t\r\n", text);
                 Assert.Contains("EQT" + u + "\t03/10/2031 10:00:00\tName " + u + "\t", text);
+                Assert.Contains("\tSTD\tRED\tWalk In\t\r\n", text);
                 File.Delete(path);
             }
         }
@@ -352,7 +354,7 @@ namespace Automobiles_e_billing_System.Tests
         }
 
         [Fact]
-        public void InvoiceIsGeneratedWithThePriceSplitByThePartsTax()
+        public void InvoiceIsGeneratedWithThePriceSplitByThePartsTaxAndCancelsAtOnce()
         {
             string u = Unique();
             SeedEnquiry(u, "BOOKED");
@@ -380,6 +382,11 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("I", Ui.Scalar("select STOCKSTATUS from EBILL_VEH_MRN_DETAILS where FRAMENO=?", "FR" + u));
                 Assert.Equal("INVOICED", Ui.Scalar("select STATUS from EBILL_ENQMASTER where ENQ_NO=?", "EQT" + u));
                 Assert.Equal("FR" + u, Ui.Scalar("select FRAME from EBILL_CUST_MASTER where CUST_ID=?", "CT" + u));
+
+                ui.Click("button66");
+                Assert.Equal("Invoice Cancelled...", ui.LastMessage);
+                Assert.Equal("OK", Ui.Scalar("select STOCKSTATUS from EBILL_VEH_MRN_DETAILS where FRAMENO=?", "FR" + u));
+                Assert.Equal("CLOSED", Ui.Scalar("select STATUS from EBILL_ENQMASTER where ENQ_NO=?", "EQT" + u));
             }
         }
 
@@ -650,6 +657,25 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Click("button63");
                 Assert.Equal("Invoice Cancelled", ui.LastMessage);
                 Assert.Null(Ui.Scalar("select INVOICENO from EBILL_RETAILINVOICEMASTER where BOOKINGNO=?", "BOT" + c));
+            }
+        }
+
+        [Fact]
+        public void NewEnquiryStartsFromClearedDetails()
+        {
+            string u = Unique();
+            SeedEnquiry(u);
+            using (Ui ui = new Ui())
+            {
+                OpenEnquiry(ui, u);
+                Assert.Equal("M" + u, ui.Text("model_list").Text);
+                ui.Text("remarks").Text = "first";
+                ui.Click("button77");
+                Assert.StartsWith(Month + "EQ", ui.Text("enq_no").Text);
+                foreach (string box in new[] { "enq_type", "model_list", "type_list", "color_list", "status", "remarks" })
+                {
+                    Assert.Equal("", ui.Text(box).Text);
+                }
             }
         }
     }
