@@ -339,6 +339,11 @@ namespace Automobiles_e_billing_System.Tests
             Form.Close();
             Form.Dispose();
             Application.DoEvents();
+            // The form's images, fonts and brushes are freed here, between tests, and not by the
+            // finalizer thread while the next test draws: libgdiplus is not thread-safe, and
+            // that race crashed Mono at random.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
     }
 }
