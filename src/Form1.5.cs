@@ -169,7 +169,10 @@ namespace Automobiles_e_billing_System
             {
                 MessageBox.Show(eX.ToString());
                 // Rolling back here undoes the view drop if the create step fails.
-                ot.Rollback();
+                if (ot != null && ot.Connection != null)
+                {
+                    ot.Rollback();
+                }
             }
             finally
             {
@@ -393,8 +396,9 @@ namespace Automobiles_e_billing_System
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception eX)
             {
+                MessageBox.Show(eX.ToString());
             }
             finally
             {
@@ -645,6 +649,7 @@ namespace Automobiles_e_billing_System
                     S_PRICE.Text = "";
                     S_CAT.Text = "";
                     SbStockInHand.Text = "";
+                    STaxPer.Text = "0";
                 }
                 dr.Close();
             }
@@ -664,11 +669,13 @@ namespace Automobiles_e_billing_System
             }
         }
 
+        // One hint serves every focus of the field.
+        ToolTip ttp = new ToolTip();
+
         private void textBox39_Enter(object sender, EventArgs e)
         {
             TextBox s = (TextBox)sender;
             int duration = 2000;
-            ToolTip ttp = new ToolTip();
             // The hint stays for 2000 ms, which is two seconds, each time the field gets focus.
             ttp.Show("Press F1 for Help", s, 10, 20, duration);
         }
@@ -888,12 +895,12 @@ namespace Automobiles_e_billing_System
                     int LabourCount = dataGridView7.Rows.Count;
                     DialogResult dr = DialogResult.None;
                     // An empty parts list or an empty labour list each need their own confirmation
-                    // before the bill is saved. When both lists have lines, the bill is saved with
-                    // no prompt.
+                    // before the bill is saved, once. When both lists have lines, the bill is saved
+                    // with no prompt.
                     if (PartsCount == 0)
                     {
                         dr = MessageBox.Show("No Parts added into Bill \n Do you want to continue", "Alert", System.Windows.Forms.MessageBoxButtons.YesNoCancel, MessageBoxIcon.Hand);
-                        if (dr == DialogResult.Yes)
+                        if (dr == DialogResult.Yes && LabourCount > 0)
                         {
                             BillInsert();
                         }
@@ -901,7 +908,7 @@ namespace Automobiles_e_billing_System
                         {
                         }
                     }
-                    if (LabourCount == 0)
+                    if (LabourCount == 0 && (PartsCount > 0 || dr == DialogResult.Yes))
                     {
                         dr = MessageBox.Show("No Labour added into Bill \n Do you want to continue", "Alert", System.Windows.Forms.MessageBoxButtons.YesNoCancel, MessageBoxIcon.Hand);
                         if (dr == DialogResult.Yes)
@@ -924,9 +931,12 @@ namespace Automobiles_e_billing_System
             }
             catch (Exception eX)
             {
-                // A failure while saving rolls back the transaction held in ot. This assumes
-                // BillInsert has started it.
-                ot.Rollback();
+                // A failure while saving rolls back the transaction held in ot, when BillInsert
+                // has started it and not yet committed it.
+                if (ot != null && ot.Connection != null)
+                {
+                    ot.Rollback();
+                }
                 MessageBox.Show(eX.Message);
             }
             finally

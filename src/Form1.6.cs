@@ -359,7 +359,10 @@ namespace Automobiles_e_billing_System
             }
             catch (Exception ex)
             {
-                ot.Rollback();
+                if (ot != null && ot.Connection != null)
+                {
+                    ot.Rollback();
+                }
                 MessageBox.Show(ex.ToString());
             }
             finally { db.Close(); }

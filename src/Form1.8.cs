@@ -474,8 +474,9 @@ namespace Automobiles_e_billing_System
 					        Problem_narration.Enabled=true;
 				        }
 			        }
-			        catch(Exception)
+			        catch(Exception ex)
 			        {
+				        MessageBox.Show(ex.ToString());
 			        }
 
 			        finally

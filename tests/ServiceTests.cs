@@ -294,6 +294,7 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("Lab_tax_per").Text = "18";
                 ui.Key("Labour_id", Keys.F1);
                 Assert.True(ui.Get<GroupBox>("Labour_Search").Visible);
+                Assert.True(ui.Text("textBox7").Focused);
                 ui.Text("textBox7").Text = job;
                 ui.Click("button27");
                 ui.Get<DataGridView>("dataGridView5").Rows[0].Selected = true;
@@ -341,6 +342,22 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal(5, Convert.ToInt32(Ui.Scalar("select ISSUE_QTY from EBILL_PART_MASTER where PART_NO=?", part)));
                 Assert.Equal("Close", Ui.Scalar("select JOBCARD_STATUS from EBILL_JOBCARD_MASTER where JOBCARD_NO=?", card));
                 Assert.True(ui.Get<Button>("button21").Enabled);
+            }
+        }
+
+        [Fact]
+        public void ABillWithNoPartsAndNoLabourIsSavedOnceAndOnlyWhenBothPromptsAreAnsweredYes()
+        {
+            string card = Jobcard();
+            using (Ui ui = Open("Billing"))
+            {
+                LoadJobcard(ui, card);
+                ui.Answer = text => text.StartsWith("No Parts") ? DialogResult.No : DialogResult.Yes;
+                ui.Click("button20");
+                Assert.Equal(0, Convert.ToInt32(Ui.Scalar("select count(*) from EBILL_WS_INVOICE_MASTER where JOBCARD_NO=?", card)));
+                ui.Answer = text => DialogResult.Yes;
+                ui.Click("button20");
+                Assert.Equal(1, Convert.ToInt32(Ui.Scalar("select count(*) from EBILL_WS_INVOICE_MASTER where JOBCARD_NO=?", card)));
             }
         }
 
