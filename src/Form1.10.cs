@@ -46,9 +46,8 @@ namespace Automobiles_e_billing_System
             }
             finally
             {
-                // The connection is closed here, yet the load handler later reuses this same Accdb
-                // object; OleDbDataAdapter.Fill opens a closed connection and closes it again
-                // after reading.
+                // The connection is closed here; the load handler reads the file named in
+                // ExcelPathModel through a connection of its own.
                 if (Accdb != null)
                     Accdb.Close();
             }
@@ -58,9 +57,9 @@ namespace Automobiles_e_billing_System
             string SearchString;
             SearchString = "select * from  [" + WorksheetModel.Text + "$]";
 
-            // Accdb is whatever connection was last opened by a browse handler, so the sheet name
-            // must come from the file picked in this panel.
-            OleDbDataAdapter adpt = new OleDbDataAdapter(SearchString, Accdb);
+            // The sheet is read from the file picked in this panel, not from Accdb, which holds
+            // whatever workbook a browse handler opened last.
+            OleDbDataAdapter adpt = new OleDbDataAdapter(SearchString, new OleDbConnection(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + ExcelPathModel.Text + ";Extended Properties='Excel 12.0 xml;'"));
             DataSet ds = new DataSet();
             adpt.Fill(ds);
             // Rows.Count counts the new-row placeholder when the grid allows users to add rows, so
@@ -296,7 +295,7 @@ namespace Automobiles_e_billing_System
             string SearchString;
             SearchString = "select * from  [" + MRNWorksheet.Text + "$]";
 
-            OleDbDataAdapter adpt = new OleDbDataAdapter(SearchString, Accdb);
+            OleDbDataAdapter adpt = new OleDbDataAdapter(SearchString, new OleDbConnection(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + GrnExcelPath.Text + ";Extended Properties='Excel 12.0 xml;'"));
             DataSet ds = new DataSet();
             adpt.Fill(ds);
             GrnList.DataSource = ds.Tables[0];
@@ -675,17 +674,18 @@ namespace Automobiles_e_billing_System
                 // literal; the insert gives one value, which assumes the table has a single
                 // column.
                 string SqlStatement = "insert into EBILL_FinMaster values('" + AddNewFin.Text.Replace("'", "''") + "')";
-                InsertUpdateMethod(SqlStatement);
+                int added = InsertUpdateMethod(SqlStatement);
                 Finlist();
                 // The grid is reloaded from the table rather than extended by hand, so it reflects
                 // what was actually stored.
                 FinancierList.DataSource = GridFill("select FinName as [Financier Name] from EBILL_FinMaster");
                 FinCount.Text = "No.of Financier's: " + FinancierList.Rows.Count;
-                MessageBox.Show("Financier Added...");
+                if (added == 1)
+                    MessageBox.Show("Financier Added...");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.ToString());
             }
             finally
             {

@@ -604,9 +604,10 @@ namespace Automobiles_e_billing_System
 
         private void textBox23_TextChanged(object sender, EventArgs e)
         {
-            // The same search text is matched against five columns with LIKE. A quote or bracket
-            // in the text can make the filter expression throw.
-            bs.Filter = string.Format("Model like '%{0}%' or [Model Variant] like '%{1}%' or [Model Code] like '%{2}%' or [Type] like '%{3}%' or Colour like '%{4}%'", textBox23.Text, textBox23.Text, textBox23.Text, textBox23.Text, textBox23.Text);
+            // The same search text is matched against five columns with LIKE. Quotes are doubled
+            // and [, ], * and % are bracketed, so each matches itself.
+            string pattern = System.Text.RegularExpressions.Regex.Replace(textBox23.Text, @"[\[\]*%]", "[$0]").Replace("'", "''");
+            bs.Filter = string.Format("Model like '%{0}%' or [Model Variant] like '%{1}%' or [Model Code] like '%{2}%' or [Type] like '%{3}%' or Colour like '%{4}%'", pattern, pattern, pattern, pattern, pattern);
             string searchValue = textBox23.Text;
             foreach (DataGridViewRow row in ModelGrid.Rows)
             {

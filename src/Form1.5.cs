@@ -193,7 +193,7 @@ namespace Automobiles_e_billing_System
                 rs = new OdbcCommand(query, db, ot);
                 OdbcDataReader dr = rs.ExecuteReader();
                 dr.Read();
-                if (dr.HasRows)
+                if (dr.HasRows && double.Parse(dr.GetValue(0).ToString()) > 0)
                 {
                     // The parameters are positional. They must be added in the same order as the ?
                     // markers: name, address, mobile, fax, email, tin.
@@ -213,7 +213,7 @@ namespace Automobiles_e_billing_System
                 else
                 {
                     string query1 = "insert into EBILL_COM_INFO values(1,?,?,?,?,?,?)";
-                    rs = new OdbcCommand(query1, db);
+                    rs = new OdbcCommand(query1, db, ot);
                     rs.Parameters.AddWithValue("?", Cmp_name.Text);
                     rs.Parameters.AddWithValue("?", Cmp_Ads.Text);
                     rs.Parameters.AddWithValue("?", Cmp_mobile.Text);

@@ -72,10 +72,12 @@ namespace Automobiles_e_billing_System.Tests
         public void ModelListIsFilteredPickedAndCleared()
         {
             string code = Unique("MF");
-            Ui.Execute("insert into EBILL_MODEL_LIST values(?,?,?,'STD','BLUE',90000,85000)", "M" + code, "Variant " + code, code);
+            Ui.Execute("insert into EBILL_MODEL_LIST values(?,?,?,'STD','BLUE',90000,85000)", "M" + code, "Rider's [LE] " + code, code);
             using (Ui ui = OpenMasters(0))
             {
                 DataGridView grid = ui.Get<DataGridView>("ModelGrid");
+                ui.Text("textBox23").Text = "Rider's [LE] " + code;
+                Assert.Equal(1, grid.Rows.Count);
                 ui.Text("textBox23").Text = code;
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("No.of Records: 1", ui.Text("ModelCount").Text);
@@ -99,6 +101,7 @@ namespace Automobiles_e_billing_System.Tests
                 new[] { "M" + code, "Variant", code, "STD", "RED", "61000", "55000" },
                 new[] { "M" + code, "Variant", code, "DLX", "RED", "71000", "65000" },
                 new[] { "M" + code, "Variant", code, "SPL", null, "81000", "75000" });
+            string vehicles = Ui.Xlsx("Vehicles", new[] { "Model", "Frame" }, new[] { "M" + code, "FR" + code });
             using (Ui ui = OpenMasters(0))
             {
                 ui.Click("linkLabel8");
@@ -109,6 +112,11 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal(file, ui.Text("ExcelPathModel").Text);
                 Assert.Contains("Prices", ui.Get<ComboBox>("WorksheetModel").Items.Cast<object>().Select(i => i.ToString()));
                 ui.Get<ComboBox>("WorksheetModel").SelectedItem = "Prices";
+                // A vehicle workbook browsed on the Sales page before the model sheet is loaded.
+                ui.Click("linkLabel10");
+                ui.OnDialog = Ui.PickFile(vehicles);
+                ui.Click("button69");
+                Assert.Equal(vehicles, ui.Text("GrnExcelPath").Text);
                 ui.Click("button96");
                 Assert.Equal(3, ui.Get<DataGridView>("ModelGrid").Rows.Count);
                 Assert.False(ui.Get<Panel>("UploadPanel").Visible);
@@ -124,6 +132,7 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.False(ui.Get<Button>("button95").Visible);
             }
             File.Delete(file);
+            File.Delete(vehicles);
         }
 
         [Fact]
@@ -209,6 +218,8 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Contains(name, ui.Get<ComboBox>("fin_name").Items.Cast<object>().Select(i => i.ToString()));
                 DataGridView grid = ui.Get<DataGridView>("FinancierList");
                 Assert.Equal("No.of Financier's: " + grid.Rows.Count, ui.Text("FinCount").Text);
+                ui.Click("button70");
+                Assert.Contains("Duplicate entry", ui.LastMessage);
 
                 ui.Text("AddNewFin").Text = "";
                 ui.Cell("FinancierList", ui.Row("FinancierList", name), 0);

@@ -468,6 +468,7 @@ namespace Automobiles_e_billing_System.Tests
                 new[] { "Model", "Type", "Colour", "Frame", "Engine", "Status", "InvDate", "InvNo", "DCNo" },
                 new[] { "M" + u, "STD", "RED", "FA" + u, "EA" + u, "OK", "05/03/2031", "SI-" + u, "DC-1" },
                 new[] { "M" + u, "STD", "RED", "FB" + u, "EB" + u, "DAMAGE", "05/03/2031", "SI-" + u, "DC-1" });
+            string models = Ui.Xlsx("Prices", new[] { "Model", "Code" }, new[] { "M" + u, "C" + u });
             using (Ui ui = new Ui())
             {
                 ui.OnDialog = Ui.PickFile(path);
@@ -476,6 +477,10 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.True(ui.Get<Panel>("panel2").Visible);
                 ui.Click("button69");
                 Assert.Equal(path, ui.Text("GrnExcelPath").Text);
+                // A model workbook browsed in Masters before the vehicle sheet is loaded.
+                ui.Click("linkLabel8");
+                ui.OnDialog = Ui.PickFile(models);
+                ui.Click("button97");
                 ui.Text("MRNWorksheet").Text = "Vehicles";
                 ui.Click("button68");
                 DataGridView grid = ui.Get<DataGridView>("GrnList");
@@ -490,6 +495,7 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal(0, grid.Rows.Count);
             }
             File.Delete(path);
+            File.Delete(models);
         }
 
         /// <summary>Fills the GRN fields for frame F{frame} of model M{u} and presses Add.</summary>
