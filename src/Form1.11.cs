@@ -821,7 +821,7 @@ namespace Automobiles_e_billing_System
                 TotalPurchases.Columns[9].Visible = false;
             }
             catch (Exception ex)
-            { }
+            { MessageBox.Show(ex.Message); }
         }
         private DataTable PurchaseStatement(DateTime fromdt, DateTime todt, string Ttype)
         {

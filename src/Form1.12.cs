@@ -37,10 +37,10 @@ namespace Automobiles_e_billing_System
                 rs.Parameters.AddWithValue("@Mop",Mop);
                 rs.Parameters.AddWithValue("@TypeofTrans",Trans );
                 rs.Parameters.AddWithValue("@TransDetail",TransDetail);
-                // Type and colour always come from the purchase screen, even when an expense,
-                // payment or receipt is updated.
-                rs.Parameters.AddWithValue("@TypeofVeh",TypePur.Text);
-                rs.Parameters.AddWithValue("@ColourofVeh",ColourPur.Text);
+                // Type and colour come from the purchase screen for a vehicle purchase; an expense,
+                // payment or receipt keeps them empty, as when it was saved.
+                rs.Parameters.AddWithValue("@TypeofVeh", Trans == "VehPurchase" ? TypePur.Text : "");
+                rs.Parameters.AddWithValue("@ColourofVeh", Trans == "VehPurchase" ? ColourPur.Text : "");
                 DialogResult s = DialogResult.None;
                 s = MessageBox.Show("Are you sure to Proceed", "Alert - Bluepeak Apps", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
                 if (s == DialogResult.Yes)
@@ -205,7 +205,7 @@ namespace Automobiles_e_billing_System
                 PaymentGrid.Columns[1].HeaderText = "Payment Date";
                 PaymentGrid.Columns[2].HeaderText = "Description";
                 PaymentGrid.Columns[3].HeaderText = "Party Name";
-                PaymentGrid.Columns[7].HeaderText = "Mode of Pay";
+                PaymentGrid.Columns[9].HeaderText = "Mode of Pay";
             }
             catch (Exception) { }
         }
@@ -418,7 +418,7 @@ namespace Automobiles_e_billing_System
                 RptGrid.Columns[1].HeaderText = "Receipt Date";
                 RptGrid.Columns[2].HeaderText = "Contact Details";
                 RptGrid.Columns[3].HeaderText = "Party Name";
-                RptGrid.Columns[7].HeaderText = "Mode of Pay";
+                RptGrid.Columns[9].HeaderText = "Mode of Pay";
                 RptGrid.AutoResizeColumns();
 
             }
