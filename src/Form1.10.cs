@@ -396,8 +396,12 @@ namespace Automobiles_e_billing_System
             {
                 // The cell order here (model, type, colour, frame, engine, stock status, invoice
                 // date, invoice no, DC no) must match the column indexes read in the upload
-                // handler.
-                GrnList.Rows.Add(new object[] { ModelListMrn.Text, TypeListMrn.Text, ColourListMRN.Text, NewFrame.Text, NewEngine.Text, MrnStockStatus.Text, InvoiceDate.Text, InvoiceNo.Text, DCNo.Text });
+                // handler. Once a worksheet is bound to the grid, the row goes into its table.
+                object[] row = new object[] { ModelListMrn.Text, TypeListMrn.Text, ColourListMRN.Text, NewFrame.Text, NewEngine.Text, MrnStockStatus.Text, InvoiceDate.Text, InvoiceNo.Text, DCNo.Text };
+                if (GrnList.DataSource is DataTable)
+                    ((DataTable)GrnList.DataSource).Rows.Add(row);
+                else
+                    GrnList.Rows.Add(row);
                 GRNCount.Text = "Vehicles Count: " + GrnList.Rows.Count;
             }
             else
@@ -544,10 +548,10 @@ namespace Automobiles_e_billing_System
                             RiFrameNo.Items.Add(da.GetValue(2).ToString());
                             selectedframe.Text = da.GetValue(2).ToString();
                             // An existing invoice locks the detail fields; with none found they
-                            // remain editable for a new invoice.
+                            // remain editable for a new invoice and the number shown is cleared.
                             InvDetails.Enabled = false;
                         }
-                        else { InvDetails.Enabled = true; }
+                        else { InvDetails.Enabled = true; RiInvoiceNo.Text = ""; }
                         da.Close();
                     }
                     else
@@ -615,9 +619,9 @@ namespace Automobiles_e_billing_System
                 }
                 dr1.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.ToString());
             }
             finally
             {

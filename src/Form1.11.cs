@@ -112,9 +112,9 @@ namespace Automobiles_e_billing_System
             }
             catch (Exception ex)
             {
-                // A parse or database failure is swallowed here. The price and tax fields then
+                // A parse or database failure is shown here. The price and tax fields then
                 // keep whatever they held before.
-                ;
+                MessageBox.Show(ex.ToString());
             }
             finally
             {
@@ -146,7 +146,7 @@ namespace Automobiles_e_billing_System
             }
             catch (Exception ex)
             {
-                ;
+                MessageBox.Show(ex.ToString());
             }
             finally
             {
@@ -192,9 +192,8 @@ namespace Automobiles_e_billing_System
                             db.Close();
                     }
 
-                    // The date is shown as day/month and then parsed again with DateTime.Parse for
-                    // the insert. This depends on the current culture reading dd/MM back the same
-                    // way.
+                    // The date is shown as day/month and then parsed again in that same format for
+                    // the insert.
                     RiInvoiceDate.Text = string.Format("{0:dd/MM/yyyy HH:mm:ss}", DateTime.Now);
 
                     // Updating retail records
@@ -203,14 +202,24 @@ namespace Automobiles_e_billing_System
                     // always written as 'I'. The order of the values passed below has to match the
                     // column order of the table.
                     string rrr = "insert into EBILL_RETAILINVOICEMASTER values(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,'I')";
+                    try
+                    {
+                        db.Open();
+                        ot = db.BeginTransaction();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                        return;
+                    }
 
-                    int flag = ExecuteWithParameters(rrr, RiInvoiceNo.Text, DateTime.Parse(RiInvoiceDate.Text).ToString("MM/dd/yyyy HH:mm:ss"), RiCustId.Text, InvModels.Text, InvTypeid.Text, InvColours.Text, RiFrameNo.Text, RiEngineNo.Text, RiKeyNo.Text, RiBookletNo.Text, FinList.Text, fin_amt.Text, RiExshowroomPrice.Text, BasicAmount.Text, VatOutput.Text, VatPervs.Text, User_id_singin.Text, RiBookingNo.Text, RiBatNo.Text, RiEqnType.Text, RiSalesMan.Text, RiPurchaseType.Text);  // Generating Invoice
+                    int flag = ExecuteWithParameters(rrr, RiInvoiceNo.Text, DateTime.ParseExact(RiInvoiceDate.Text, "dd/MM/yyyy HH:mm:ss", null).ToString("MM/dd/yyyy HH:mm:ss"), RiCustId.Text, InvModels.Text, InvTypeid.Text, InvColours.Text, RiFrameNo.Text, RiEngineNo.Text, RiKeyNo.Text, RiBookletNo.Text, FinList.Text, fin_amt.Text, RiExshowroomPrice.Text, BasicAmount.Text, VatOutput.Text, VatPervs.Text, User_id_singin.Text, RiBookingNo.Text, RiBatNo.Text, RiEqnType.Text, RiSalesMan.Text, RiPurchaseType.Text);  // Generating Invoice
                     // Each later update runs only if the step before it changed at least one row.
-                    // The steps share no transaction, so a failure partway leaves the earlier rows
-                    // written. "Invoice Generated" is shown either way.
+                    // The steps share one transaction: it is committed only when all four changed
+                    // a row, else rolled back. A frame no longer in stock changes no row.
                     if (flag > 0)
                     {
-                        string rr = "update EBILL_VEH_MRN_DETAILS set STOCKSTATUS='I' where frameno=?";
+                        string rr = "update EBILL_VEH_MRN_DETAILS set STOCKSTATUS='I' where frameno=? and STOCKSTATUS='OK'";
 
                         flag1 = ExecuteWithParameters(rr, RiFrameNo.Text);  // Updating the Veh Stock
                         selectedframe.Text = RiFrameNo.Text;
@@ -232,19 +241,30 @@ namespace Automobiles_e_billing_System
                         ;
                     }
 
+                    int cs = 0;
                     if (flag2 > 0)
                     {
                         string custup = "update EBILL_CUST_MASTER set FRAME=?,ENGINE=?,MODEL=?,TYPE=?,COLOUR=? where CUST_ID=?";
                         // The customer record takes the invoiced vehicle's frame, engine and model
                         // details. Invoice cancellation blanks these same fields again.
-                        int cs = ExecuteWithParameters(custup, RiFrameNo.Text, RiEngineNo.Text, InvModels.Text, InvTypeid.Text, InvColours.Text, RiCustId.Text);
+                        cs = ExecuteWithParameters(custup, RiFrameNo.Text, RiEngineNo.Text, InvModels.Text, InvTypeid.Text, InvColours.Text, RiCustId.Text);
                     }
                     else
                     {
                         ;
                     }
 
-                    MessageBox.Show("Invoice Generated", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    if (cs > 0)
+                    {
+                        ot.Commit();
+                        MessageBox.Show("Invoice Generated", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
+                    else
+                    {
+                        ot.Rollback();
+                        MessageBox.Show("Invoice not Generated");
+                    }
+                    db.Close();
                 }
             }
             else
@@ -253,14 +273,22 @@ namespace Automobiles_e_billing_System
             }
         }
 
+        /// <summary>
+        /// Runs one statement and returns the changed row count, 0 when it throws. On a connection
+        /// the caller has open it runs in the caller's pending transaction and leaves it open.
+        /// </summary>
         private int ExecuteWithParameters(string sql, params object[] values)
         {
             int count = 0;
+            bool opened = db.State != ConnectionState.Open;
             try
             {
-                db.Open();
+                if (opened)
+                    db.Open();
                 using (OdbcCommand cmd = new OdbcCommand(sql, db))
                 {
+                    if (ot != null && ot.Connection != null)
+                        cmd.Transaction = ot;
                     for (int i = 0; i < values.Length; i++)
                         cmd.Parameters.AddWithValue("@p" + i, values[i]);
                     count = cmd.ExecuteNonQuery();
@@ -272,7 +300,7 @@ namespace Automobiles_e_billing_System
             }
             finally
             {
-                if (db != null)
+                if (db != null && opened)
                     db.Close();
             }
             return count;
@@ -306,7 +334,8 @@ namespace Automobiles_e_billing_System
         {
             RetailInvoiceView.Visible = false;
             button84.Visible = false;
-            // Clearing the report source lets go of the report once the viewer is hidden.
+            // The report is disposed and the source cleared once the viewer is hidden.
+            ((ReportDocument)RetailInvoiceView.ReportSource).Dispose();
             RetailInvoiceView.ReportSource = "";
         }
 
@@ -358,10 +387,21 @@ namespace Automobiles_e_billing_System
                     result = MessageBox.Show("Do you really want to Cancel the Invoice", "Alert", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation);
                     if (result == DialogResult.Yes)
                     {
+                        try
+                        {
+                            db.Open();
+                            ot = db.BeginTransaction();
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(ex.Message);
+                            return;
+                        }
                         // Cancellation undoes the invoicing steps in the same order. Status goes
                         // to 'C', the frame goes back to 'OK' stock, the enquiry is set to CLOSED
                         // and the customer's vehicle fields are blanked. Each step runs only if
-                        // the one before it changed a row.
+                        // the one before it changed a row, in one transaction that is committed
+                        // only when all four did.
                         string sql1 = "update EBILL_RETAILINVOICEMASTER set Status='C' WHERE InvoiceNo=?";
                         int flag1 = ExecuteWithParameters(sql1, RiInvoiceNo.Text); // Update Invoice Master
 
@@ -390,17 +430,28 @@ namespace Automobiles_e_billing_System
                         }
 
 
+                        int cs = 0;
                         if (flag3 > 0)          // Updates the Cust Master
                         {
                             string custup = "update EBILL_CUST_MASTER set FRAME='',ENGINE='',MODEL='',TYPE='',COLOUR='' where CUST_ID=?";
-                            ExecuteWithParameters(custup, RiCustId.Text);
+                            cs = ExecuteWithParameters(custup, RiCustId.Text);
                         }
                         else
                         {
                             ;
                         }
 
-                        MessageBox.Show("Invoice Cancelled...");
+                        if (cs > 0)
+                        {
+                            ot.Commit();
+                            MessageBox.Show("Invoice Cancelled...");
+                        }
+                        else
+                        {
+                            ot.Rollback();
+                            MessageBox.Show("Invoice not Cancelled...");
+                        }
+                        db.Close();
                     }
                 }
                 else

@@ -253,17 +253,17 @@ namespace Automobiles_e_billing_System
                     if (enq_no.Text.Trim() != "" && Selected_Cust_id.Text.Trim() != "")
                     {
                         // The number is obtained inside the open transaction, before the insert.
-                        // The same value then goes to both the row and the screen.
-                        Booking_no.Text = Enq_id("BO", "select max(Booking_No) from EBILL_BookingMaster where Booking_No like");
+                        // The same value goes to the row and, once committed, to the screen.
+                        string no = Enq_id("BO", "select max(Booking_No) from EBILL_BookingMaster where Booking_No like");
 
-                        // The date is shown as dd/MM/yyyy. The next line parses it back with the
-                        // current culture and writes it as an MM/dd/yyyy literal.
+                        // The date is shown as dd/MM/yyyy. The next line parses it back in that
+                        // same format and writes it as an MM/dd/yyyy literal.
                         Booking_date.Text = String.Format("{0:dd/MM/yyyy HH:mm:ss}", DateTime.Now);
-                        String Query = "insert into EBILL_BookingMaster values(?,'" + DateTime.Parse(Booking_date.Text).ToString("MM/dd/yyyy HH:mm:ss") + "',?,?,?,?)";
+                        String Query = "insert into EBILL_BookingMaster values(?,'" + DateTime.ParseExact(Booking_date.Text, "dd/MM/yyyy HH:mm:ss", null).ToString("MM/dd/yyyy HH:mm:ss") + "',?,?,?,?)";
                         rs = new OdbcCommand(Query, db, ot);
                         // These parameters bind by position to the ? marks around the date
                         // literal: booking no, enquiry no, customer, user, amount.
-                        rs.Parameters.AddWithValue("@bookingNo", Booking_no.Text);
+                        rs.Parameters.AddWithValue("@bookingNo", no);
                         rs.Parameters.AddWithValue("@enqNo", enq_no.Text);
                         rs.Parameters.AddWithValue("@custId", Selected_Cust_id.Text);
                         rs.Parameters.AddWithValue("@userId", User_id_singin.Text);
@@ -279,6 +279,7 @@ namespace Automobiles_e_billing_System
 
                         // Commit comes only after both statements have succeeded.
                         ot.Commit();
+                        Booking_no.Text = no;
                         MessageBox.Show("Booking Saved...", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     else
@@ -309,8 +310,11 @@ namespace Automobiles_e_billing_System
             catch (Exception ex)
             {
                 // Rolls back the transaction started at the top of the method, whichever branch
-                // failed.
-                ot.Rollback();
+                // failed, if it was begun and not yet committed.
+                if (ot != null && ot.Connection != null)
+                {
+                    ot.Rollback();
+                }
                 MessageBox.Show(ex.ToString());
             }
             finally
@@ -506,8 +510,12 @@ namespace Automobiles_e_billing_System
                     Update = "update EBILL_ENQFollowups set ActualFollowupDate='" + String.Format("{0:MM/dd/yyyy}", DateTime.Now) + "' where Enq_no=? and Slno=" + max;
                     UpdateMaster = "update EBILL_ENQMaster set Status=? where Enq_No=?";
                     // Each InsertUpdateMethod call opens and commits its own transaction. If a
-                    // later call fails, the earlier calls stay committed.
-                    InsertUpdateMethod(Insert, EnqNoSelected.Text, FollowupRemarks.Text, FollowupStatus.Text);
+                    // later call fails, the earlier calls stay committed. A failed insert leaves
+                    // the entries in place and updates nothing.
+                    if (InsertUpdateMethod(Insert, EnqNoSelected.Text, FollowupRemarks.Text, FollowupStatus.Text) == 0)
+                    {
+                        return;
+                    }
                     InsertUpdateMethod(Update, EnqNoSelected.Text);
                     InsertUpdateMethod(UpdateMaster, FollowupStatus.Text, EnqNoSelected.Text);
                     MessageBox.Show("Followup Generated...");
@@ -592,7 +600,7 @@ namespace Automobiles_e_billing_System
                 InsertUpdateMethod(Query);
                 Query = "create view Ebill_BookingReport as select E.Booking_No as [Booking No],E.BookingDate as [Booking Date],C.CUST_NAME as [Customer Name],C.CONTACT_NO as [Contact No],M.Model,M.Type,M.Colour,M.PurchaseType,M.TestRide,M.SalesMan,E.BookingAmount" +
                              " from EBILL_BookingMaster E inner join EBILL_ENQMASTER M on e.enq_no=M.enq_no inner join EBILL_CUST_MASTER C on C.CUST_ID=E.CUSTOMER_ID" +
-                             " where E.BookingDate>='" + DateTime.Parse(DateFrom.Text).ToString("MM/dd/yyyy") + "' and E.BookingDate<='" + DateTime.Parse(Dateto.Text).ToString("MM/dd/yyyy") + "'";
+                             " where E.BookingDate>='" + DateTime.Parse(DateFrom.Text).ToString("MM/dd/yyyy") + "' and E.BookingDate<='" + DateTime.Parse(Dateto.Text).ToString("MM/dd/yyyy") + " 23:59:59'";
                 InsertUpdateMethod(Query);
                 rs = new OdbcCommand("select * from Ebill_BookingReport", db);
                 OdbcDataAdapter oda = new OdbcDataAdapter(rs);
@@ -609,7 +617,7 @@ namespace Automobiles_e_billing_System
                 InsertUpdateMethod(Query);
                 Query = "create view Ebill_RetailReport as select I.InvoiceNo as [Invoice No],I.InvoiceDate as [Invoice Date],C.CUST_NAME as [Customer Name],C.CONTACT_NO as [Contact No],I.Model,I.Typeid,I.Colour,I.PurchaseType,I.FinName as [Financeir Name],I.SalesMan,I.ExshowroomPrice as [Invoice Amount]" +
                              " from EBILL_RETAILINVOICEMASTER I inner join EBILL_CUST_MASTER C on C.CUST_ID=I.CustomerId" +
-                             " where I.InvoiceDate>='" + DateTime.Parse(DateFrom.Text).ToString("MM/dd/yyyy") + "' and I.InvoiceDate<='" + DateTime.Parse(Dateto.Text).ToString("MM/dd/yyyy") + "' and i.status='I'";
+                             " where I.InvoiceDate>='" + DateTime.Parse(DateFrom.Text).ToString("MM/dd/yyyy") + "' and I.InvoiceDate<='" + DateTime.Parse(Dateto.Text).ToString("MM/dd/yyyy") + " 23:59:59' and i.status='I'";
                 InsertUpdateMethod(Query);
                 rs = new OdbcCommand("select * from Ebill_RetailReport", db);
                 OdbcDataAdapter oda = new OdbcDataAdapter(rs);

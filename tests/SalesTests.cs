@@ -1,8 +1,10 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
@@ -70,6 +72,21 @@ namespace Automobiles_e_billing_System.Tests
         {
             ui.Get<TabControl>("tabControl6").SelectedIndex = i;
             Application.DoEvents();
+        }
+
+        /// <summary>Clicks a button under en-US, a culture that reads dates month first.</summary>
+        static void ClickMonthFirst(Ui ui, string button)
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                ui.Click(button);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
@@ -182,13 +199,17 @@ namespace Automobiles_e_billing_System.Tests
                 OpenEnquiry(ui, u);
                 ui.Click("button79");
                 Assert.Equal("", ui.Text("Booking_no").Text);
+                ui.Click("button75");
+                Assert.Contains("FormatException", ui.LastMessage);
+                Assert.Equal("", ui.Text("Booking_no").Text);
                 ui.Text("BookingAmount").Text = "5000";
-                ui.Get<Button>("button75").PerformClick();
+                ClickMonthFirst(ui, "button75");
                 Assert.Equal("Booking Saved...", ui.LastMessage);
                 string no = ui.Text("Booking_no").Text;
                 Assert.StartsWith(Month + "BO", no);
                 Assert.Equal("EQT" + u + "|CT" + u + "|ADMIN|5000.00",
                     Ui.Scalar("select concat_ws('|',ENQ_NO,CUSTOMER_ID,CREATED_BY,BOOKINGAMOUNT) from EBILL_BOOKINGMASTER where BOOKING_NO=?", no));
+                Assert.StartsWith(DateTime.Now.ToString("MM/dd/yyyy "), (string)Ui.Scalar("select BOOKINGDATE from EBILL_BOOKINGMASTER where BOOKING_NO=?", no));
                 Assert.Equal("BOOKED", Ui.Scalar("select STATUS from EBILL_ENQMASTER where ENQ_NO=?", "EQT" + u));
 
                 ui.Text("BookingAmount").Text = "6500";
@@ -372,11 +393,12 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Get<ComboBox>("RiFrameNo").SelectedItem = "FR" + u;
                 Assert.Equal("EN" + u, ui.Text("RiEngineNo").Text);
                 ui.Text("RiKeyNo").Text = "KEY7";
-                ui.Click("button64");
+                ClickMonthFirst(ui, "button64");
                 Assert.Equal("Confirm to Generate Retail Invoice", ui.Messages[0]);
                 Assert.Equal("Invoice Generated", ui.LastMessage);
                 string no = ui.Text("RiInvoiceNo").Text;
                 Assert.StartsWith(Month + "IN", no);
+                Assert.StartsWith(DateTime.Now.ToString("MM/dd/yyyy "), (string)Ui.Scalar("select INVOICEDATE from EBILL_RETAILINVOICEMASTER where INVOICENO=?", no));
                 Assert.Equal("CT" + u + "|FR" + u + "|EN" + u + "|KEY7|112000.00|" + basic.ToString("0.00") + "|BOT" + u + "|I",
                     Ui.Scalar("select concat_ws('|',CUSTOMERID,FRAMENO,ENGINENO,KEYNO,EXSHOWROOMPRICE,BASICAMOUNT,BOOKINGNO,STATUS) from EBILL_RETAILINVOICEMASTER where INVOICENO=?", no));
                 Assert.Equal("I", Ui.Scalar("select STOCKSTATUS from EBILL_VEH_MRN_DETAILS where FRAMENO=?", "FR" + u));
@@ -387,6 +409,40 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("Invoice Cancelled...", ui.LastMessage);
                 Assert.Equal("OK", Ui.Scalar("select STOCKSTATUS from EBILL_VEH_MRN_DETAILS where FRAMENO=?", "FR" + u));
                 Assert.Equal("CLOSED", Ui.Scalar("select STATUS from EBILL_ENQMASTER where ENQ_NO=?", "EQT" + u));
+            }
+        }
+
+        [Fact]
+        public void AFrameAlreadyInvoicedIsNotInvoicedAgainNorTheUnsavedInvoiceCancelled()
+        {
+            string u = Unique();
+            SeedEnquiry(u, "BOOKED");
+            SeedBooking(u);
+            SeedFrame(u);
+            string b = Unique();
+            Ui.Execute("insert into EBILL_CUST_MASTER(CUST_ID,CUST_NAME,CONTACT_NO,EMAIL,CUST_ADS) values(?,?,?,'a@b.c','Street 1')", "CT" + b, "Name " + b, "P" + b);
+            Ui.Execute("insert into EBILL_ENQMASTER values(?,'03/10/2031 10:00:00','Walk In',?,'STD','RED','CASH','YES','Ravi','BOOKED',?)", "EQT" + b, "M" + u, "CT" + b);
+            Ui.Execute("insert into EBILL_BOOKINGMASTER values(?,'03/10/2031 11:00:00',?,?,'ADMIN',4500)", "BOT" + b, "EQT" + b, "CT" + b);
+            using (Ui ui = new Ui())
+            {
+                OpenInvoicePage(ui, u);
+                ui.Get<ComboBox>("RiFrameNo").SelectedItem = "FR" + u;
+                ui.Click("button64");
+                Assert.Equal("Invoice Generated", ui.LastMessage);
+
+                // The next booking of the same model and colour still shows the sold frame.
+                OpenInvoicePage(ui, b);
+                Assert.Equal("FR" + u, ui.Text("RiFrameNo").Text);
+                ui.Click("button64");
+                Assert.Equal("Invoice not Generated", ui.LastMessage);
+                Assert.Null(Ui.Scalar("select INVOICENO from EBILL_RETAILINVOICEMASTER where BOOKINGNO=?", "BOT" + b));
+                Assert.Equal("BOOKED", Ui.Scalar("select STATUS from EBILL_ENQMASTER where ENQ_NO=?", "EQT" + b));
+                Assert.Null(Ui.Scalar("select FRAME from EBILL_CUST_MASTER where CUST_ID=?", "CT" + b));
+
+                ui.Click("button66");
+                Assert.Equal("Invoice not Cancelled...", ui.LastMessage);
+                Assert.Equal("I", Ui.Scalar("select STOCKSTATUS from EBILL_VEH_MRN_DETAILS where FRAMENO=?", "FR" + u));
+                Assert.Equal("BOOKED", Ui.Scalar("select STATUS from EBILL_ENQMASTER where ENQ_NO=?", "EQT" + b));
             }
         }
 
@@ -446,6 +502,9 @@ namespace Automobiles_e_billing_System.Tests
             SeedBooking(u);
             SeedFrame(u, "I");
             SeedInvoice(u);
+            string c = Unique();
+            SeedEnquiry(c, "BOOKED");
+            SeedBooking(c);
             Ui.Execute("insert into EBILL_USERS values(?,'Clerk','pw','User','Y','N','N','N','N','N')", "SL" + u);
             using (Ui ui = new Ui(login: false))
             {
@@ -457,6 +516,9 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal("Your don't have sufficient Privilages...", ui.LastMessage);
                 Assert.Equal("I", Ui.Scalar("select STATUS from EBILL_RETAILINVOICEMASTER where INVOICENO=?", "INT" + u));
                 Assert.Equal("I", Ui.Scalar("select STOCKSTATUS from EBILL_VEH_MRN_DETAILS where FRAMENO=?", "FR" + u));
+                OpenInvoicePage(ui, c);
+                ui.Click("button66");
+                Assert.Equal("No Invoice selected to Cancel...", ui.LastMessage);
             }
         }
 
@@ -464,6 +526,7 @@ namespace Automobiles_e_billing_System.Tests
         public void VehiclesLoadFromAnExcelSheetAndGoIntoStock()
         {
             string u = Unique();
+            SeedCustomer(u);
             string path = Ui.Xlsx("Vehicles",
                 new[] { "Model", "Type", "Colour", "Frame", "Engine", "Status", "InvDate", "InvNo", "DCNo" },
                 new[] { "M" + u, "STD", "RED", "FA" + u, "EA" + u, "OK", "05/03/2031", "SI-" + u, "DC-1" },
@@ -482,9 +545,12 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.Equal(2, grid.Rows.Count);
                 Assert.Equal("FB" + u, grid.Rows[1].Cells[3].Value);
                 Assert.Equal("No of Records: 2", ui.Text("GRNCount").Text);
+                AddVehicle(ui, u, "FC" + u);
+                Assert.Equal(3, grid.Rows.Count);
+                Assert.Equal("EFC" + u, grid.Rows[2].Cells[4].Value);
 
                 ui.Click("button71");
-                Assert.Equal("(2) Vehicles Uploaded", ui.LastMessage);
+                Assert.Equal("(3) Vehicles Uploaded", ui.LastMessage);
                 Assert.Equal("M" + u + "|STD|RED|EB" + u + "|DAMAGE|03/05/2031|SI-" + u + "|DC-1",
                     Ui.Scalar("select concat_ws('|',MODEL,TYPEID,COLOUR,ENGINENO,STOCKSTATUS,INVOICEDATE,INVOICENO,DCNO) from EBILL_VEH_MRN_DETAILS where FRAMENO=?", "FB" + u));
                 Assert.Equal(0, grid.Rows.Count);
@@ -578,16 +644,20 @@ namespace Automobiles_e_billing_System.Tests
             {
                 Page(ui, 4);
                 ui.Get<DateTimePicker>("DateFrom").Value = new DateTime(2031, 3, 1);
-                ui.Get<DateTimePicker>("Dateto").Value = new DateTime(2031, 3, 31);
                 CrystalReportViewer viewer = ui.Get<CrystalReportViewer>("SalesCryView");
-                for (int i = 0; i < expected.Length; i++)
+                // The rows are dated 10 March, so a range ending that day lists them too.
+                foreach (int day in new[] { 31, 10 })
                 {
-                    ui.Get<ComboBox>("ReportList").SelectedIndex = i;
-                    ui.Click("button93");
-                    ReportDocument report = (ReportDocument)viewer.ReportSource;
-                    Assert.Equal(expected[i][0], report.GetType().Name);
-                    DataRow[] rows = report.DataSource.Tables[expected[i][1]].Select("[" + expected[i][2] + "]='" + expected[i][3] + "'");
-                    Assert.True(rows.Length == 1, expected[i][0]);
+                    ui.Get<DateTimePicker>("Dateto").Value = new DateTime(2031, 3, day);
+                    for (int i = 0; i < expected.Length; i++)
+                    {
+                        ui.Get<ComboBox>("ReportList").SelectedIndex = i;
+                        ui.Click("button93");
+                        ReportDocument report = (ReportDocument)viewer.ReportSource;
+                        Assert.Equal(expected[i][0], report.GetType().Name);
+                        DataRow[] rows = report.DataSource.Tables[expected[i][1]].Select("[" + expected[i][2] + "]='" + expected[i][3] + "'");
+                        Assert.True(rows.Length == 1, expected[i][0] + " to " + day);
+                    }
                 }
             }
         }
