@@ -240,7 +240,9 @@ namespace Automobiles_e_billing_System
 
         private void button88_Click(object sender, EventArgs e)
         {
-            OleDbDataAdapter adpt = new OleDbDataAdapter("select * from  [" + Worksheet.Text + "$]", Accdb);
+            // The sheet is read from the file picked in this panel, not from Accdb, which holds
+            // whatever workbook a browse handler opened last.
+            OleDbDataAdapter adpt = new OleDbDataAdapter("select * from  [" + Worksheet.Text + "$]", new OleDbConnection(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + Excelpath.Text + ";Extended Properties='Excel 12.0 xml;'"));
             DataSet ds = new DataSet();
             adpt.Fill(ds);
             PartsGrid.DataSource = ds.Tables[0];

@@ -158,7 +158,7 @@ namespace Automobiles_e_billing_System
                     String Query = "insert into EBILL_ENQMaster values(?,?,?,?,?,?,?,?,?,?,?)";
                     rs = new OdbcCommand(Query, db, ot);
                     rs.Parameters.AddWithValue("@enqNo", enq_no.Text);
-                    rs.Parameters.AddWithValue("@enqDate", DateTime.Parse(enq_date.Text).ToString("MM/dd/yyyy HH:mm:ss"));
+                    rs.Parameters.AddWithValue("@enqDate", DateTime.ParseExact(enq_date.Text, "dd/MM/yyyy HH:mm:ss", null).ToString("MM/dd/yyyy HH:mm:ss"));
                     rs.Parameters.AddWithValue("@enqType", enq_type.Text);
                     rs.Parameters.AddWithValue("@model", model_list.Text);
                     rs.Parameters.AddWithValue("@type", type_list.Text);

@@ -114,6 +114,7 @@ namespace Automobiles_e_billing_System.Tests
                 new[] { fresh, "Engine oil", "Lub", "55", "Y", "18", "12" },
                 new[] { known, "Clutch plate", "Part", "120", "N", "12", "99" },
                 new[] { "", "row without a part no", "Part", "1", "Y", "0", "0" });
+            string models = Ui.Xlsx("Prices", new[] { "Model", "Code" }, new[] { "M" + fresh, "C" + fresh });
             using (Ui ui = Open("PartMaster"))
             {
                 ui.Click("linkLabel2");
@@ -122,6 +123,10 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Click("button89");
                 Assert.Equal(path, ui.Text("Excelpath").Text);
                 ui.Get<ComboBox>("Worksheet").SelectedItem = "Parts";
+                // A workbook browsed on another page meanwhile is not the one the sheet is read from.
+                ui.Click("linkLabel8");
+                ui.OnDialog = Ui.PickFile(models);
+                ui.Click("button97");
                 ui.Click("button88");
                 Assert.Equal("No of Records: 3", ui.Text("Count").Text);
                 ui.Click("button87");
@@ -132,6 +137,7 @@ namespace Automobiles_e_billing_System.Tests
                 Assert.False(ui.Get<GroupBox>("ExcelUpload").Visible);
             }
             File.Delete(path);
+            File.Delete(models);
         }
 
         // ------------------------------------------------------------------ purchase orders

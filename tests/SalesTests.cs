@@ -135,14 +135,15 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("c_f").Text = "FINANCE";
                 ui.Text("td").Text = "NO";
                 ui.Text("status").Text = "WARM";
-                ui.Text("follow_dt").Text = "20/03/2031";
+                ui.Text("follow_dt").Text = "03/20/2031";
                 ui.Text("sales_man_name").Text = "Suresh";
                 ui.Text("remarks").Text = "Wants finance";
-                ui.Get<Button>("button78").PerformClick();
+                ClickMonthFirst(ui, "button78");
 
                 Assert.Equal("Enquiry Saved...", ui.LastMessage);
                 Assert.Equal("Telephone|M" + u + "|STD|RED|FINANCE|NO|Suresh|WARM|CT" + u,
                     Ui.Scalar("select concat_ws('|',ENQ_TYPE,MODEL,TYPE,COLOUR,PURCHASETYPE,TESTRIDE,SALESMAN,STATUS,CUSTOMER_ID) from EBILL_ENQMASTER where ENQ_NO=?", no));
+                Assert.StartsWith(DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), (string)Ui.Scalar("select ENQ_DATE from EBILL_ENQMASTER where ENQ_NO=?", no));
                 Assert.Equal("03/20/2031|Wants finance|WARM|N",
                     Ui.Scalar("select concat_ws('|',FOLLOWUPDATE,REMARKS,STATUS,DONE_YN) from EBILL_ENQFOLLOWUPS where ENQ_NO=? and SLNO=1", no));
                 Assert.Equal(no, ui.Get<DataGridView>("EnqHistory").Rows[0].Cells[0].Value);
