@@ -537,6 +537,8 @@ namespace Automobiles_e_billing_System
                 {
                     CI_Part_descr.Text = "";
                     CI_Part_sellprice.Text = "";
+                    CI_Part_cat.Text = "";
+                    PartTaxPer.Text = "0";
                     CSStockInHand.Text = "";
                 }
                 dr.Close();

@@ -715,9 +715,11 @@ namespace Automobiles_e_billing_System
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                ot.Rollback();
+                if (ot != null && ot.Connection != null)
+                    ot.Rollback();
+                MessageBox.Show(ex.ToString());
             }
             finally { db.Close(); }
             supp_grid();
@@ -744,8 +746,8 @@ namespace Automobiles_e_billing_System
         }
 
         /// <summary>
-        /// Deletes the selected supplier by code after confirmation. The same silent rollback
-        /// applies on error.
+        /// Deletes the selected supplier by code after confirmation. As for the update, an error
+        /// is rolled back and shown.
         /// </summary>
         private void button36_Click(object sender, EventArgs e)
         {
@@ -789,9 +791,11 @@ namespace Automobiles_e_billing_System
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                ot.Rollback();
+                if (ot != null && ot.Connection != null)
+                    ot.Rollback();
+                MessageBox.Show(ex.ToString());
             }
             finally { db.Close(); }
             button35.Enabled = false;

@@ -192,8 +192,15 @@ namespace Automobiles_e_billing_System
             if (po_txt_qty.Text.Trim() != "" && po_txt_sellprice.Text.Trim() != "")
             {
                 // The line amount is sell price × quantity, for example 120.5 × 4 = 482. A
-                // non-numeric entry throws, because the handler has no try.
-                po_txt_amount.Text = ((double.Parse(po_txt_sellprice.Text)) * (double.Parse(po_txt_qty.Text))).ToString();
+                // non-numeric entry shows the parse error and leaves the amount as it was.
+                try
+                {
+                    po_txt_amount.Text = ((double.Parse(po_txt_sellprice.Text)) * (double.Parse(po_txt_qty.Text))).ToString();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
             else
             {
@@ -286,9 +293,9 @@ namespace Automobiles_e_billing_System
                 {
                     // Only the dates are spliced into the SQL text. PO_DATE is written as
                     // MM/dd/yyyy HH:mm:ss, taken from Po_date, which holds the dd/MM/yyyy display
-                    // string. DateTime.Parse reads that display string with the current culture,
-                    // so the day and month must come back in the order they were written.
-                    string p_mast = "insert into EBILL_PARTS_PO_MASTER values(?,'" + DateTime.Parse(Po_date.Text).ToString("MM/dd/yyyy HH:mm:ss") + "',?,?,?," + Po_No_Seq.Text + ",'N','" + DateTime.Parse(Po_date.Text).ToString("MM/dd/yyyy") + "')";
+                    // string. It is read back in the format it was written in, so the day and
+                    // month come back in their order whatever the culture.
+                    string p_mast = "insert into EBILL_PARTS_PO_MASTER values(?,'" + DateTime.ParseExact(Po_date.Text, "dd/MM/yyyy HH:mm:ss", null).ToString("MM/dd/yyyy HH:mm:ss") + "',?,?,?," + Po_No_Seq.Text + ",'N','" + DateTime.ParseExact(Po_date.Text, "dd/MM/yyyy HH:mm:ss", null).ToString("MM/dd/yyyy") + "')";
                     rs = new OdbcCommand(p_mast, db, ot);
                     rs.Parameters.AddWithValue("?", Po_no.Text);
                     rs.Parameters.AddWithValue("?", PO_AMOUNT.Text);
@@ -332,7 +339,8 @@ namespace Automobiles_e_billing_System
             }
             catch (Exception ex)
             {
-                ot.Rollback();
+                if (ot != null && ot.Connection != null)
+                    ot.Rollback();
                 MessageBox.Show(ex.ToString());
             }
             finally
@@ -340,7 +348,8 @@ namespace Automobiles_e_billing_System
 
                 if (db != null)
                     db.Close();
-                ot.Dispose();
+                if (ot != null)
+                    ot.Dispose();
             }
         }
         private void PO_Update()
@@ -383,7 +392,8 @@ namespace Automobiles_e_billing_System
             }
             catch (Exception ex)
             {
-                ot.Rollback();
+                if (ot != null && ot.Connection != null)
+                    ot.Rollback();
                 MessageBox.Show(ex.ToString());
             }
             finally
@@ -441,7 +451,8 @@ namespace Automobiles_e_billing_System
             }
             catch (Exception ex)
             {
-                ot.Rollback();
+                if (ot != null && ot.Connection != null)
+                    ot.Rollback();
                 MessageBox.Show(ex.ToString());
             }
             finally
@@ -497,8 +508,9 @@ namespace Automobiles_e_billing_System
                 dataGridView13.DataSource = ds.Tables[0];
                 db.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             finally
             {
@@ -536,8 +548,9 @@ namespace Automobiles_e_billing_System
                 }
                 list_dr.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
             finally
             {
@@ -787,13 +800,13 @@ namespace Automobiles_e_billing_System
             decimal a = 0;
             for (int i = 0; i < mrn_grid.RowCount; i++)
             {
-                decimal b = Convert.ToDecimal(mrn_grid.Rows[i].Cells[8].Value.ToString());
+                decimal b = mrn_grid.Rows[i].Cells[8].Value.ToString() == "" ? 0 : Convert.ToDecimal(mrn_grid.Rows[i].Cells[8].Value.ToString());
                 a = a + b;
                 mrn_mrn_amt.Text = a.ToString();
             }
             // The discount applies to the received total, and tax applies after the discount. For
             // example, 1000 with 10% discount and 18% tax gives 100 discount, 162 tax and 1062
-            // overall. Any empty cell in column 8 throws.
+            // overall. A line with nothing received yet (column 8 empty) counts as 0.
             mrn_disc_amt.Text = ((a) * Convert.ToDecimal(mrn_disc_per.Text) / 100).ToString();
             mrn_tax_amt.Text = ((a - Convert.ToDecimal(mrn_disc_amt.Text)) * Convert.ToDecimal(mrn_tax_per.Text) / 100).ToString();
             mrn_tot_adt.Text = (a - Convert.ToDecimal(mrn_disc_amt.Text) + Convert.ToDecimal(mrn_tax_amt.Text)).ToString();
@@ -805,29 +818,31 @@ namespace Automobiles_e_billing_System
             try
             {
                 // The row is recomputed after an edit to either price (4) or received qty (7). An
-                // empty cell makes Convert throw, and the empty catch then silently skips the
-                // update.
+                // empty cell makes Convert throw, and the error is shown.
                 if (e.ColumnIndex == 7 || e.ColumnIndex == 4)
                 {
                     decimal sp = Convert.ToDecimal(mrn_grid.CurrentRow.Cells[4].Value.ToString());
                     decimal rq = Convert.ToDecimal(mrn_grid.CurrentRow.Cells[7].Value.ToString());
                     decimal bqty = Convert.ToDecimal(mrn_grid.CurrentRow.Cells[5].Value.ToString());
 
-                    decimal prevtottal = Convert.ToDecimal(mrn_grid.CurrentRow.Cells[10].Value.ToString());
+                    // The total received as loaded, so a corrected entry replaces the earlier one.
+                    decimal prevtottal = Convert.ToDecimal(((DataRowView)mrn_grid.CurrentRow.DataBoundItem).Row[10, DataRowVersion.Original]);
                     decimal amt = Convert.ToDecimal(mrn_grid.CurrentRow.Cells[6].Value.ToString());
                     // The received quantity may not exceed column 5, which is the ordered or
-                    // outstanding quantity. An over-entry clears the received and total cells.
+                    // outstanding quantity. An over-entry clears the received and total cells and
+                    // puts back the total received as loaded.
                     if (rq > bqty)
                     {
                         MessageBox.Show("Received Qty Should less than or Equal to Ordered Qty");
                         mrn_grid.CurrentRow.Cells[7].Value = "";
                         mrn_grid.CurrentRow.Cells[8].Value = "";
+                        mrn_grid.CurrentRow.Cells[10].Value = prevtottal;
                     }
                     else
                     {
                         // For example, price 200, balance 5 and received 3 give a total of 600, a
-                        // new balance of 2, and a running received figure of the previous one plus
-                        // 3. Editing the same row twice adds to column 10 twice.
+                        // new balance of 2, and a received figure of the total as loaded plus 3.
+                        // Editing the same row again replaces that figure.
                         mrn_grid.CurrentRow.Cells[8].Value = (sp * rq);
                         mrn_grid.CurrentRow.Cells[9].Value = (bqty - rq);
                         mrn_grid.CurrentRow.Cells[10].Value = (prevtottal + rq);
@@ -835,9 +850,9 @@ namespace Automobiles_e_billing_System
                     mrn_sum();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
     }

@@ -87,12 +87,11 @@ namespace Automobiles_e_billing_System
                     }
 
                     // The display date uses dd/MM/yyyy. Every value written to the database is
-                    // re-parsed from it and formatted as MM/dd/yyyy, so this text must stay
-                    // parseable by DateTime.Parse under the current culture.
+                    // parsed back from it in that same format and written as MM/dd/yyyy.
                     mrn_date.Text = String.Format("{0:dd/MM/yyyy HH:mm:ss}", DateTime.Now);
                     // Detail, balance and master rows are written only when the grid has rows and
-                    // every header field is filled. Otherwise no MRN rows are written, but the
-                    // PO-closing and part-stock updates below still run.
+                    // every header field is filled. Otherwise the transaction is rolled back and
+                    // nothing is written.
                     if (mrn_grid.RowCount > 0 && mrn_no.Text.Trim() != "" && mrn_date.Text.Trim() != "" && mrn_mrn_amt.Text.Trim() != ""
                         && mrn_po_no.Text.Trim() != "" && Mrn_supp_code.Text.Trim() != "" && mrn_po_date.Text.Trim() != "")
                     {
@@ -127,11 +126,11 @@ namespace Automobiles_e_billing_System
                             {
                             }
                             // The PO balance is overwritten with the value already worked out in
-                            // grid cell 9, not decremented here. This runs for every row,
-                            // including rows whose detail insert was skipped.
+                            // grid cell 9, not decremented here. This runs for every row; a row
+                            // with nothing received (cell 7 empty) keeps its balance, cell 5.
                             string QQQQ = "update EBILL_PARTS_PO_DETAILS set bal_qty=? where po_no=? and part_no=?";
                             rs = new OdbcCommand(QQQQ, db, ot);
-                            rs.Parameters.AddWithValue("@bal_qty", mrn_grid.Rows[i].Cells[9].Value.ToString());
+                            rs.Parameters.AddWithValue("@bal_qty", mrn_grid.Rows[i].Cells[7].Value.ToString() == "" ? mrn_grid.Rows[i].Cells[5].Value.ToString() : mrn_grid.Rows[i].Cells[9].Value.ToString());
                             rs.Parameters.AddWithValue("@po_no", mrn_po_no.Text);
                             rs.Parameters.AddWithValue("@part_no", mrn_grid.Rows[i].Cells[1].Value.ToString());
                             rs.ExecuteNonQuery();
@@ -143,14 +142,14 @@ namespace Automobiles_e_billing_System
                         rs.Parameters.AddWithValue("@mrn_no", mrn_no.Text);
                         // MRN_Date keeps the time of day, while Created_date gets only the date
                         // part of the same value.
-                        rs.Parameters.AddWithValue("@mrn_date", DateTime.Parse(mrn_date.Text).ToString("MM/dd/yyyy HH:mm:ss"));
+                        rs.Parameters.AddWithValue("@mrn_date", DateTime.ParseExact(mrn_date.Text, "dd/MM/yyyy HH:mm:ss", null).ToString("MM/dd/yyyy HH:mm:ss"));
                         rs.Parameters.AddWithValue("@mrn_amt", mrn_mrn_amt.Text);
                         rs.Parameters.AddWithValue("@po_no", mrn_po_no.Text);
                         rs.Parameters.AddWithValue("@supp_code", Mrn_supp_code.Text);
                         rs.Parameters.AddWithValue("@created_by", User_id_singin.Text);
                         rs.Parameters.AddWithValue("@no_seq", No_Seq.Text);
-                        rs.Parameters.AddWithValue("@po_date", DateTime.Parse(mrn_po_date.Text).ToString("MM/dd/yyyy"));
-                        rs.Parameters.AddWithValue("@created_date", DateTime.Parse(mrn_date.Text).ToString("MM/dd/yyyy"));
+                        rs.Parameters.AddWithValue("@po_date", DateTime.ParseExact(mrn_po_date.Text, "dd/MM/yyyy HH:mm:ss", null).ToString("MM/dd/yyyy"));
+                        rs.Parameters.AddWithValue("@created_date", DateTime.ParseExact(mrn_date.Text, "dd/MM/yyyy HH:mm:ss", null).ToString("MM/dd/yyyy"));
                         rs.Parameters.AddWithValue("@remarks", mrn_remarks.Text);
                         rs.Parameters.AddWithValue("@disc_per", mrn_disc_per.Text);
                         rs.Parameters.AddWithValue("@disc_amt", mrn_disc_amt.Text);
@@ -162,19 +161,23 @@ namespace Automobiles_e_billing_System
                     }
                     else
                     {
+                        ot.Rollback();
+                        MessageBox.Show("Please fill all the mandaory fields...");
+                        return;
                     }
                     // The PO is closed when the total of cell 5 over all rows equals the total of
-                    // cell 7. Rows with either cell empty are left out of both totals.
+                    // cell 7. A row with cell 7 empty counts as nothing received.
                     int oo = 0;
                     int rr = 0;
                     for (int i = 0; i < mrn_grid.Rows.Count; i++)
                     {
-                        if (mrn_grid.Rows[i].Cells[5].Value.ToString() != "" && mrn_grid.Rows[i].Cells[7].Value.ToString() != "")
+                        if (mrn_grid.Rows[i].Cells[5].Value.ToString() != "")
                         {
                             // Convert.ToInt32 throws on fractional or non-numeric quantities,
                             // which rolls back everything written above.
                             oo = oo + Convert.ToInt32(mrn_grid.Rows[i].Cells[5].Value.ToString());
-                            rr = rr + Convert.ToInt32(mrn_grid.Rows[i].Cells[7].Value.ToString());
+                            if (mrn_grid.Rows[i].Cells[7].Value.ToString() != "")
+                                rr = rr + Convert.ToInt32(mrn_grid.Rows[i].Cells[7].Value.ToString());
                         }
                     }
                     ONP.Text = oo.ToString();
@@ -210,7 +213,8 @@ namespace Automobiles_e_billing_System
                 {
                     // Any failure in the detail, master, PO or part updates undoes all of them
                     // together.
-                    ot.Rollback();
+                    if (ot != null && ot.Connection != null)
+                        ot.Rollback();
                     MessageBox.Show(ex.ToString());
                 }
             }
@@ -271,6 +275,7 @@ namespace Automobiles_e_billing_System
                             {
                                 Po_date.Text = "";
                                 PO_AMOUNT.Text = "";
+                                po_ex_amt.Text = "0";
                                 po_supp_code.Text = "";
 
                                 po_supp_name.Text = "";
@@ -357,7 +362,8 @@ namespace Automobiles_e_billing_System
             }
             catch (Exception ex)
             {
-                ot.Rollback();
+                if (ot != null && ot.Connection != null)
+                    ot.Rollback();
                 MessageBox.Show(ex.ToString());
             }
             finally
@@ -613,7 +619,14 @@ namespace Automobiles_e_billing_System
 
         private void CI_Part_qty_TextChanged(object sender, EventArgs e)
         {
-            CICalMethod();
+            try
+            {
+                CICalMethod();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void CICalMethod()
@@ -905,7 +918,8 @@ namespace Automobiles_e_billing_System
             }
             catch (Exception ex)
             {
-                ot.Rollback();
+                if (ot != null && ot.Connection != null)
+                    ot.Rollback();
                 MessageBox.Show(ex.ToString());
             }
             finally

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -41,6 +43,21 @@ namespace Automobiles_e_billing_System.Tests
         static object Q(string sql, params object[] values)
         {
             return Ui.Scalar(sql, values);
+        }
+
+        /// <summary>Runs a step under a month-first culture, as on a machine set to en-US.</summary>
+        static void InUsCulture(Action step)
+        {
+            CultureInfo saved = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                step();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = saved;
+            }
         }
 
         /// <summary>Opens Parts and the named sub-page, as a user does before working there.</summary>
@@ -154,13 +171,16 @@ namespace Automobiles_e_billing_System.Tests
                 ui.Text("po_txt_partno").Text = part;
                 ui.Text("po_txt_qty").Text = "5";
                 Assert.Equal("100", ui.Text("po_txt_amount").Text);
+                ui.Text("po_txt_qty").Text = "5x";
+                Assert.Equal("Input string was not in a correct format.", ui.LastMessage);
+                ui.Text("po_txt_qty").Text = "5";
                 ui.Key("po_txt_qty", Keys.Return);
                 Assert.Equal("100", ui.Text("PO_AMOUNT").Text);
-                ui.Click("PO_SAVE_BTN");
+                InUsCulture(() => ui.Click("PO_SAVE_BTN"));
                 string po = DateTime.Now.ToString("yy") + "PO" + next.ToString("000000");
                 Assert.Equal(po, ui.Text("Po_no").Text);
                 Assert.Equal("PO Generated: " + po, ui.LastMessage);
-                Assert.Equal(100m, Q("select PO_AMOUNT from EBILL_PARTS_PO_MASTER where PO_NO=? and SUPP_ID=? and PO_CLOSED='N'", po, supp));
+                Assert.Equal(100m, Q("select PO_AMOUNT from EBILL_PARTS_PO_MASTER where PO_NO=? and SUPP_ID=? and PO_CLOSED='N' and CREATED_DATE=?", po, supp, DateTime.Now.ToString("MM/dd/yyyy")));
                 Assert.Equal(5L, Convert.ToInt64(Q("select REQ_QTY from EBILL_PARTS_PO_DETAILS where PO_NO=? and PART_NO=? and SLNO=1", po, part)));
             }
         }
@@ -213,26 +233,44 @@ namespace Automobiles_e_billing_System.Tests
 
         // ------------------------------------------------------------------ goods received
 
+        /// <summary>Opens Goods Received and picks the supplier through its search, then the PO.</summary>
+        static Ui PickPo(string supp, string po)
+        {
+            Ui ui = Open("MRN");
+            ui.Key("Mrn_supp_code", Keys.F1);
+            ui.Text("textBox3").Text = "Supplier " + supp;
+            ui.Key("textBox3", Keys.Return);
+            Assert.Equal(1, ui.Pick("dataGridView13", 0).Rows.Count);
+            ui.Key("dataGridView13", Keys.Return);
+            ui.Get<ComboBox>("mrn_po_no").SelectedItem = po;
+            Assert.Equal("25/12/2026 10:00:00", ui.Text("mrn_po_date").Text);
+            return ui;
+        }
+
+        /// <summary>Types a received quantity into a grid row and leaves the cell.</summary>
+        static void Enter(Ui ui, int row, string qty)
+        {
+            DataGridView grid = ui.Get<DataGridView>("mrn_grid");
+            grid.CurrentCell = grid.Rows[row].Cells[7];
+            grid.Rows[row].Cells[7].Value = qty;
+            ui.Cell("mrn_grid", row, 7, "CellEndEdit");
+        }
+
+        /// <summary>
+        /// Receives qty on the PO's one line, first typed as 1 and then corrected, and generates
+        /// the MRN under a month-first culture.
+        /// </summary>
         static void Receive(string supp, string po, string qty, int shownQty)
         {
-            using (Ui ui = Open("MRN"))
+            using (Ui ui = PickPo(supp, po))
             {
-                ui.Key("Mrn_supp_code", Keys.F1);
-                ui.Text("textBox3").Text = "Supplier " + supp;
-                ui.Key("textBox3", Keys.Return);
-                Assert.Equal(1, ui.Pick("dataGridView13", 0).Rows.Count);
-                ui.Key("dataGridView13", Keys.Return);
-                ui.Get<ComboBox>("mrn_po_no").SelectedItem = po;
-                Assert.Equal("25/12/2026 10:00:00", ui.Text("mrn_po_date").Text);
-                DataGridView grid = ui.Get<DataGridView>("mrn_grid");
-                Assert.Equal(shownQty.ToString(), grid.Rows[0].Cells[5].Value.ToString());
-                grid.CurrentCell = grid.Rows[0].Cells[7];
-                grid.Rows[0].Cells[7].Value = qty;
-                ui.Cell("mrn_grid", 0, 7, "CellEndEdit");
-                ui.Click("button40");
+                Assert.Equal(shownQty.ToString(), ui.Get<DataGridView>("mrn_grid").Rows[0].Cells[5].Value.ToString());
+                Enter(ui, 0, "1");
+                Enter(ui, 0, qty);
+                InUsCulture(() => ui.Click("button40"));
                 Assert.Equal("MRN GENERATED FOR : " + po, ui.LastMessage);
                 Assert.Matches(DateTime.Now.ToString("yy") + @"MR\d{6}$", ui.Text("mrn_no").Text);
-                Assert.Equal("12/25/2026", Q("select PO_DATE from EBILL_MRN_MASTER where MRN_NO=?", ui.Text("mrn_no").Text));
+                Assert.Equal("12/25/2026", Q("select PO_DATE from EBILL_MRN_MASTER where MRN_NO=? and CREATED_DATE=?", ui.Text("mrn_no").Text, DateTime.Now.ToString("MM/dd/yyyy")));
             }
         }
 
@@ -252,6 +290,33 @@ namespace Automobiles_e_billing_System.Tests
             Assert.Equal(0L, Convert.ToInt64(Q("select BAL_QTY from EBILL_PARTS_PO_DETAILS where PO_NO=?", po)));
             Assert.Equal("Y", Q("select PO_CLOSED from EBILL_PARTS_PO_MASTER where PO_NO=?", po));
             Assert.Equal(5L, Convert.ToInt64(Q("select RECEIVE_QTY from EBILL_PART_MASTER where PART_NO=?", part)));
+        }
+
+        [Fact]
+        public void MrnOfOneLineOfTwoKeepsTheOtherLineAndThePoOpen()
+        {
+            string supp = "SP" + Id(), part = "PR" + Id(), part2 = "PR" + Id();
+            Supplier(supp, "Supplier " + supp);
+            Part(part, "20", "0");
+            Part(part2, "30", "0");
+            string po = Po(supp, part, 5, 20);
+            Ui.Execute("insert into EBILL_PARTS_PO_DETAILS values(?,?,'Desc','Part',30,3,90,0,2,0)", po, part2);
+            using (Ui ui = PickPo(supp, po))
+            {
+                ui.Click("button40");
+                Assert.Equal("Please fill all the mandaory fields...", ui.LastMessage);
+                Enter(ui, ui.Row("mrn_grid", "1"), "5");
+                Enter(ui, ui.Row("mrn_grid", "2"), "2");
+                Enter(ui, ui.Row("mrn_grid", "2"), "9");
+                Assert.Equal("Received Qty Should less than or Equal to Ordered Qty", ui.LastMessage);
+                ui.Click("button40");
+                Assert.Equal("MRN GENERATED FOR : " + po, ui.LastMessage);
+            }
+            Assert.Equal(100m, Q("select MRN_AMT from EBILL_MRN_MASTER where PO_NO=?", po));
+            Assert.Equal(0L, Convert.ToInt64(Q("select BAL_QTY from EBILL_PARTS_PO_DETAILS where PO_NO=? and SLNO=1", po)));
+            Assert.Equal(3L, Convert.ToInt64(Q("select BAL_QTY from EBILL_PARTS_PO_DETAILS where PO_NO=? and SLNO=2", po)));
+            Assert.Equal(0L, Convert.ToInt64(Q("select RECEIVE_QTY from EBILL_PART_MASTER where PART_NO=?", part2)));
+            Assert.Equal("N", Q("select PO_CLOSED from EBILL_PARTS_PO_MASTER where PO_NO=?", po));
         }
 
         [Fact]
@@ -358,6 +423,9 @@ namespace Automobiles_e_billing_System.Tests
             using (Ui ui = Open("CounterSale"))
             {
                 AddLine(ui, a, "2");
+                ui.Text("CI_Part_no").Text = b;
+                ui.Text("CI_Part_qty").Text = "x";
+                Assert.Equal("Input string was not in a correct format.", ui.LastMessage);
                 AddLine(ui, b, "1");
                 Assert.Equal("690", ui.Text("CI_Part_amt").Text);
                 Assert.Equal("90.00", ui.Text("CI_Part_tax_amt").Text);
