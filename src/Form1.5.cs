@@ -669,7 +669,7 @@ namespace Automobiles_e_billing_System
             }
         }
 
-        // One hint serves every focus of the field.
+        // One hint serves every focus of the fields that show "Press F1 for Help".
         ToolTip ttp = new ToolTip();
 
         private void textBox39_Enter(object sender, EventArgs e)

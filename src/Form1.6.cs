@@ -418,10 +418,10 @@ namespace Automobiles_e_billing_System
         private void textBox11_Enter(object sender, EventArgs e)
         {
             TextBox txt = (TextBox)sender;
-            // The tooltip disappears after 1000 ms. A new ToolTip is created each time the box is
-            // entered.
+            // The tooltip disappears after 1000 ms. The one shared ToolTip shows it each time the
+            // box is entered.
             int iDelayTime = 1000;
-            ToolTip help = new ToolTip();
+            ToolTip help = ttp;
             help.Show("Press F1 for Help", txt, 10, 20, iDelayTime);
         }
         #endregion
@@ -811,7 +811,7 @@ namespace Automobiles_e_billing_System
         {
             TextBox txt = (TextBox)sender;
             int iDelayTime = 1000;
-            ToolTip help = new ToolTip();
+            ToolTip help = ttp;
             help.Show("Press F1 for Help", txt, 10, 20, iDelayTime);
         }
         #endregion
@@ -870,7 +870,7 @@ namespace Automobiles_e_billing_System
         {
             TextBox txt = (TextBox)sender;
             int iDelayTime = 1000;
-            ToolTip help = new ToolTip();
+            ToolTip help = ttp;
             help.Show("Press F1 for Help", txt, 10, 20, iDelayTime);
         }
 

@@ -475,7 +475,7 @@ namespace Automobiles_e_billing_System
         {
             TextBox txt = (TextBox)sender;
             const Int32 sec = 1000;
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = ttp;
             ToolTip1.Show("Press F1 for Help", txt, 10, 20, sec);
         }
         private void textBox8_KeyDown(object sender, KeyEventArgs e)

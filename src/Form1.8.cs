@@ -505,10 +505,10 @@ namespace Automobiles_e_billing_System
         private void textBox25_Enter(object sender, EventArgs e)
         {
             TextBox thisTextbox = (TextBox)sender;
-            // The hint stays visible for 1000 ms. A new ToolTip is created each time the box gets
-            // focus.
+            // The hint stays visible for 1000 ms. The one shared ToolTip shows it each time the box
+            // gets focus.
             int visibleTime = 1000;
-            ToolTip toolTipHwnd = new ToolTip();
+            ToolTip toolTipHwnd = ttp;
             toolTipHwnd.Show("Press F1 for help", thisTextbox, 10, 20, visibleTime);
         }
 

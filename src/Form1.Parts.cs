@@ -374,7 +374,7 @@ namespace Automobiles_e_billing_System
 
         private void F1_Message(object sender)
         {
-            ToolTip help = new ToolTip();
+            ToolTip help = ttp;
             help.Show("Press F1 for Help", (TextBox)sender, 10, 20, 1000);
         }
 
