@@ -27,7 +27,7 @@ namespace Automobiles_e_billing_System
                 ExcelPathModel.Text = opf.FileName;
                 // The ACE OLE DB provider lists each worksheet as a table named with a trailing
                 // '$'. That '$' is removed for display and added back when the sheet is queried.
-                Accdb = new OleDbConnection(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + ExcelPathModel.Text + ";Extended Properties='Excel 12.0 xml;'");
+                Accdb = ExcelConnection(ExcelPathModel.Text);
                 Accdb.Open();
                 DataTable dt = new DataTable();
                 dt = Accdb.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
@@ -59,7 +59,7 @@ namespace Automobiles_e_billing_System
 
             // The sheet is read from the file picked in this panel, not from Accdb, which holds
             // whatever workbook a browse handler opened last.
-            OleDbDataAdapter adpt = new OleDbDataAdapter(SearchString, new OleDbConnection(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + ExcelPathModel.Text + ";Extended Properties='Excel 12.0 xml;'"));
+            OleDbDataAdapter adpt = new OleDbDataAdapter(SearchString, ExcelConnection(ExcelPathModel.Text));
             DataSet ds = new DataSet();
             adpt.Fill(ds);
             // Rows.Count counts the new-row placeholder when the grid allows users to add rows, so
@@ -260,7 +260,7 @@ namespace Automobiles_e_billing_System
                 opf.Filter = "Excel Only .|*.xls;*.xlsx;*.*;";
                 DialogResult result = opf.ShowDialog();
                 GrnExcelPath.Text = opf.FileName;
-                Accdb = new OleDbConnection(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + GrnExcelPath.Text + ";Extended Properties='Excel 12.0 xml;'");
+                Accdb = ExcelConnection(GrnExcelPath.Text);
                 Accdb.Open();
                 DataTable dt = new DataTable();
                 dt = Accdb.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
@@ -295,7 +295,7 @@ namespace Automobiles_e_billing_System
             string SearchString;
             SearchString = "select * from  [" + MRNWorksheet.Text + "$]";
 
-            OleDbDataAdapter adpt = new OleDbDataAdapter(SearchString, new OleDbConnection(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + GrnExcelPath.Text + ";Extended Properties='Excel 12.0 xml;'"));
+            OleDbDataAdapter adpt = new OleDbDataAdapter(SearchString, ExcelConnection(GrnExcelPath.Text));
             DataSet ds = new DataSet();
             adpt.Fill(ds);
             GrnList.DataSource = ds.Tables[0];

@@ -202,16 +202,8 @@ namespace Automobiles_e_billing_System
                     // always written as 'I'. The order of the values passed below has to match the
                     // column order of the table.
                     string rrr = "insert into EBILL_RETAILINVOICEMASTER values(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,'I')";
-                    try
-                    {
-                        db.Open();
-                        ot = db.BeginTransaction();
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(ex.Message);
+                    if (!OpenTransaction())
                         return;
-                    }
 
                     int flag = ExecuteWithParameters(rrr, RiInvoiceNo.Text, DateTime.ParseExact(RiInvoiceDate.Text, "dd/MM/yyyy HH:mm:ss", null).ToString("MM/dd/yyyy HH:mm:ss"), RiCustId.Text, InvModels.Text, InvTypeid.Text, InvColours.Text, RiFrameNo.Text, RiEngineNo.Text, RiKeyNo.Text, RiBookletNo.Text, FinList.Text, fin_amt.Text, RiExshowroomPrice.Text, BasicAmount.Text, VatOutput.Text, VatPervs.Text, User_id_singin.Text, RiBookingNo.Text, RiBatNo.Text, RiEqnType.Text, RiSalesMan.Text, RiPurchaseType.Text);  // Generating Invoice
                     // Each later update runs only if the step before it changed at least one row.
@@ -270,6 +262,25 @@ namespace Automobiles_e_billing_System
             else
             {
                 MessageBox.Show("Check all mandatory fields...");
+            }
+        }
+
+        /// <summary>
+        /// Opens db and begins the transaction in ot that ExecuteWithParameters then joins; false,
+        /// with the error shown, when that fails.
+        /// </summary>
+        private bool OpenTransaction()
+        {
+            try
+            {
+                db.Open();
+                ot = db.BeginTransaction();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return false;
             }
         }
 
@@ -387,16 +398,8 @@ namespace Automobiles_e_billing_System
                     result = MessageBox.Show("Do you really want to Cancel the Invoice", "Alert", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation);
                     if (result == DialogResult.Yes)
                     {
-                        try
-                        {
-                            db.Open();
-                            ot = db.BeginTransaction();
-                        }
-                        catch (Exception ex)
-                        {
-                            MessageBox.Show(ex.Message);
+                        if (!OpenTransaction())
                             return;
-                        }
                         // Cancellation undoes the invoicing steps in the same order. Status goes
                         // to 'C', the frame goes back to 'OK' stock, the enquiry is set to CLOSED
                         // and the customer's vehicle fields are blanked. Each step runs only if

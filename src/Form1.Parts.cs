@@ -242,7 +242,7 @@ namespace Automobiles_e_billing_System
         {
             // The sheet is read from the file picked in this panel, not from Accdb, which holds
             // whatever workbook a browse handler opened last.
-            OleDbDataAdapter adpt = new OleDbDataAdapter("select * from  [" + Worksheet.Text + "$]", new OleDbConnection(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + Excelpath.Text + ";Extended Properties='Excel 12.0 xml;'"));
+            OleDbDataAdapter adpt = new OleDbDataAdapter("select * from  [" + Worksheet.Text + "$]", ExcelConnection(Excelpath.Text));
             DataSet ds = new DataSet();
             adpt.Fill(ds);
             PartsGrid.DataSource = ds.Tables[0];
@@ -258,7 +258,7 @@ namespace Automobiles_e_billing_System
                 opf.Filter = "Excel Only .|*.xls;*.xlsx;*.*;";
                 DialogResult result = opf.ShowDialog();
                 Excelpath.Text = opf.FileName;
-                Accdb = new OleDbConnection(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + Excelpath.Text + ";Extended Properties='Excel 12.0 xml;'");
+                Accdb = ExcelConnection(Excelpath.Text);
                 Accdb.Open();
                 DataTable dt = Accdb.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
                 Worksheet.Items.Clear();
@@ -370,6 +370,12 @@ namespace Automobiles_e_billing_System
         private double CalGridTot(DataGridView grid, int col)
         {
             return SumGrid(grid, col);
+        }
+
+        /// <summary>A connection through the ACE OLE DB provider to the Excel workbook at path.</summary>
+        private static OleDbConnection ExcelConnection(string path)
+        {
+            return new OleDbConnection(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + path + ";Extended Properties='Excel 12.0 xml;'");
         }
 
         private void F1_Message(object sender)
