@@ -361,9 +361,9 @@ namespace Automobiles_e_billing_System
                 // 300, purchases and expenses 1000 give −200.
                 StTotalBalance.Text = "Balance : " + (d1 + d2 - d);
             }
-            catch (Exception g)
+            catch (Exception ex)
             {
-                MessageBox.Show(g.ToString());
+                MessageBox.Show(ex.ToString());
             }
         }
 
@@ -503,14 +503,14 @@ namespace Automobiles_e_billing_System
                 rs.CommandType = CommandType.StoredProcedure;
                 rs.Parameters.AddWithValue("@TransId", TransId);
                 rs.ExecuteNonQuery();
-                g.TransId = Convert.ToInt32(TransId);
-                PrintTransactionPreview c = new PrintTransactionPreview(g);
+                printTransParams.TransId = Convert.ToInt32(TransId);
+                PrintTransactionPreview c = new PrintTransactionPreview(printTransParams);
                 // Show is modeless, so the connection closes in finally while the preview is still
                 // open.
                 c.Show(); 
             }
-            catch (Exception g)
-            { MessageBox.Show(g.Message); }
+            catch (Exception ex)
+            { MessageBox.Show(ex.Message); }
             finally
             {
                 if (db != null)

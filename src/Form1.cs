@@ -25,7 +25,7 @@ namespace Automobiles_e_billing_System
         System.Data.Odbc.OdbcTransaction ot;
         OleDbConnection Accdb;
         BindingSource bs = new BindingSource();
-        StatementSetParams g = new StatementSetParams();
+        StatementSetParams printTransParams = new StatementSetParams();
 
         public Form1()
         {
