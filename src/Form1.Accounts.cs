@@ -101,7 +101,7 @@ namespace Automobiles_e_billing_System
         }
         private string SaveExpOrPaymentMethod(DateTime date, string expdescr, string partyname, double amount, string Trans, string MOP, string TransDetail)
         {
-            string dd = "";
+            string newId = "";
             try
             {
                 db.Open();
@@ -143,7 +143,7 @@ namespace Automobiles_e_billing_System
                         ClearExpScrMethod();
                         ClearPayScr();
                         ClearRptScr();
-                        dd = rs.Parameters["@TrId"].Value.ToString();
+                        newId = rs.Parameters["@TrId"].Value.ToString();
                     }
                 }
                 else { }                
@@ -160,7 +160,7 @@ namespace Automobiles_e_billing_System
                 PaymentsStatementMethod();
                 RptGetMethod();
             }
-            return dd;
+            return newId;
         }
 
         private void GetExp_Click(object sender, EventArgs e)
@@ -308,13 +308,13 @@ namespace Automobiles_e_billing_System
             try
             {
                 // The type filter passes purchases and expenses together as one comma-separated
-                // string, so both fall into the outgoing total d.
+                // string, so both fall into the outgoing total purExpTotal.
                 StExpGrid.DataSource = PurchaseStatement(Convert.ToDateTime(StFrom.Text), Convert.ToDateTime(StTo.Text), "VehPurchase,Expenses");
                 setRowNumber(StExpGrid);
                 StExpGrid.Columns[0].Visible = false;
                 StExpGrid.Columns[7].Visible = false;
-                double d = SumGrid(StExpGrid, 8);
-                StTotalExp.Text = "Purchases/Expenses : " + d;
+                double purExpTotal = SumGrid(StExpGrid, 8);
+                StTotalExp.Text = "Purchases/Expenses : " + purExpTotal;
 
                 StExpGrid.Columns[1].HeaderText = "Date";
                 StExpGrid.Columns[0].Visible = false;
@@ -339,8 +339,8 @@ namespace Automobiles_e_billing_System
                 StPaymentGrid.Columns[2].HeaderText = "Descr";
                 StPaymentGrid.Columns[3].HeaderText = "Name";
                 StPaymentGrid.AutoResizeColumns();
-                double d1 = SumGrid(StPaymentGrid, 8);
-                StTotalPayments.Text = "Payments : " + d1;
+                double paymentTotal = SumGrid(StPaymentGrid, 8);
+                StTotalPayments.Text = "Payments : " + paymentTotal;
 
                 StRptGrid.DataSource = PurchaseStatement(Convert.ToDateTime(StFrom.Text), Convert.ToDateTime(StTo.Text), "Receipt");
                 setRowNumber(StRptGrid);
@@ -355,11 +355,11 @@ namespace Automobiles_e_billing_System
                 StRptGrid.Columns[2].HeaderText = "Contact";
                 StRptGrid.Columns[3].HeaderText = "Name";
                 StRptGrid.AutoResizeColumns();
-                double d2 = SumGrid(StRptGrid, 8);
-                StRptTotal.Text = "Receipts : " + d2;
+                double receiptTotal = SumGrid(StRptGrid, 8);
+                StRptTotal.Text = "Receipts : " + receiptTotal;
                 // Balance = payments + receipts − purchases/expenses; e.g. payments 500, receipts
                 // 300, purchases and expenses 1000 give −200.
-                StTotalBalance.Text = "Balance : " + (d1 + d2 - d);
+                StTotalBalance.Text = "Balance : " + (paymentTotal + receiptTotal - purExpTotal);
             }
             catch (Exception ex)
             {
@@ -375,8 +375,8 @@ namespace Automobiles_e_billing_System
             p.fromdt = Convert.ToDateTime(StFrom.Text);
             p.todt = Convert.ToDateTime(StTo.Text);
             p.TransType = RPTTransType.Text;
-            StatementAccounts q = new StatementAccounts(p);
-            q.Show();
+            StatementAccounts statement = new StatementAccounts(p);
+            statement.Show();
         }
 
         /// <summary>
@@ -465,24 +465,24 @@ namespace Automobiles_e_billing_System
         {
             // Rebuilds the type list for the chosen model. The leading "" item lets the type be
             // left blank.
-            List<String> m = TypeList(ModelPur.Text);
+            List<String> typeIds = TypeList(ModelPur.Text);
             TypePur.Items.Clear();
             TypePur.Items.Add("");
-            foreach (String i in m)
+            foreach (String typeId in typeIds)
             {
-                TypePur.Items.Add(i);
+                TypePur.Items.Add(typeId);
             }
         }
 
         private void TypePur_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Colours depend on both model and type, so changing either needs the list rebuilt.
-            List<String> m = ColourList(ModelPur.Text, TypePur.Text);
+            List<String> colours = ColourList(ModelPur.Text, TypePur.Text);
             ColourPur.Items.Clear();
             ColourPur.Items.Add("");
-            foreach (String i in m)
+            foreach (String colour in colours)
             {
-                ColourPur.Items.Add(i);
+                ColourPur.Items.Add(colour);
             }
         }
 
@@ -504,10 +504,10 @@ namespace Automobiles_e_billing_System
                 rs.Parameters.AddWithValue("@TransId", TransId);
                 rs.ExecuteNonQuery();
                 printTransParams.TransId = Convert.ToInt32(TransId);
-                PrintTransactionPreview c = new PrintTransactionPreview(printTransParams);
+                PrintTransactionPreview preview = new PrintTransactionPreview(printTransParams);
                 // Show is modeless, so the connection closes in finally while the preview is still
                 // open.
-                c.Show(); 
+                preview.Show(); 
             }
             catch (Exception ex)
             { MessageBox.Show(ex.Message); }
