@@ -534,7 +534,7 @@ END //
 
 -- 14 parameters in the order of the call at Form1.11.cs:729; the new id goes out in parameter 12.
 -- MariaDB 10.11 has no parameter defaults (11.8 has) and no overloading, so the call at
--- Form1.Accounts.cs:110 passes all 14 markers too, the two vehicle fields empty.
+-- Form1.Accounts.cs:109 passes all 14 markers too, the two vehicle fields empty.
 --
 -- Two workarounds for MariaDB Connector/ODBC 3.1.15 + System.Data.Odbc (README, database notes):
 -- * The id. The driver copies an OUT value's text into the caller's OdbcType.BigInt buffer, so a
@@ -542,7 +542,7 @@ END //
 --   little-endian 64-bit integer, which the buffer then reads as the right Int64.
 -- * The count. ExecuteNonQuery adds the OUT-parameter result set (1 row) to the CALL's affected
 --   rows, and MariaDB sums the affected rows of every statement in the procedure: a plain INSERT
---   gives 2, while Form1.Accounts.cs:138 wants 1. Rows written by a trigger are not counted, so the row
+--   gives 2, while Form1.Accounts.cs:136 wants 1. Rows written by a trigger are not counted, so the row
 --   is written by the BEFORE INSERT trigger above, fired by an INSERT IGNORE that adds nothing
 --   (GATE_ID 1 always exists): the CALL reports 0 affected rows and ExecuteNonQuery returns 1.
 --   The handler discards the resulting duplicate-key warning (and any conversion warning).

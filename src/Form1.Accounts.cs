@@ -41,8 +41,7 @@ namespace Automobiles_e_billing_System
                 // payment or receipt keeps them empty, as when it was saved.
                 rs.Parameters.AddWithValue("@TypeofVeh", Trans == "VehPurchase" ? TypePur.Text : "");
                 rs.Parameters.AddWithValue("@ColourofVeh", Trans == "VehPurchase" ? ColourPur.Text : "");
-                DialogResult s = DialogResult.None;
-                s = MessageBox.Show("Are you sure to Proceed", "Alert - Bluepeak Apps", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
+                DialogResult s = MessageBox.Show("Are you sure to Proceed", "Alert - Bluepeak Apps", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
                 if (s == DialogResult.Yes)
                 {
                     int i = rs.ExecuteNonQuery();
@@ -130,8 +129,7 @@ namespace Automobiles_e_billing_System
                 rs.Parameters.Add(p);
                 rs.Parameters.AddWithValue("@TypeofVeh", "");
                 rs.Parameters.AddWithValue("@ColourofVeh", "");
-                DialogResult s = DialogResult.None;
-                s = MessageBox.Show("Are you sure to Proceed", "Info - Bluepeak Apps", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information);
+                DialogResult s = MessageBox.Show("Are you sure to Proceed", "Info - Bluepeak Apps", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information);
                 if (s == DialogResult.Yes)
                 {
                     int i = rs.ExecuteNonQuery();
@@ -407,8 +405,7 @@ namespace Automobiles_e_billing_System
             try
             {
                 RptGrid.DataSource = PurchaseStatement(Convert.ToDateTime(RptFrom.Text), Convert.ToDateTime(Rptto.Text), "Receipt");
-                double i = SumGrid(RptGrid, 8);
-                RptTotal.Text = "Total Receipt Amount: " + i;
+                RptTotal.Text = "Total Receipt Amount: " + SumGrid(RptGrid, 8);
                 RptCount.Text = "Total Receipt's: " + RptGrid.Rows.Count;
                 RptGrid.Columns[4].Visible = false;
                 RptGrid.Columns[5].Visible = false;
