@@ -54,10 +54,10 @@ namespace Automobiles_e_billing_System.Tests
         [Fact]
         public void VehiclePurchaseLinesAreSavedOneRowEachAndListedWithTotals()
         {
-            DateTime d = new DateTime(2031, 1, 10);
+            DateTime date = new DateTime(2031, 1, 10);
             using (Ui ui = Open("tabPage1", Clear(new DateTime(2031, 1, 1), "VP-DC"), "PurFrom", "PurTo"))
             {
-                ui.Get<DateTimePicker>("PurchaseDate").Value = d;
+                ui.Get<DateTimePicker>("PurchaseDate").Value = date;
                 ui.Text("DCNoPur").Text = "VP-DC1";
                 ui.Text("ModelPur").Text = "Splendor";
                 ui.Text("TypePur").Text = "Drum";
@@ -118,15 +118,15 @@ namespace Automobiles_e_billing_System.Tests
         [Fact]
         public void APurchaseCorrectedFromTheListChangesThatRowOnly()
         {
-            DateTime d = Clear(new DateTime(2031, 3, 1), "VP-UP").AddDays(4);
-            Add(d, "VP-UP1", "Glamour", 70000, 1, 70000, "", "VehPurchase", "VehPurchase");
-            Add(d, "VP-UP2", "Glamour", 70000, 1, 70000, "", "VehPurchase", "VehPurchase");
+            DateTime date = Clear(new DateTime(2031, 3, 1), "VP-UP").AddDays(4);
+            Add(date, "VP-UP1", "Glamour", 70000, 1, 70000, "", "VehPurchase", "VehPurchase");
+            Add(date, "VP-UP2", "Glamour", 70000, 1, 70000, "", "VehPurchase", "VehPurchase");
             using (Ui ui = Open("tabPage1", new DateTime(2031, 3, 1), "PurFrom", "PurTo"))
             {
                 ui.Click("GetPurchases");
                 ui.Cell("TotalPurchases", 0, 2);
                 Assert.Equal(Id("VP-UP1").ToString(), ui.Text("PurchaseId").Text);
-                Assert.Equal(d, ui.Get<DateTimePicker>("PurchaseDate").Value.Date);
+                Assert.Equal(date, ui.Get<DateTimePicker>("PurchaseDate").Value.Date);
                 Assert.False(ui.Get<Button>("SaveVehPur").Enabled);
                 Assert.True(ui.Get<Button>("UpdateVeh").Enabled);
                 ui.Text("VehQty").Text = "3";
@@ -210,14 +210,14 @@ namespace Automobiles_e_billing_System.Tests
         [Fact]
         public void TheStatementListsThePeriodByTypeAndShowsTheBalance()
         {
-            DateTime m = Clear(new DateTime(2031, 8, 1), "ST-");
-            Add(m, "ST-edge-from", "Shine", 50000, 2, 100000, "", "VehPurchase", "VehPurchase");
-            Add(m.AddDays(9), "ST-exp", "Landlord", 0, 0, 20000, "", "Expenses", "Expenses");
-            Add(m.AddDays(30), "ST-pay", "Supplier", 0, 0, 50000, "Cash", "Payment", "Payment");
-            Add(m.AddDays(15), "ST-rcpt", "Customer", 0, 0, 30000, "Card", "Receipt", "VehSale");
-            Add(m.AddDays(-1), "ST-before", "Shine", 0, 0, 999, "", "Expenses", "Expenses");
-            Add(m.AddMonths(1), "ST-after", "Supplier", 0, 0, 888, "Cash", "Payment", "Payment");
-            using (Ui ui = Open("tabPage4", m, "StFrom", "StTo"))
+            DateTime month = Clear(new DateTime(2031, 8, 1), "ST-");
+            Add(month, "ST-edge-from", "Shine", 50000, 2, 100000, "", "VehPurchase", "VehPurchase");
+            Add(month.AddDays(9), "ST-exp", "Landlord", 0, 0, 20000, "", "Expenses", "Expenses");
+            Add(month.AddDays(30), "ST-pay", "Supplier", 0, 0, 50000, "Cash", "Payment", "Payment");
+            Add(month.AddDays(15), "ST-rcpt", "Customer", 0, 0, 30000, "Card", "Receipt", "VehSale");
+            Add(month.AddDays(-1), "ST-before", "Shine", 0, 0, 999, "", "Expenses", "Expenses");
+            Add(month.AddMonths(1), "ST-after", "Supplier", 0, 0, 888, "Cash", "Payment", "Payment");
+            using (Ui ui = Open("tabPage4", month, "StFrom", "StTo"))
             {
                 ui.Click("BtnGetStatement");
 
@@ -234,11 +234,11 @@ namespace Automobiles_e_billing_System.Tests
         [Fact]
         public void ThePrintedStatementHoldsTheChosenTypeOrEveryTypeOfThePeriod()
         {
-            DateTime m = Clear(new DateTime(2031, 11, 1), "SP-");
-            Add(m.AddDays(1), "SP-pur", "Shine", 50000, 1, 50000, "", "VehPurchase", "VehPurchase");
-            Add(m.AddDays(2), "SP-pay", "Supplier", 0, 0, 7000, "Cash", "Payment", "Payment");
-            Add(m.AddMonths(1), "SP-later", "Supplier", 0, 0, 1000, "Cash", "Payment", "Payment");
-            using (Ui ui = Open("tabPage4", m, "StFrom", "StTo"))
+            DateTime month = Clear(new DateTime(2031, 11, 1), "SP-");
+            Add(month.AddDays(1), "SP-pur", "Shine", 50000, 1, 50000, "", "VehPurchase", "VehPurchase");
+            Add(month.AddDays(2), "SP-pay", "Supplier", 0, 0, 7000, "Cash", "Payment", "Payment");
+            Add(month.AddMonths(1), "SP-later", "Supplier", 0, 0, 1000, "Cash", "Payment", "Payment");
+            using (Ui ui = Open("tabPage4", month, "StFrom", "StTo"))
             {
                 ui.Get<ComboBox>("RPTTransType").SelectedItem = "Payment";
                 ui.Click("BtnPrintStatement");
@@ -257,11 +257,11 @@ namespace Automobiles_e_billing_System.Tests
         [Fact]
         public void ReceiptAndStatementColumnsAreWideEnoughForTheirText()
         {
-            DateTime m = Clear(new DateTime(2032, 3, 1), "WD-");
-            Add(m, "WD-exp", "Shine", 70000, 2, 140000, "", "VehPurchase", "VehPurchase");
-            Add(m.AddDays(1), "WD-pay", "Supplier Ltd", 0, 0, 140000, "Cash", "Payment", "Payment");
-            Add(m.AddDays(2), "WD-rcpt", "Ravi Kumar", 0, 0, 140000, "Card", "Receipt", "VehSale");
-            using (Ui ui = Open("tabPage5", m, "RptFrom", "Rptto", "StFrom", "StTo"))
+            DateTime month = Clear(new DateTime(2032, 3, 1), "WD-");
+            Add(month, "WD-exp", "Shine", 70000, 2, 140000, "", "VehPurchase", "VehPurchase");
+            Add(month.AddDays(1), "WD-pay", "Supplier Ltd", 0, 0, 140000, "Cash", "Payment", "Payment");
+            Add(month.AddDays(2), "WD-rcpt", "Ravi Kumar", 0, 0, 140000, "Card", "Receipt", "VehSale");
+            using (Ui ui = Open("tabPage5", month, "RptFrom", "Rptto", "StFrom", "StTo"))
             {
                 ui.Click("GetRpt");
                 ui.Click("BtnGetStatement");
