@@ -38,7 +38,7 @@ CREATE TABLE EBILL_USERS (
   ACCOUNTS   CHAR(1)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.1 company, one row: insert into EBILL_COM_INFO values(1,?,?,?,?,?,?)  (Form1.5.cs:215/281)
+-- 1.1 company, one row: insert into EBILL_COM_INFO values(1,?,?,?,?,?,?)  (Form1.WorkshopBilling.cs:215/281)
 DROP TABLE IF EXISTS EBILL_COM_INFO;
 CREATE TABLE EBILL_COM_INFO (
   COMPANY_ID   INT NOT NULL PRIMARY KEY,
@@ -50,7 +50,7 @@ CREATE TABLE EBILL_COM_INFO (
   TIN          VARCHAR(50)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.2 goods tax, one row: values('TX00001',?,?,?,?)  (Form1.5.cs:483)
+-- 1.2 goods tax, one row: values('TX00001',?,?,?,?)  (Form1.WorkshopBilling.cs:483)
 DROP TABLE IF EXISTS EBILL_PARTS_TAX;
 CREATE TABLE EBILL_PARTS_TAX (
   TAX_ID     VARCHAR(10) NOT NULL PRIMARY KEY,
@@ -60,7 +60,7 @@ CREATE TABLE EBILL_PARTS_TAX (
   SGSTPER    DECIMAL(9,2)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.3 labour tax, one row: values('LX00001',?,?)  (Form1.5.cs:541)
+-- 1.3 labour tax, one row: values('LX00001',?,?)  (Form1.WorkshopBilling.cs:541)
 DROP TABLE IF EXISTS EBILL_LABOUR_TAX;
 CREATE TABLE EBILL_LABOUR_TAX (
   TAX_ID     VARCHAR(10) NOT NULL PRIMARY KEY,
@@ -91,7 +91,7 @@ CREATE TABLE EBILL_PART_MASTER (
   `GST%`       DECIMAL(9,2) DEFAULT 0
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.6 suppliers: values(?,?,?,?,?,?,?,?,?,?)  (Form1.6.cs:581, 10 values)
+-- 1.6 suppliers: values(?,?,?,?,?,?,?,?,?,?)  (Form1.WorkshopInvoiceAndSuppliers.cs:581, 10 values)
 DROP TABLE IF EXISTS EBILL_SUPP_MASTER;
 CREATE TABLE EBILL_SUPP_MASTER (
   SUPP_CODE     VARCHAR(20) NOT NULL PRIMARY KEY,
@@ -210,7 +210,7 @@ CREATE TABLE EBILL_JOBCARD_MASTER (
   CREATED_DATE    VARCHAR(20)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.13 workshop / counter invoices: 27 values (Form1.6.cs:79)
+-- 1.13 workshop / counter invoices: 27 values (Form1.WorkshopInvoiceAndSuppliers.cs:79)
 DROP TABLE IF EXISTS EBILL_WS_INVOICE_MASTER;
 CREATE TABLE EBILL_WS_INVOICE_MASTER (
   INVOICE_NO           VARCHAR(20) NOT NULL PRIMARY KEY,
@@ -243,7 +243,7 @@ CREATE TABLE EBILL_WS_INVOICE_MASTER (
   KEY IX_WSI_JOBCARD (JOBCARD_NO)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.14 invoice part lines: values(?,?,?,?,?,?,?,?,?,?,?,0)  (Form1.6.cs:116, 12 values)
+-- 1.14 invoice part lines: values(?,?,?,?,?,?,?,?,?,?,?,0)  (Form1.WorkshopInvoiceAndSuppliers.cs:116, 12 values)
 DROP TABLE IF EXISTS EBILL_WS_INVOICE_PARTS;
 CREATE TABLE EBILL_WS_INVOICE_PARTS (
   INVOICE_NO    VARCHAR(20) NOT NULL,
@@ -261,7 +261,7 @@ CREATE TABLE EBILL_WS_INVOICE_PARTS (
   KEY IX_WSP_INVOICE (INVOICE_NO)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.15 invoice labour lines: values(?,?,?,?,?)  (Form1.6.cs:135)
+-- 1.15 invoice labour lines: values(?,?,?,?,?)  (Form1.WorkshopInvoiceAndSuppliers.cs:135)
 DROP TABLE IF EXISTS EBILL_WS_INVOICE_LABOUR;
 CREATE TABLE EBILL_WS_INVOICE_LABOUR (
   INVOICE_NO    VARCHAR(20) NOT NULL,

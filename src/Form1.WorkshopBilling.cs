@@ -43,7 +43,7 @@ namespace Automobiles_e_billing_System
                 dr.Close();
                 // No_Seq holds the highest stored sequence, or "0" when the table is empty. The
                 // next card therefore takes max + 1, and the first card is 1.
-                int ss = int.Parse(No_Seq.Text.ToString());
+                int ss = int.Parse(No_Seq.Text);
 
                 if (ss < 0)
                 {

@@ -195,7 +195,7 @@ namespace Automobiles_e_billing_System
             // the month appears in the number.
             string Inv_id_qry = "select max(No_Seq) from EBILL_WS_INVOICE_MASTER where REF_DOC_TYPE=?";
             rs = new OdbcCommand(Inv_id_qry, db);
-            rs.Parameters.AddWithValue("@ref_doc_type", doc_type.ToString());
+            rs.Parameters.AddWithValue("@ref_doc_type", doc_type);
             OdbcDataReader sd = rs.ExecuteReader(CommandBehavior.SingleRow);
             if (sd.Read())
             {
@@ -211,7 +211,7 @@ namespace Automobiles_e_billing_System
             sd.Close();
             // Inv_No_Seq also carries the sequence back to the caller. It is parsed here and
             // throws if it does not hold an integer.
-            int Mcode = int.Parse(Inv_No_Seq.Text.ToString());
+            int Mcode = int.Parse(Inv_No_Seq.Text);
             // A negative max sets the sequence text to 1 but returns "0" rather than a number.
             if (Mcode < 0)
             {
@@ -539,7 +539,7 @@ namespace Automobiles_e_billing_System
 
                     }
                     sd.Close();
-                    int Mcode = int.Parse(S_No_Seq.Text.ToString());
+                    int Mcode = int.Parse(S_No_Seq.Text);
                     if (Mcode < 0)
                     {
                         S_No_Seq.Text = "1";
