@@ -862,7 +862,7 @@ namespace Automobiles_e_billing_System
 
         private void button6_Click(object sender, EventArgs e)
         {
-            DataGridViewRow dr = new DataGridViewRow();
+            DataGridViewRow dr;
             // i is stepped back after RemoveAt because the rows below move up one index. Without
             // it, the row straight after a removed one would never be checked.
             for (int i = 0; i < dataGridView7.Rows.Count; i++)

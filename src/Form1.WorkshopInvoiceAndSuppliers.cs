@@ -421,8 +421,7 @@ namespace Automobiles_e_billing_System
             // The tooltip disappears after 1000 ms. The one shared ToolTip shows it each time the
             // box is entered.
             int iDelayTime = 1000;
-            ToolTip help = ttp;
-            help.Show("Press F1 for Help", txt, 10, 20, iDelayTime);
+            ttp.Show("Press F1 for Help", txt, 10, 20, iDelayTime);
         }
         #endregion
 
@@ -811,8 +810,7 @@ namespace Automobiles_e_billing_System
         {
             TextBox txt = (TextBox)sender;
             int iDelayTime = 1000;
-            ToolTip help = ttp;
-            help.Show("Press F1 for Help", txt, 10, 20, iDelayTime);
+            ttp.Show("Press F1 for Help", txt, 10, 20, iDelayTime);
         }
         #endregion
         #region Part Master
@@ -870,8 +868,7 @@ namespace Automobiles_e_billing_System
         {
             TextBox txt = (TextBox)sender;
             int iDelayTime = 1000;
-            ToolTip help = ttp;
-            help.Show("Press F1 for Help", txt, 10, 20, iDelayTime);
+            ttp.Show("Press F1 for Help", txt, 10, 20, iDelayTime);
         }
 
         private void Po_part_text_TextChanged(object sender, EventArgs e)
