@@ -16,7 +16,7 @@ namespace Automobiles_e_billing_System
             try
             {
                 db.Open();
-                string A = "JC";
+                string prefix = "JC";
 
                 // The next number comes from MAX at read time. Two workstations reading before
                 // either saves would get the same sequence.
@@ -43,44 +43,44 @@ namespace Automobiles_e_billing_System
                 dr.Close();
                 // No_Seq holds the highest stored sequence, or "0" when the table is empty. The
                 // next card therefore takes max + 1, and the first card is 1.
-                int ss = int.Parse(No_Seq.Text);
+                int seq = int.Parse(No_Seq.Text);
 
-                if (ss < 0)
+                if (seq < 0)
                 {
                     No_Seq.Text = "1";
                 }
                 else
                 {
-                    ss = ss + 1;
-                    No_Seq.Text = ss.ToString();
-                    if (ss > 0 && ss <= 9)
+                    seq = seq + 1;
+                    No_Seq.Text = seq.ToString();
+                    if (seq > 0 && seq <= 9)
                     {
                         // The card number is the two-digit year, the "JC" prefix, and the sequence
                         // zero-padded to six digits. For example, sequence 42 in 2024 gives
                         // "24JC000042".
-                        jc_no.Text = string.Format("{0:yy}", DateTime.Now) + A + "00000" + ss;
+                        jc_no.Text = string.Format("{0:yy}", DateTime.Now) + prefix + "00000" + seq;
                     }
-                    else if (ss > 9 && ss <= 99)
+                    else if (seq > 9 && seq <= 99)
                     {
-                        jc_no.Text = string.Format("{0:yy}", DateTime.Now) + A + "0000" + ss;
+                        jc_no.Text = string.Format("{0:yy}", DateTime.Now) + prefix + "0000" + seq;
                     }
-                    else if (ss > 99 && ss <= 999)
+                    else if (seq > 99 && seq <= 999)
                     {
-                        jc_no.Text = string.Format("{0:yy}", DateTime.Now) + A + "000" + ss;
+                        jc_no.Text = string.Format("{0:yy}", DateTime.Now) + prefix + "000" + seq;
                     }
-                    else if (ss > 999 && ss <= 9999)
+                    else if (seq > 999 && seq <= 9999)
                     {
-                        jc_no.Text = string.Format("{0:yy}", DateTime.Now) + A + "00" + ss;
+                        jc_no.Text = string.Format("{0:yy}", DateTime.Now) + prefix + "00" + seq;
                     }
-                    else if (ss > 9999 && ss <= 99999)
+                    else if (seq > 9999 && seq <= 99999)
                     {
-                        jc_no.Text = string.Format("{0:yy}", DateTime.Now) + A + "0" + ss;
+                        jc_no.Text = string.Format("{0:yy}", DateTime.Now) + prefix + "0" + seq;
                     }
-                    else if (ss > 99999)
+                    else if (seq > 99999)
                     {
                         // From 100000 upward no padding is added, so the number simply grows
                         // longer than six digits.
-                        jc_no.Text = string.Format("{0:yy}", DateTime.Now) + A + ss;
+                        jc_no.Text = string.Format("{0:yy}", DateTime.Now) + prefix + seq;
                     }
                     else
                     {
@@ -157,8 +157,8 @@ namespace Automobiles_e_billing_System
 
                     jc_cust_id.Text = "";
 
-                    JOBCARD_PRINT_PREVIEW ww = new JOBCARD_PRINT_PREVIEW();
-                    ww.ShowDialog();
+                    JOBCARD_PRINT_PREVIEW preview = new JOBCARD_PRINT_PREVIEW();
+                    preview.ShowDialog();
                 }
                 else
                 {
@@ -767,13 +767,13 @@ namespace Automobiles_e_billing_System
         {
             try
             {
-                double aa = double.Parse(tot_part.Text);
-                double bb = double.Parse(part_disc_per.Text);
+                double total = double.Parse(tot_part.Text);
+                double disc_per = double.Parse(part_disc_per.Text);
                 // The discount is a percentage of the parts total, rounded to a whole amount. For
                 // example, a total of 1250 at 10% gives 125. Math.Round uses banker's rounding, so
                 // 12.5 becomes 12.
-                double cc = aa * bb / 100;
-                Part_disc.Text = Math.Round(cc).ToString();
+                double disc = total * disc_per / 100;
+                Part_disc.Text = Math.Round(disc).ToString();
                 sum();
             }
             catch (Exception)
@@ -791,12 +791,12 @@ namespace Automobiles_e_billing_System
                 {
                     Labour_disc_per.Text = "0";
                 }
-                double aa = double.Parse(Labour_tot.Text);
-                double bb = double.Parse(Labour_disc_per.Text);
+                double total = double.Parse(Labour_tot.Text);
+                double disc_per = double.Parse(Labour_disc_per.Text);
                 // For example, a labour total of 800 at 5% gives a discount of 40. Parse errors
                 // from half-typed input are swallowed, and the previous amount is kept.
-                double cc = aa * bb / 100;
-                Labour_disc_amt.Text = Math.Round(cc).ToString();
+                double disc = total * disc_per / 100;
+                Labour_disc_amt.Text = Math.Round(disc).ToString();
                 labour_sum();
             }
             catch (Exception)
