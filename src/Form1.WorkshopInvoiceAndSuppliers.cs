@@ -37,7 +37,7 @@ namespace Automobiles_e_billing_System
             for (i = 0; i < dataGridView6.Rows.Count; i++)
             {
                 
-                double stk_prt_amt;
+                double billed_qty;
                 // Reads the stored running issue total, not the stock in hand. Stock in hand is
                 // derived elsewhere as OP_BAL+RECEIVE_QTY-ISSUE_QTY+RETURN_QTY, so raising
                 // ISSUE_QTY lowers stock.
@@ -53,10 +53,10 @@ namespace Automobiles_e_billing_System
                     else { issue_qty = double.Parse(sd.GetValue(0).ToString()); }
                     // Cell 3 is the billed quantity and cell 7 receives the new total. For
                     // example, a stored issue of 12 plus 3 billed puts 15 in cell 7.
-                    stk_prt_amt = double.Parse(dataGridView6.Rows[i].Cells[3].Value.ToString());
+                    billed_qty = double.Parse(dataGridView6.Rows[i].Cells[3].Value.ToString());
                     // When the part number is not found, cell 7 is left as it was, and the stock
                     // update below writes whatever it holds.
-                    dataGridView6.Rows[i].Cells[7].Value = stk_prt_amt + issue_qty;
+                    dataGridView6.Rows[i].Cells[7].Value = billed_qty + issue_qty;
                 }
                 else
                 {
