@@ -105,8 +105,8 @@ namespace Automobiles_e_billing_System
                     int n = (max == "" ? 0 : int.Parse(max)) + 1;
                     No_Seq.Text = n.ToString();
                     Cust_id.Text = "CS" + n.ToString("000000");
-                    string Q = "INSERT INTO EBILL_CUST_MASTER(CUST_ID,CUST_NAME,CONTACT_NO,EMAIL,DOB,MODEL,TYPE,COLOUR,FRAME,ENGINE,REG_NO,NO_SEQ,CREATED_DATE,CUST_ADS) values (?,?,?,?,?,?,?,?,?,?,?,?,?,?)";
-                    rs = new OdbcCommand(Q, db, ot);
+                    string query = "INSERT INTO EBILL_CUST_MASTER(CUST_ID,CUST_NAME,CONTACT_NO,EMAIL,DOB,MODEL,TYPE,COLOUR,FRAME,ENGINE,REG_NO,NO_SEQ,CREATED_DATE,CUST_ADS) values (?,?,?,?,?,?,?,?,?,?,?,?,?,?)";
+                    rs = new OdbcCommand(query, db, ot);
                     rs.Parameters.AddWithValue("@cust_id", Cust_id.Text);
                     rs.Parameters.AddWithValue("@cust_name", Cust_name.Text);
                     rs.Parameters.AddWithValue("@contact_no", Cust_Contact.Text);
@@ -148,8 +148,8 @@ namespace Automobiles_e_billing_System
             if (Cust_id.Text.Trim() != "")
             {
                 DialogResult dr = MessageBox.Show("Do you really want to Update the Record", "Info", MessageBoxButtons.YesNoCancel);
-                string Q = "update EBILL_CUST_MASTER set CUST_NAME=?,CONTACT_NO=?,EMAIL=?,DOB=?,MODEL=?,TYPE=?,COLOUR=?,FRAME=?,ENGINE=?,REG_NO=?,CUST_ADS=? where CUST_ID=?";
-                if (dr == DialogResult.Yes && InsertUpdateMethod(Q, Cust_name.Text, Cust_Contact.Text, Cust_email.Text, CustDob(), model.Text, type.Text, colour.Text, frame.Text, engine.Text, reg_no.Text, Cust_Ads.Text, Cust_id.Text) > 0)
+                string query = "update EBILL_CUST_MASTER set CUST_NAME=?,CONTACT_NO=?,EMAIL=?,DOB=?,MODEL=?,TYPE=?,COLOUR=?,FRAME=?,ENGINE=?,REG_NO=?,CUST_ADS=? where CUST_ID=?";
+                if (dr == DialogResult.Yes && InsertUpdateMethod(query, Cust_name.Text, Cust_Contact.Text, Cust_email.Text, CustDob(), model.Text, type.Text, colour.Text, frame.Text, engine.Text, reg_no.Text, Cust_Ads.Text, Cust_id.Text) > 0)
                 {
                     MessageBox.Show("Record Updated...");
                     CustClear();
@@ -261,13 +261,13 @@ namespace Automobiles_e_billing_System
             try
             {
                 db.Open();
-                string Q = "select CUST_ID,CUST_NAME,CONTACT_NO,MODEL,TYPE,COLOUR,FRAME,ENGINE,REG_NO FROM EBILL_CUST_MASTER WHERE ";
-                if (C.Checked) Q = Q + "CUST_ID LIKE ?";
-                if (N.Checked) Q = Q + "CUST_NAME LIKE ?";
-                if (M.Checked) Q = Q + "CONTACT_NO LIKE ?";
-                if (F.Checked) Q = Q + "FRAME LIKE ?";
-                if (R.Checked) Q = Q + "REG_NO LIKE ?";
-                rs = new OdbcCommand(Q, db);
+                string query = "select CUST_ID,CUST_NAME,CONTACT_NO,MODEL,TYPE,COLOUR,FRAME,ENGINE,REG_NO FROM EBILL_CUST_MASTER WHERE ";
+                if (C.Checked) query = query + "CUST_ID LIKE ?";
+                if (N.Checked) query = query + "CUST_NAME LIKE ?";
+                if (M.Checked) query = query + "CONTACT_NO LIKE ?";
+                if (F.Checked) query = query + "FRAME LIKE ?";
+                if (R.Checked) query = query + "REG_NO LIKE ?";
+                rs = new OdbcCommand(query, db);
                 rs.Parameters.AddWithValue("@search", "%" + searchbox.Text + "%");
                 DataTable dt = new DataTable();
                 new OdbcDataAdapter(rs).Fill(dt);
@@ -350,8 +350,8 @@ namespace Automobiles_e_billing_System
                     rs = new OdbcCommand("select count(job_desc) from EBILL_labour_master where job_desc=?", db);
                     rs.Parameters.AddWithValue("@job_desc", job_desc.Text);
                     int count = int.Parse(rs.ExecuteScalar().ToString());
-                    string Q = count > 0 ? "update EBILL_labour_master set amount=?,active=? where job_desc=?" : "insert into EBILL_labour_master(amount,active,job_desc) values(?,?,?)";
-                    rs = new OdbcCommand(Q, db);
+                    string query = count > 0 ? "update EBILL_labour_master set amount=?,active=? where job_desc=?" : "insert into EBILL_labour_master(amount,active,job_desc) values(?,?,?)";
+                    rs = new OdbcCommand(query, db);
                     rs.Parameters.AddWithValue("@amount", job_amount.Text);
                     rs.Parameters.AddWithValue("@active", job_yn.Text);
                     rs.Parameters.AddWithValue("@job_desc", job_desc.Text);
@@ -565,8 +565,8 @@ namespace Automobiles_e_billing_System
             try
             {
                 db.Open();
-                string S = "select Part_no,Part_desc,Sell_price,(OP_BAL+RECEIVE_QTY-ISSUE_QTY+RETURN_QTY) AS STOCK,catagory,[Gst%] from EBILL_part_master where part_desc like ?";
-                rs = new OdbcCommand(S, db);
+                string query = "select Part_no,Part_desc,Sell_price,(OP_BAL+RECEIVE_QTY-ISSUE_QTY+RETURN_QTY) AS STOCK,catagory,[Gst%] from EBILL_part_master where part_desc like ?";
+                rs = new OdbcCommand(query, db);
                 rs.Parameters.AddWithValue("@part_desc", "%" + textBox24.Text + "%");
                 DataTable dt = new DataTable();
                 new OdbcDataAdapter(rs).Fill(dt);
