@@ -38,7 +38,7 @@ CREATE TABLE EBILL_USERS (
   ACCOUNTS   CHAR(1)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.1 company, one row: insert into EBILL_COM_INFO values(1,?,?,?,?,?,?)  (Form1.WorkshopBilling.cs:215/281)
+-- 1.1 company, one row: insert into EBILL_COM_INFO values(1,?,?,?,?,?,?)  (Form1.WorkshopBilling.cs:218/284)
 DROP TABLE IF EXISTS EBILL_COM_INFO;
 CREATE TABLE EBILL_COM_INFO (
   COMPANY_ID   INT NOT NULL PRIMARY KEY,
@@ -50,7 +50,7 @@ CREATE TABLE EBILL_COM_INFO (
   TIN          VARCHAR(50)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.2 goods tax, one row: values('TX00001',?,?,?,?)  (Form1.WorkshopBilling.cs:483)
+-- 1.2 goods tax, one row: values('TX00001',?,?,?,?)  (Form1.WorkshopBilling.cs:487)
 DROP TABLE IF EXISTS EBILL_PARTS_TAX;
 CREATE TABLE EBILL_PARTS_TAX (
   TAX_ID     VARCHAR(10) NOT NULL PRIMARY KEY,
@@ -60,7 +60,7 @@ CREATE TABLE EBILL_PARTS_TAX (
   SGSTPER    DECIMAL(9,2)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.3 labour tax, one row: values('LX00001',?,?)  (Form1.WorkshopBilling.cs:541)
+-- 1.3 labour tax, one row: values('LX00001',?,?)  (Form1.WorkshopBilling.cs:545)
 DROP TABLE IF EXISTS EBILL_LABOUR_TAX;
 CREATE TABLE EBILL_LABOUR_TAX (
   TAX_ID     VARCHAR(10) NOT NULL PRIMARY KEY,
@@ -91,7 +91,7 @@ CREATE TABLE EBILL_PART_MASTER (
   `GST%`       DECIMAL(9,2) DEFAULT 0
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.6 suppliers: values(?,?,?,?,?,?,?,?,?,?)  (Form1.WorkshopInvoiceAndSuppliers.cs:581, 10 values)
+-- 1.6 suppliers: values(?,?,?,?,?,?,?,?,?,?)  (Form1.WorkshopInvoiceAndSuppliers.cs:583, 10 values)
 DROP TABLE IF EXISTS EBILL_SUPP_MASTER;
 CREATE TABLE EBILL_SUPP_MASTER (
   SUPP_CODE     VARCHAR(20) NOT NULL PRIMARY KEY,
