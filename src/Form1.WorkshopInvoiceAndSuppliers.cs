@@ -37,7 +37,7 @@ namespace Automobiles_e_billing_System
             for (i = 0; i < dataGridView6.Rows.Count; i++)
             {
                 
-                double stk_prt_amt;
+                double billed_qty;
                 // Reads the stored running issue total, not the stock in hand. Stock in hand is
                 // derived elsewhere as OP_BAL+RECEIVE_QTY-ISSUE_QTY+RETURN_QTY, so raising
                 // ISSUE_QTY lowers stock.
@@ -53,10 +53,10 @@ namespace Automobiles_e_billing_System
                     else { issue_qty = double.Parse(sd.GetValue(0).ToString()); }
                     // Cell 3 is the billed quantity and cell 7 receives the new total. For
                     // example, a stored issue of 12 plus 3 billed puts 15 in cell 7.
-                    stk_prt_amt = double.Parse(dataGridView6.Rows[i].Cells[3].Value.ToString());
+                    billed_qty = double.Parse(dataGridView6.Rows[i].Cells[3].Value.ToString());
                     // When the part number is not found, cell 7 is left as it was, and the stock
                     // update below writes whatever it holds.
-                    dataGridView6.Rows[i].Cells[7].Value = stk_prt_amt + issue_qty;
+                    dataGridView6.Rows[i].Cells[7].Value = billed_qty + issue_qty;
                 }
                 else
                 {
@@ -195,7 +195,7 @@ namespace Automobiles_e_billing_System
             // the month appears in the number.
             string Inv_id_qry = "select max(No_Seq) from EBILL_WS_INVOICE_MASTER where REF_DOC_TYPE=?";
             rs = new OdbcCommand(Inv_id_qry, db);
-            rs.Parameters.AddWithValue("@ref_doc_type", doc_type.ToString());
+            rs.Parameters.AddWithValue("@ref_doc_type", doc_type);
             OdbcDataReader sd = rs.ExecuteReader(CommandBehavior.SingleRow);
             if (sd.Read())
             {
@@ -211,7 +211,7 @@ namespace Automobiles_e_billing_System
             sd.Close();
             // Inv_No_Seq also carries the sequence back to the caller. It is parsed here and
             // throws if it does not hold an integer.
-            int Mcode = int.Parse(Inv_No_Seq.Text.ToString());
+            int Mcode = int.Parse(Inv_No_Seq.Text);
             // A negative max sets the sequence text to 1 but returns "0" rather than a number.
             if (Mcode < 0)
             {
@@ -421,8 +421,7 @@ namespace Automobiles_e_billing_System
             // The tooltip disappears after 1000 ms. The one shared ToolTip shows it each time the
             // box is entered.
             int iDelayTime = 1000;
-            ToolTip help = ttp;
-            help.Show("Press F1 for Help", txt, 10, 20, iDelayTime);
+            ttp.Show("Press F1 for Help", txt, 10, 20, iDelayTime);
         }
         #endregion
 
@@ -539,7 +538,7 @@ namespace Automobiles_e_billing_System
 
                     }
                     sd.Close();
-                    int Mcode = int.Parse(S_No_Seq.Text.ToString());
+                    int Mcode = int.Parse(S_No_Seq.Text);
                     if (Mcode < 0)
                     {
                         S_No_Seq.Text = "1";
@@ -811,8 +810,7 @@ namespace Automobiles_e_billing_System
         {
             TextBox txt = (TextBox)sender;
             int iDelayTime = 1000;
-            ToolTip help = ttp;
-            help.Show("Press F1 for Help", txt, 10, 20, iDelayTime);
+            ttp.Show("Press F1 for Help", txt, 10, 20, iDelayTime);
         }
         #endregion
         #region Part Master
@@ -870,8 +868,7 @@ namespace Automobiles_e_billing_System
         {
             TextBox txt = (TextBox)sender;
             int iDelayTime = 1000;
-            ToolTip help = ttp;
-            help.Show("Press F1 for Help", txt, 10, 20, iDelayTime);
+            ttp.Show("Press F1 for Help", txt, 10, 20, iDelayTime);
         }
 
         private void Po_part_text_TextChanged(object sender, EventArgs e)
