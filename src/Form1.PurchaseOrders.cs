@@ -221,8 +221,8 @@ namespace Automobiles_e_billing_System
                 // is never left without its lines.
                 ot = db.BeginTransaction();
                 string code = "PO";
-                string veh_seq = "select max(No_Seq) from EBILL_PARTS_PO_MASTER";
-                rs = new OdbcCommand(veh_seq, db, ot);
+                string po_seq = "select max(No_Seq) from EBILL_PARTS_PO_MASTER";
+                rs = new OdbcCommand(po_seq, db, ot);
                 OdbcDataReader dr = rs.ExecuteReader(CommandBehavior.SingleRow);
                 if (dr.Read())
                 {
@@ -243,7 +243,7 @@ namespace Automobiles_e_billing_System
                 // example, a max of 41 gives n = 42 and Po_no = yy + "PO" + "0000" + "42", such as
                 // "25PO000042". The digits are zero-padded to six places up to 999999, and larger
                 // numbers are appended unpadded.
-                int n = int.Parse(Po_No_Seq.Text.ToString());
+                int n = int.Parse(Po_No_Seq.Text);
                 // n cannot be negative when the maximum is 0 or more. When it is negative, Po_no
                 // is never set on this path, and the check below then depends on whatever Po_no
                 // already holds.
@@ -475,8 +475,7 @@ namespace Automobiles_e_billing_System
         {
             TextBox txt = (TextBox)sender;
             const Int32 sec = 1000;
-            ToolTip ToolTip1 = ttp;
-            ToolTip1.Show("Press F1 for Help", txt, 10, 20, sec);
+            ttp.Show("Press F1 for Help", txt, 10, 20, sec);
         }
         private void textBox8_KeyDown(object sender, KeyEventArgs e)
         {
