@@ -47,7 +47,7 @@ namespace Automobiles_e_billing_System
                     dr.Close();
                     // No_Seq is a form text box that also serves customer registration, so it is
                     // parsed back here, not kept in a local variable.
-                    int n = int.Parse(No_Seq.Text.ToString());
+                    int n = int.Parse(No_Seq.Text);
                     if (n < 0)
                     {
                         No_Seq.Text = "1";
@@ -508,8 +508,7 @@ namespace Automobiles_e_billing_System
             // The hint stays visible for 1000 ms. The one shared ToolTip shows it each time the box
             // gets focus.
             int visibleTime = 1000;
-            ToolTip toolTipHwnd = ttp;
-            toolTipHwnd.Show("Press F1 for help", thisTextbox, 10, 20, visibleTime);
+            ttp.Show("Press F1 for help", thisTextbox, 10, 20, visibleTime);
         }
 
         private void textBox25_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -709,10 +708,10 @@ namespace Automobiles_e_billing_System
 	        // CI_Part_disc_per is a percentage of the sum; the discount is rounded to a whole
 	        // amount, as the workshop's sum() does. For example, a sum of 1040.80 at 10 gives 104
 	        // off and 936.8. The box must hold a number or this throws.
-	        double DisPer=Math.Round(cipartsum*double.Parse(CI_Part_disc_per.Text)/100);
-	        CI_Part_disc_amt.Text=DisPer.ToString();
-	        double DisPer1=cipartsum-DisPer;
-	        CITotPartsAmount.Text=DisPer1.ToString();
+	        double DisAmt=Math.Round(cipartsum*double.Parse(CI_Part_disc_per.Text)/100);
+	        CI_Part_disc_amt.Text=DisAmt.ToString();
+	        double NetAmt=cipartsum-DisAmt;
+	        CITotPartsAmount.Text=NetAmt.ToString();
         }
 
         private void button44_Click(object sender, EventArgs e)
@@ -817,7 +816,7 @@ namespace Automobiles_e_billing_System
                 }
                 dr.Close();
                 string str = "CS";
-                int n = int.Parse(No_Seq.Text.ToString());
+                int n = int.Parse(No_Seq.Text);
                 if (n < 0)
                 {
                     No_Seq.Text = "1";
@@ -883,7 +882,7 @@ namespace Automobiles_e_billing_System
                         rs.Parameters.AddWithValue("@cust_name", CI_Cust_name.Text);
                         rs.Parameters.AddWithValue("@contact_no", CI_Cust_Contact.Text);
                         rs.Parameters.AddWithValue("@email", CI_Cust_email.Text);
-                        rs.Parameters.AddWithValue("@dob", dob.ToString());
+                        rs.Parameters.AddWithValue("@dob", dob);
                         rs.Parameters.AddWithValue("@model", CI_model.Text);
                         rs.Parameters.AddWithValue("@type", CI_type.Text);
                         rs.Parameters.AddWithValue("@colour", CI_colour.Text);
