@@ -32,12 +32,12 @@ namespace Automobiles_e_billing_System
                     {
                         rs = new OdbcCommand("select issue_qty from EBILL_PART_MASTER where part_no=?", db, ot);
                         rs.Parameters.AddWithValue("@part_no", CI_GRID.Rows[i].Cells[0].Value.ToString());
-                        OdbcDataReader sd = rs.ExecuteReader();
-                        if (sd.Read())
+                        OdbcDataReader dr = rs.ExecuteReader();
+                        if (dr.Read())
                         {
-                            CI_GRID.Rows[i].Cells[7].Value = double.Parse(CI_GRID.Rows[i].Cells[3].Value.ToString()) + double.Parse(sd.GetValue(0).ToString());
+                            CI_GRID.Rows[i].Cells[7].Value = double.Parse(CI_GRID.Rows[i].Cells[3].Value.ToString()) + double.Parse(dr.GetValue(0).ToString());
                         }
-                        sd.Close();
+                        dr.Close();
                     }
                     // Positional, as in BillInsert; the labour tax description and technician stay
                     // empty, the five labour amounts take label141 ("0").
@@ -227,9 +227,9 @@ namespace Automobiles_e_billing_System
                 MessageBox.Show("(" + insert + ")Records Saved..\n(" + update + ")Records Updated..");
                 PartsGrid.DataSource = null;
             }
-            catch (Exception xp)
+            catch (Exception ex)
             {
-                MessageBox.Show(xp.Message);
+                MessageBox.Show(ex.Message);
             }
             finally
             {
@@ -380,8 +380,7 @@ namespace Automobiles_e_billing_System
 
         private void F1_Message(object sender)
         {
-            ToolTip help = ttp;
-            help.Show("Press F1 for Help", (TextBox)sender, 10, 20, 1000);
+            ttp.Show("Press F1 for Help", (TextBox)sender, 10, 20, 1000);
         }
 
         /// <summary>
