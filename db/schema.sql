@@ -76,7 +76,7 @@ CREATE TABLE EBILL_LABOUR_MASTER (
   ACTIVE    VARCHAR(1)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.5 parts and stock counters (column-list insert, Form1.PurchaseOrders.cs:684)
+-- 1.5 parts and stock counters (column-list insert, Form1.PurchaseOrders.cs:697)
 DROP TABLE IF EXISTS EBILL_PART_MASTER;
 CREATE TABLE EBILL_PART_MASTER (
   PART_NO      VARCHAR(50) NOT NULL PRIMARY KEY,
@@ -106,7 +106,7 @@ CREATE TABLE EBILL_SUPP_MASTER (
   NO_SEQ        INT
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.7 parts purchase orders: values(?,'date',?,?,?,seq,'N','date')  (Form1.PurchaseOrders.cs:291, 8 values)
+-- 1.7 parts purchase orders: values(?,'date',?,?,?,seq,'N','date')  (Form1.PurchaseOrders.cs:298, 8 values)
 DROP TABLE IF EXISTS EBILL_PARTS_PO_MASTER;
 CREATE TABLE EBILL_PARTS_PO_MASTER (
   PO_NO         VARCHAR(20) NOT NULL PRIMARY KEY,
@@ -119,7 +119,7 @@ CREATE TABLE EBILL_PARTS_PO_MASTER (
   CREATED_DATE  VARCHAR(20)           -- name guess; 'MM/dd/yyyy'
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.8 PO lines: values(?,?,?,?,?,?,?,0,slno,0)  (Form1.PurchaseOrders.cs:308, 10 values)
+-- 1.8 PO lines: values(?,?,?,?,?,?,?,0,slno,0)  (Form1.PurchaseOrders.cs:315, 10 values)
 DROP TABLE IF EXISTS EBILL_PARTS_PO_DETAILS;
 CREATE TABLE EBILL_PARTS_PO_DETAILS (
   PO_NO           VARCHAR(20) NOT NULL,
@@ -136,7 +136,7 @@ CREATE TABLE EBILL_PARTS_PO_DETAILS (
   KEY IX_PO_PART (PO_NO, PART_NO)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.9 goods received (column-list insert, Form1.GoodsReceivedAndCounterSales.cs:141)
+-- 1.9 goods received (column-list insert, Form1.GoodsReceivedAndCounterSales.cs:140)
 DROP TABLE IF EXISTS EBILL_MRN_MASTER;
 CREATE TABLE EBILL_MRN_MASTER (
   MRN_NO            VARCHAR(20) NOT NULL PRIMARY KEY,
@@ -158,7 +158,7 @@ CREATE TABLE EBILL_MRN_MASTER (
   KEY IX_MRN_PO (PO_NO)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.10 goods received lines: values(?,?,?,?,?,?,?,?,?,?)  (Form1.GoodsReceivedAndCounterSales.cs:109, 10 values)
+-- 1.10 goods received lines: values(?,?,?,?,?,?,?,?,?,?)  (Form1.GoodsReceivedAndCounterSales.cs:108, 10 values)
 DROP TABLE IF EXISTS EBILL_MRN_DETAILS;
 CREATE TABLE EBILL_MRN_DETAILS (
   MRN_NO        VARCHAR(20) NOT NULL,
@@ -174,7 +174,7 @@ CREATE TABLE EBILL_MRN_DETAILS (
   PRIMARY KEY (MRN_NO, SLNO)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.11 customers / vehicles (column-list insert, Form1.GoodsReceivedAndCounterSales.cs:857)
+-- 1.11 customers / vehicles (column-list insert, Form1.GoodsReceivedAndCounterSales.cs:877)
 DROP TABLE IF EXISTS EBILL_CUST_MASTER;
 CREATE TABLE EBILL_CUST_MASTER (
   CUST_ID       VARCHAR(20) NOT NULL PRIMARY KEY,
@@ -194,7 +194,7 @@ CREATE TABLE EBILL_CUST_MASTER (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- 1.12 job cards (column-list insert, Form1.Service.cs:22; order follows the select at
--- Form1.GoodsReceivedAndCounterSales.cs:393)
+-- Form1.GoodsReceivedAndCounterSales.cs:399)
 DROP TABLE IF EXISTS EBILL_JOBCARD_MASTER;
 CREATE TABLE EBILL_JOBCARD_MASTER (
   JOBCARD_NO      VARCHAR(20) NOT NULL PRIMARY KEY,
