@@ -8,7 +8,7 @@ namespace Automobiles_e_billing_System
         /// <summary>
         /// Lays out the rest of the job card page and the workshop billing page.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeBillingTab()
         {
             // 
             // dataGridView15

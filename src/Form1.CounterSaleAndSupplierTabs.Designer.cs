@@ -2,7 +2,7 @@ namespace Automobiles_e_billing_System
 {
     partial class Form1
     {
-        private void InitializeComponentPart8()
+        private void InitializeCounterSaleAndSupplierTabs()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();

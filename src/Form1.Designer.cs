@@ -1079,16 +1079,16 @@ namespace Automobiles_e_billing_System
             this.MastersMenu.SuspendLayout();
             this.ModelMaster.SuspendLayout();
             this.groupBox16.SuspendLayout();
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
-            this.InitializeComponentPart9();
-            this.InitializeComponentPart10();
-            this.InitializeComponentPart11();
+            this.InitializeEnquiryBookingTab();
+            this.InitializeFollowupAndRetailInvoiceTabs();
+            this.InitializeVehicleGrnAndJobCardTabs();
+            this.InitializeBillingTab();
+            this.InitializeJobAndPartMasterTabs();
+            this.InitializePurchaseOrderAndMrnTabs();
+            this.InitializeCounterSaleAndSupplierTabs();
+            this.InitializeMastersPage();
+            this.InitializeAccountsPage();
+            this.InitializeStatementAndLogin();
         }
     
         private System.ComponentModel.IContainer components = null;

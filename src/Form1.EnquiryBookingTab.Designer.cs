@@ -5,9 +5,10 @@ namespace Automobiles_e_billing_System
         /// <summary>
         /// Lays out the main menu with its Sales, Service, Parts, Masters and Accounts pages, the
         /// Sales page's tabs and the Enquiry / Booking page, and wires the follow-up and GRN Clear
-        /// buttons laid out in InitializeComponentPart3/4.
+        /// buttons laid out in InitializeFollowupAndRetailInvoiceTabs and
+        /// InitializeVehicleGrnAndJobCardTabs.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeEnquiryBookingTab()
         {
             // 
             // MainMenu

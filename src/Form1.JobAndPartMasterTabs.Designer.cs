@@ -5,7 +5,7 @@ namespace Automobiles_e_billing_System
         /// <summary>
         /// Call once only; every call attaches all these event handlers again.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeJobAndPartMasterTabs()
         {
             System.Windows.Forms.DataGridViewCellStyle DataGridViewCellStyle20 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle DataGridViewCellStyle21 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -6,7 +6,7 @@ namespace Automobiles_e_billing_System
         /// Lays out the Masters page: models and their Excel import, taxes, company, financiers
         /// and users with their rights; also the retail invoice's link to the financiers.
         /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeMastersPage()
         {
             System.Windows.Forms.DataGridViewCellStyle modelGridCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle financierListCellStyle = new System.Windows.Forms.DataGridViewCellStyle();

@@ -14,7 +14,7 @@ namespace Automobiles_e_billing_System
         /// Lays out receipt, statement and login controls, then ends grid initialisation and
         /// layout.
         /// </summary>
-        private void InitializeComponentPart11()
+        private void InitializeStatementAndLogin()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             DataGridViewCellStyle rptGridCellStyle = new DataGridViewCellStyle();

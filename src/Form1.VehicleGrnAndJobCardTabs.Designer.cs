@@ -11,7 +11,7 @@ namespace Automobiles_e_billing_System
         /// GrnList and dataGridView4 share one CellContentClick handler,
         /// dataGridView4_CellContentClick.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeVehicleGrnAndJobCardTabs()
         {
             DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));

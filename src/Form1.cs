@@ -36,7 +36,7 @@ namespace Automobiles_e_billing_System
         /// Lays out the enquiry followup, retail invoice and vehicle GRN tabs; the status,
         /// purchase-type and model lists begin with a blank item.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeFollowupAndRetailInvoiceTabs()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
