@@ -136,32 +136,32 @@ namespace Automobiles_e_billing_System {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.aj != null)) {
-                    this.aj(this, new Workshop_ReportRowChangeEvent(((Workshop_ReportRow)(e.Row)), e.Action));
+                if ((this.Workshop_ReportRowChanged != null)) {
+                    this.Workshop_ReportRowChanged(this, new Workshop_ReportRowChangeEvent(((Workshop_ReportRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ai != null)) {
-                    this.ai(this, new Workshop_ReportRowChangeEvent(((Workshop_ReportRow)(e.Row)), e.Action));
+                if ((this.Workshop_ReportRowChanging != null)) {
+                    this.Workshop_ReportRowChanging(this, new Workshop_ReportRowChangeEvent(((Workshop_ReportRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.al != null)) {
-                    this.al(this, new Workshop_ReportRowChangeEvent(((Workshop_ReportRow)(e.Row)), e.Action));
+                if ((this.Workshop_ReportRowDeleted != null)) {
+                    this.Workshop_ReportRowDeleted(this, new Workshop_ReportRowChangeEvent(((Workshop_ReportRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ak != null)) {
-                    this.ak(this, new Workshop_ReportRowChangeEvent(((Workshop_ReportRow)(e.Row)), e.Action));
+                if ((this.Workshop_ReportRowDeleting != null)) {
+                    this.Workshop_ReportRowDeleting(this, new Workshop_ReportRowChangeEvent(((Workshop_ReportRow)(e.Row)), e.Action));
                 }
             }
             

@@ -390,10 +390,10 @@ namespace Automobiles_e_billing_System {
             public global::System.Data.DataColumn ENGINEColumn { get { return this.columnENGINE; } }
             public global::System.Data.DataColumn Veh_Reg_NoColumn { get { return this.columnVeh_Reg_No; } }
             
-            public event Workshop_ReportRowChangeEventHandler ai; // Workshop_ReportRowChanging
-            public event Workshop_ReportRowChangeEventHandler aj; // Workshop_ReportRowChanged
-            public event Workshop_ReportRowChangeEventHandler ak; // Workshop_ReportRowDeleting
-            public event Workshop_ReportRowChangeEventHandler al; // Workshop_ReportRowDeleted
+            public event Workshop_ReportRowChangeEventHandler Workshop_ReportRowChanging;
+            public event Workshop_ReportRowChangeEventHandler Workshop_ReportRowChanged;
+            public event Workshop_ReportRowChangeEventHandler Workshop_ReportRowDeleting;
+            public event Workshop_ReportRowChangeEventHandler Workshop_ReportRowDeleted;
         }
         
         public partial class EbillVehInvoiceDataTable {
