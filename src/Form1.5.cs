@@ -211,7 +211,7 @@ namespace Automobiles_e_billing_System
                     rs.ExecuteNonQuery();
                     ot.Commit();
                     MessageBox.Show("Record Updated...");
-                    cmp();
+                    ShowCompanyInfo();
                 }
                 else
                 {
@@ -226,7 +226,7 @@ namespace Automobiles_e_billing_System
                     rs.ExecuteNonQuery();
                     ot.Commit();
                     MessageBox.Show("Record Saved...");
-                    cmp();
+                    ShowCompanyInfo();
                 }
                 dr.Close();
             }
@@ -316,7 +316,7 @@ namespace Automobiles_e_billing_System
                 }
             }
 
-            cmp();
+            ShowCompanyInfo();
         }
 
         private void dataGridView4_CellContentClick(object sender, DataGridViewCellEventArgs e)

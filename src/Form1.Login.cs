@@ -16,7 +16,7 @@ namespace Automobiles_e_billing_System
             SignOff();
             part_tax();
             labour_tax();
-            cmp();
+            ShowCompanyInfo();
             Modellist();
             Finlist();
             GetModelInfo();
@@ -177,7 +177,7 @@ namespace Automobiles_e_billing_System
         /// <summary>
         /// Shows the company details on the company page.
         /// </summary>
-        private void cmp()
+        private void ShowCompanyInfo()
         {
             bool opened = db.State != ConnectionState.Open;
             try
