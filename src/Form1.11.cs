@@ -177,10 +177,10 @@ namespace Automobiles_e_billing_System
                     try
                     {
                         db.Open();
-                        // Enq_id is given the "IN" prefix and a max() query over existing invoice
+                        // NextDocumentNo is given the "IN" prefix and a max() query over existing invoice
                         // numbers to build the next invoice number. The number is taken before the
                         // insert, so two users saving at the same moment can get the same value.
-                        RiInvoiceNo.Text = Enq_id("IN", "select max(InvoiceNo) from EBILL_RETAILINVOICEMASTER where InvoiceNo like");     // Get Next Invoice NO
+                        RiInvoiceNo.Text = NextDocumentNo("IN", "select max(InvoiceNo) from EBILL_RETAILINVOICEMASTER where InvoiceNo like");     // Get Next Invoice NO
                     }
                     catch (Exception ex)
                     {

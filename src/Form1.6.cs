@@ -67,7 +67,7 @@ namespace Automobiles_e_billing_System
 
             // The invoice number and the on-screen timestamp are set before the insert, so the
             // number shown is the one that gets saved.
-            Ws_Invoice_No.Text = Enq_id("WS", "SELECT MAX(INVOICE_NO) FROM EBILL_WS_INVOICE_MASTER WHERE INVOICE_NO LIKE");
+            Ws_Invoice_No.Text = NextDocumentNo("WS", "SELECT MAX(INVOICE_NO) FROM EBILL_WS_INVOICE_MASTER WHERE INVOICE_NO LIKE");
             // The screen shows day/month, while every value sent to the database below uses
             // month/day order.
             textBox4.Text = string.Format("{0:dd/MM/yyyy HH:mm:ss}", DateTime.Now);

@@ -254,7 +254,7 @@ namespace Automobiles_e_billing_System
                     {
                         // The number is obtained inside the open transaction, before the insert.
                         // The same value goes to the row and, once committed, to the screen.
-                        string no = Enq_id("BO", "select max(Booking_No) from EBILL_BookingMaster where Booking_No like");
+                        string no = NextDocumentNo("BO", "select max(Booking_No) from EBILL_BookingMaster where Booking_No like");
 
                         // The date is shown as dd/MM/yyyy. The next line parses it back in that
                         // same format and writes it as an MM/dd/yyyy literal.

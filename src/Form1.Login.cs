@@ -126,7 +126,7 @@ namespace Automobiles_e_billing_System
         /// number of this month. Runs on the caller's open connection, in its transaction if one
         /// is pending.
         /// </summary>
-        private string Enq_id(string prefix, string query)
+        private string NextDocumentNo(string prefix, string query)
         {
             string head = DateTime.Now.ToString("yyMM") + prefix;
             OdbcCommand cmd = new OdbcCommand(query + " ?", db);

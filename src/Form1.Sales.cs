@@ -128,7 +128,7 @@ namespace Automobiles_e_billing_System
             {
                 EnqClear();
                 db.Open();
-                enq_no.Text = Enq_id("EQ", "select max(Enq_No) from EBILL_ENQMaster where Enq_No like");
+                enq_no.Text = NextDocumentNo("EQ", "select max(Enq_No) from EBILL_ENQMaster where Enq_No like");
                 enq_date.Text = String.Format("{0:dd/MM/yyyy HH:mm:ss}", DateTime.Now);
             }
             catch (Exception ex)
