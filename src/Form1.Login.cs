@@ -16,7 +16,7 @@ namespace Automobiles_e_billing_System
             SignOff();
             part_tax();
             labour_tax();
-            cmp();
+            ShowCompanyInfo();
             Modellist();
             Finlist();
             GetModelInfo();
@@ -126,7 +126,7 @@ namespace Automobiles_e_billing_System
         /// number of this month. Runs on the caller's open connection, in its transaction if one
         /// is pending.
         /// </summary>
-        private string Enq_id(string prefix, string query)
+        private string NextDocumentNo(string prefix, string query)
         {
             string head = DateTime.Now.ToString("yyMM") + prefix;
             OdbcCommand cmd = new OdbcCommand(query + " ?", db);
@@ -177,7 +177,7 @@ namespace Automobiles_e_billing_System
         /// <summary>
         /// Shows the company details on the company page.
         /// </summary>
-        private void cmp()
+        private void ShowCompanyInfo()
         {
             bool opened = db.State != ConnectionState.Open;
             try
