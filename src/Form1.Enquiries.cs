@@ -18,21 +18,21 @@ namespace Automobiles_e_billing_System
         /// </summary>
         private List<string> TypeList(string Model)
         {
-            List<string> type_list = new List<string>();
+            List<string> types = new List<string>();
             try
             {
                 db.Open();
                 String Query = "select Distinct(TypeId) from Ebill_Model_List where model=?";
                 rs = new OdbcCommand(Query, db);
                 // Bound by position to the single ?.
-                rs.Parameters.AddWithValue("@model", Model.ToString());
+                rs.Parameters.AddWithValue("@model", Model);
                 // Sequential access requires columns to be read in order, which holds here because
                 // only column 0 is read.
                 OdbcDataReader dr = rs.ExecuteReader(CommandBehavior.SequentialAccess);
-                type_list.Clear();
+                types.Clear();
                 while (dr.Read())
                 {
-                    type_list.Add(dr.GetValue(0).ToString());
+                    types.Add(dr.GetValue(0).ToString());
                 }
                 dr.Close();
             }
@@ -52,7 +52,7 @@ namespace Automobiles_e_billing_System
                 }
             }
 
-            return type_list;
+            return types;
         }
 
         /// <summary>
@@ -60,8 +60,7 @@ namespace Automobiles_e_billing_System
         /// </summary>
         private void type_list_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> colours = new List<string>();
-            colours = ColourList(model_list.Text, type_list.Text);
+            List<string> colours = ColourList(model_list.Text, type_list.Text);
             color_list.Items.Clear();
             // The blank first entry allows the colour to be left unset.
             color_list.Items.Add("");
@@ -73,20 +72,20 @@ namespace Automobiles_e_billing_System
         }
         private List<string> ColourList(string Model, string Typeid)
         {
-            List<string> type_list = new List<string>();
+            List<string> colours = new List<string>();
             try
             {
                 db.Open();
                 String Query = "select Colour from Ebill_Model_list where model=? and typeid=?";
                 rs = new OdbcCommand(Query, db);
                 // Order must be model, then type id, to match the ? marks.
-                rs.Parameters.AddWithValue("@model", Model.ToString());
-                rs.Parameters.AddWithValue("@typeid", Typeid.ToString());
+                rs.Parameters.AddWithValue("@model", Model);
+                rs.Parameters.AddWithValue("@typeid", Typeid);
                 OdbcDataReader dr = rs.ExecuteReader(CommandBehavior.SequentialAccess);
-                type_list.Clear();
+                colours.Clear();
                 while (dr.Read())
                 {
-                    type_list.Add(dr.GetValue(0).ToString());
+                    colours.Add(dr.GetValue(0).ToString());
                 }
                 dr.Close();
             }
@@ -106,7 +105,7 @@ namespace Automobiles_e_billing_System
                 }
             }
 
-            return type_list;
+            return colours;
         }
 
         private void sales_man_name_TextChanged(object sender, EventArgs e)
