@@ -726,7 +726,7 @@ namespace Automobiles_e_billing_System
                     }
                     rs.ExecuteNonQuery();
                     MessageBox.Show(Message);
-                    Clear();
+                    ModelClear();
                     ModelGrid.DataSource = null;
                 }
                 else
@@ -755,7 +755,7 @@ namespace Automobiles_e_billing_System
             GetModelInfo();
             Modellist();
         }
-        private void Clear()
+        private void ModelClear()
         {
             ModelName.Text = "";
             ModelVariant.Text = "";

@@ -9,7 +9,7 @@ namespace Automobiles_e_billing_System
     {
         private void button98_Click(object sender, EventArgs e)
         {
-            Clear();
+            ModelClear();
         }
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
