@@ -488,10 +488,10 @@ namespace Automobiles_e_billing_System
                 // enquiry's follow-ups are shown, not necessarily the one in EnqNoSelected.
                 for (int j = 0; j < FollowsupGrid.Rows.Count; j++)
                 {
-                    int data = int.Parse(FollowsupGrid.Rows[j].Cells[0].Value.ToString());
-                    if (data > max)
+                    int slno = int.Parse(FollowsupGrid.Rows[j].Cells[0].Value.ToString());
+                    if (slno > max)
                     {
-                        max = data;
+                        max = slno;
                     }
 
                 }
