@@ -38,12 +38,12 @@ namespace Automobiles_e_billing_System
         /// </summary>
         private void model_list_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> ModelsList = TypeList(model_list.Text);
+            List<string> types = TypeList(model_list.Text);
             type_list.Items.Clear();
             type_list.Items.Add("");
-            foreach (string list in ModelsList)
+            foreach (string typeId in types)
             {
-                type_list.Items.Add(list);
+                type_list.Items.Add(typeId);
             }
         }
 

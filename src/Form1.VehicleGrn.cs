@@ -231,23 +231,23 @@ namespace Automobiles_e_billing_System
 
         private void InvModels_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> ModelsList = TypeList(InvModels.Text);
+            List<string> types = TypeList(InvModels.Text);
             InvTypeid.Items.Clear();
             InvTypeid.Items.Add("");
-            foreach (string list in ModelsList)
+            foreach (string typeId in types)
             {
-                InvTypeid.Items.Add(list);
+                InvTypeid.Items.Add(typeId);
             }
         }
 
         private void InvTypeid_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> TypeIdList = ColourList(InvModels.Text, InvTypeid.Text);
+            List<string> colours = ColourList(InvModels.Text, InvTypeid.Text);
             InvColours.Items.Clear();
             InvColours.Items.Add("");
-            foreach (string list in TypeIdList)
+            foreach (string colourName in colours)
             {
-                InvColours.Items.Add(list);
+                InvColours.Items.Add(colourName);
             }
         }
 
@@ -315,12 +315,12 @@ namespace Automobiles_e_billing_System
 
         private void ModelListMrn_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> ModelsList = TypeList(ModelListMrn.Text);
+            List<string> types = TypeList(ModelListMrn.Text);
             TypeListMrn.Items.Clear();
             TypeListMrn.Items.Add("");
-            foreach (string list in ModelsList)
+            foreach (string typeId in types)
             {
-                TypeListMrn.Items.Add(list);
+                TypeListMrn.Items.Add(typeId);
             }
         }
         private void DCNo_TextChanged(object sender, EventArgs e)
@@ -329,12 +329,12 @@ namespace Automobiles_e_billing_System
         }
         private void TypeListMrn_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> TypeIdList = ColourList(ModelListMrn.Text, TypeListMrn.Text);
+            List<string> colours = ColourList(ModelListMrn.Text, TypeListMrn.Text);
             ColourListMRN.Items.Clear();
             ColourListMRN.Items.Add("");
-            foreach (string list in TypeIdList)
+            foreach (string colourName in colours)
             {
-                ColourListMRN.Items.Add(list);
+                ColourListMRN.Items.Add(colourName);
             }
         }
 
@@ -631,23 +631,23 @@ namespace Automobiles_e_billing_System
 
         private void model_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> ModelsList = TypeList(model.Text);
+            List<string> types = TypeList(model.Text);
             type.Items.Clear();
             type.Items.Add("");
-            foreach (string list in ModelsList)
+            foreach (string typeId in types)
             {
-                type.Items.Add(list);
+                type.Items.Add(typeId);
             }
         }
 
         private void type_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> TypeIdList = ColourList(model.Text, type.Text);
+            List<string> colours = ColourList(model.Text, type.Text);
             colour.Items.Clear();
             colour.Items.Add("");
-            foreach (string list in TypeIdList)
+            foreach (string colourName in colours)
             {
-                colour.Items.Add(list);
+                colour.Items.Add(colourName);
             }
         }
 
