@@ -23,14 +23,13 @@ namespace Automobiles_e_billing_System
                 ModelGrid.DataSource = null;
                 OpenFileDialog opf = new OpenFileDialog();
                 opf.Filter = "Excel Only .|*.xls;*.xlsx;*.*;";
-                DialogResult result = opf.ShowDialog();
+                opf.ShowDialog();
                 ExcelPathModel.Text = opf.FileName;
                 // The ACE OLE DB provider lists each worksheet as a table named with a trailing
                 // '$'. That '$' is removed for display and added back when the sheet is queried.
                 Accdb = ExcelConnection(ExcelPathModel.Text);
                 Accdb.Open();
-                DataTable dt = new DataTable();
-                dt = Accdb.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
+                DataTable dt = Accdb.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
                 WorksheetModel.Items.Clear();
                 // The leading empty entry gives the sheet combo a blank first choice.
                 WorksheetModel.Items.Add("");
@@ -54,8 +53,7 @@ namespace Automobiles_e_billing_System
         }
         private void button96_Click(object sender, EventArgs e)
         {
-            string SearchString;
-            SearchString = "select * from  [" + WorksheetModel.Text + "$]";
+            string SearchString = "select * from  [" + WorksheetModel.Text + "$]";
 
             // The sheet is read from the file picked in this panel, not from Accdb, which holds
             // whatever workbook a browse handler opened last.
@@ -258,12 +256,11 @@ namespace Automobiles_e_billing_System
                
                 OpenFileDialog opf = new OpenFileDialog();
                 opf.Filter = "Excel Only .|*.xls;*.xlsx;*.*;";
-                DialogResult result = opf.ShowDialog();
+                opf.ShowDialog();
                 GrnExcelPath.Text = opf.FileName;
                 Accdb = ExcelConnection(GrnExcelPath.Text);
                 Accdb.Open();
-                DataTable dt = new DataTable();
-                dt = Accdb.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
+                DataTable dt = Accdb.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
                 MRNWorksheet.Items.Clear();
                 MRNWorksheet.Items.Add("");
 
@@ -292,8 +289,7 @@ namespace Automobiles_e_billing_System
                 GrnList.Columns.RemoveAt(l);
                 l--;
             }
-            string SearchString;
-            SearchString = "select * from  [" + MRNWorksheet.Text + "$]";
+            string SearchString = "select * from  [" + MRNWorksheet.Text + "$]";
 
             OleDbDataAdapter adpt = new OleDbDataAdapter(SearchString, ExcelConnection(GrnExcelPath.Text));
             DataSet ds = new DataSet();
