@@ -522,32 +522,32 @@ namespace Automobiles_e_billing_System
                         RiSalesMan.Text = sales_man_name.Text;
                         RiPurchaseType.Text = c_f.Text;
                         db.Open();
-                        string ss = "select Invoiceno,invoicedate,frameno,engineno,keyno,bookletno,BatteryNo from EBILL_RETAILINVOICEMASTER where bookingno=?";
-                        rs = new OdbcCommand(ss, db);
+                        string query = "select Invoiceno,invoicedate,frameno,engineno,keyno,bookletno,BatteryNo from EBILL_RETAILINVOICEMASTER where bookingno=?";
+                        rs = new OdbcCommand(query, db);
                         rs.Parameters.AddWithValue("@bookingno", Booking_no.Text);
-                        OdbcDataReader da = rs.ExecuteReader();
+                        OdbcDataReader dr = rs.ExecuteReader();
                         // At most one invoice per booking is shown; only the first row read is
                         // used.
-                        da.Read();
-                        if (da.HasRows)
+                        dr.Read();
+                        if (dr.HasRows)
                         {
-                            RiInvoiceNo.Text = da.GetValue(0).ToString();
-                            RiInvoiceDate.Text = da.GetValue(1).ToString();
-                            RiEngineNo.Text = da.GetValue(3).ToString();
-                            RiKeyNo.Text = da.GetValue(4).ToString();
-                            RiBookletNo.Text = da.GetValue(5).ToString();
-                            RiBatNo.Text = da.GetValue(6).ToString();
+                            RiInvoiceNo.Text = dr.GetValue(0).ToString();
+                            RiInvoiceDate.Text = dr.GetValue(1).ToString();
+                            RiEngineNo.Text = dr.GetValue(3).ToString();
+                            RiKeyNo.Text = dr.GetValue(4).ToString();
+                            RiBookletNo.Text = dr.GetValue(5).ToString();
+                            RiBatNo.Text = dr.GetValue(6).ToString();
                             // The frame number is appended to the combo and never cleared, so
                             // opening the screen repeatedly for invoiced bookings builds up
                             // entries.
-                            RiFrameNo.Items.Add(da.GetValue(2).ToString());
-                            selectedframe.Text = da.GetValue(2).ToString();
+                            RiFrameNo.Items.Add(dr.GetValue(2).ToString());
+                            selectedframe.Text = dr.GetValue(2).ToString();
                             // An existing invoice locks the detail fields; with none found they
                             // remain editable for a new invoice and the number shown is cleared.
                             InvDetails.Enabled = false;
                         }
                         else { InvDetails.Enabled = true; RiInvoiceNo.Text = ""; }
-                        da.Close();
+                        dr.Close();
                     }
                     else
                     {
