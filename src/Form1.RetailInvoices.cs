@@ -169,9 +169,8 @@ namespace Automobiles_e_billing_System
         {
             if (RiCustId.Text.Trim() != "" && RiBookingNo.Text.Trim() != "" && InvModels.Text.Trim() != "" && InvTypeid.Text.Trim() != "" && InvColours.Text.Trim() != "" && RiFrameNo.Text.Trim() != "" && RiEngineNo.Text.Trim() != "" && RiExshowroomPrice.Text.Trim() != "")
             {
-                DialogResult result1 = DialogResult.None;
-                result1 = MessageBox.Show("Confirm to Generate Retail Invoice", "Information", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information);
-                if (result1 == DialogResult.Yes)
+                DialogResult result = MessageBox.Show("Confirm to Generate Retail Invoice", "Information", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information);
+                if (result == DialogResult.Yes)
                 {
 
                     try
@@ -197,23 +196,23 @@ namespace Automobiles_e_billing_System
                     RiInvoiceDate.Text = string.Format("{0:dd/MM/yyyy HH:mm:ss}", DateTime.Now);
 
                     // Updating retail records
-                    int flag1 = 0;
+                    int stockUpdated = 0;
                     // 22 parameters fill the columns in table order, and the status column is
                     // always written as 'I'. The order of the values passed below has to match the
                     // column order of the table.
-                    string rrr = "insert into EBILL_RETAILINVOICEMASTER values(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,'I')";
+                    string insertInvoice = "insert into EBILL_RETAILINVOICEMASTER values(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,'I')";
                     if (!OpenTransaction())
                         return;
 
-                    int flag = ExecuteWithParameters(rrr, RiInvoiceNo.Text, DateTime.ParseExact(RiInvoiceDate.Text, "dd/MM/yyyy HH:mm:ss", null).ToString("MM/dd/yyyy HH:mm:ss"), RiCustId.Text, InvModels.Text, InvTypeid.Text, InvColours.Text, RiFrameNo.Text, RiEngineNo.Text, RiKeyNo.Text, RiBookletNo.Text, FinList.Text, fin_amt.Text, RiExshowroomPrice.Text, BasicAmount.Text, VatOutput.Text, VatPervs.Text, User_id_singin.Text, RiBookingNo.Text, RiBatNo.Text, RiEqnType.Text, RiSalesMan.Text, RiPurchaseType.Text);  // Generating Invoice
+                    int invoiceInserted = ExecuteWithParameters(insertInvoice, RiInvoiceNo.Text, DateTime.ParseExact(RiInvoiceDate.Text, "dd/MM/yyyy HH:mm:ss", null).ToString("MM/dd/yyyy HH:mm:ss"), RiCustId.Text, InvModels.Text, InvTypeid.Text, InvColours.Text, RiFrameNo.Text, RiEngineNo.Text, RiKeyNo.Text, RiBookletNo.Text, FinList.Text, fin_amt.Text, RiExshowroomPrice.Text, BasicAmount.Text, VatOutput.Text, VatPervs.Text, User_id_singin.Text, RiBookingNo.Text, RiBatNo.Text, RiEqnType.Text, RiSalesMan.Text, RiPurchaseType.Text);  // Generating Invoice
                     // Each later update runs only if the step before it changed at least one row.
                     // The steps share one transaction: it is committed only when all four changed
                     // a row, else rolled back. A frame no longer in stock changes no row.
-                    if (flag > 0)
+                    if (invoiceInserted > 0)
                     {
-                        string rr = "update EBILL_VEH_MRN_DETAILS set STOCKSTATUS='I' where frameno=? and STOCKSTATUS='OK'";
+                        string updateStock = "update EBILL_VEH_MRN_DETAILS set STOCKSTATUS='I' where frameno=? and STOCKSTATUS='OK'";
 
-                        flag1 = ExecuteWithParameters(rr, RiFrameNo.Text);  // Updating the Veh Stock
+                        stockUpdated = ExecuteWithParameters(updateStock, RiFrameNo.Text);  // Updating the Veh Stock
                         selectedframe.Text = RiFrameNo.Text;
                     }
                     else
@@ -221,32 +220,32 @@ namespace Automobiles_e_billing_System
                         ;
                     }
 
-                    int flag2 = 0;
-                    if (flag1 > 0)
+                    int enquiryUpdated = 0;
+                    if (stockUpdated > 0)
                     {
-                        string rr1 = "update EBILL_ENQMaster set Status='INVOICED' WHERE Enq_No=?";
+                        string updateEnquiry = "update EBILL_ENQMaster set Status='INVOICED' WHERE Enq_No=?";
 
-                        flag2 = ExecuteWithParameters(rr1, RiEnqNo.Text);
+                        enquiryUpdated = ExecuteWithParameters(updateEnquiry, RiEnqNo.Text);
                     }
                     else
                     {
                         ;
                     }
 
-                    int cs = 0;
-                    if (flag2 > 0)
+                    int customerUpdated = 0;
+                    if (enquiryUpdated > 0)
                     {
-                        string custup = "update EBILL_CUST_MASTER set FRAME=?,ENGINE=?,MODEL=?,TYPE=?,COLOUR=? where CUST_ID=?";
+                        string updateCustomer = "update EBILL_CUST_MASTER set FRAME=?,ENGINE=?,MODEL=?,TYPE=?,COLOUR=? where CUST_ID=?";
                         // The customer record takes the invoiced vehicle's frame, engine and model
                         // details. Invoice cancellation blanks these same fields again.
-                        cs = ExecuteWithParameters(custup, RiFrameNo.Text, RiEngineNo.Text, InvModels.Text, InvTypeid.Text, InvColours.Text, RiCustId.Text);
+                        customerUpdated = ExecuteWithParameters(updateCustomer, RiFrameNo.Text, RiEngineNo.Text, InvModels.Text, InvTypeid.Text, InvColours.Text, RiCustId.Text);
                     }
                     else
                     {
                         ;
                     }
 
-                    if (cs > 0)
+                    if (customerUpdated > 0)
                     {
                         ot.Commit();
                         MessageBox.Show("Invoice Generated", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
