@@ -393,8 +393,7 @@ namespace Automobiles_e_billing_System
                 // Only the "Admin" role may cancel an invoice.
                 if (User_Role.Text == "Admin")
                 {
-                    DialogResult result = DialogResult.None;
-                    result = MessageBox.Show("Do you really want to Cancel the Invoice", "Alert", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation);
+                    DialogResult result = MessageBox.Show("Do you really want to Cancel the Invoice", "Alert", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation);
                     if (result == DialogResult.Yes)
                     {
                         if (!OpenTransaction())
@@ -404,27 +403,27 @@ namespace Automobiles_e_billing_System
                         // and the customer's vehicle fields are blanked. Each step runs only if
                         // the one before it changed a row, in one transaction that is committed
                         // only when all four did.
-                        string sql1 = "update EBILL_RETAILINVOICEMASTER set Status='C' WHERE InvoiceNo=?";
-                        int flag1 = ExecuteWithParameters(sql1, RiInvoiceNo.Text); // Update Invoice Master
+                        string cancelInvoice = "update EBILL_RETAILINVOICEMASTER set Status='C' WHERE InvoiceNo=?";
+                        int invoiceCancelled = ExecuteWithParameters(cancelInvoice, RiInvoiceNo.Text); // Update Invoice Master
 
-                        string sql2 = "update EBILL_VEH_MRN_DETAILS set STOCKSTATUS='OK' WHERE frameno=?";
-                        int flag2 = 0;
-                        if (flag1 > 0)
+                        string restoreStock = "update EBILL_VEH_MRN_DETAILS set STOCKSTATUS='OK' WHERE frameno=?";
+                        int stockRestored = 0;
+                        if (invoiceCancelled > 0)
                         {
                             // The frame is taken from selectedframe, which holds the frame of the
                             // invoice reopened (button63) or just generated (button64).
-                            flag2 = ExecuteWithParameters(sql2, selectedframe.Text); // Updates Veh Stock
+                            stockRestored = ExecuteWithParameters(restoreStock, selectedframe.Text); // Updates Veh Stock
                         }
                         else
                         {
                             ;
                         }
 
-                        string sql3 = "update EBILL_ENQMaster set status='CLOSED' WHERE ENQ_NO=?";
-                        int flag3 = 0;
-                        if (flag2 > 0)
+                        string closeEnquiry = "update EBILL_ENQMaster set status='CLOSED' WHERE ENQ_NO=?";
+                        int enquiryClosed = 0;
+                        if (stockRestored > 0)
                         {
-                            flag3 = ExecuteWithParameters(sql3, RiEnqNo.Text); // Update the Enq Master
+                            enquiryClosed = ExecuteWithParameters(closeEnquiry, RiEnqNo.Text); // Update the Enq Master
                         }
                         else
                         {
@@ -432,18 +431,18 @@ namespace Automobiles_e_billing_System
                         }
 
 
-                        int cs = 0;
-                        if (flag3 > 0)          // Updates the Cust Master
+                        int customerCleared = 0;
+                        if (enquiryClosed > 0)          // Updates the Cust Master
                         {
-                            string custup = "update EBILL_CUST_MASTER set FRAME='',ENGINE='',MODEL='',TYPE='',COLOUR='' where CUST_ID=?";
-                            cs = ExecuteWithParameters(custup, RiCustId.Text);
+                            string clearCustomer = "update EBILL_CUST_MASTER set FRAME='',ENGINE='',MODEL='',TYPE='',COLOUR='' where CUST_ID=?";
+                            customerCleared = ExecuteWithParameters(clearCustomer, RiCustId.Text);
                         }
                         else
                         {
                             ;
                         }
 
-                        if (cs > 0)
+                        if (customerCleared > 0)
                         {
                             ot.Commit();
                             MessageBox.Show("Invoice Cancelled...");
