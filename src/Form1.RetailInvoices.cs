@@ -321,8 +321,8 @@ namespace Automobiles_e_billing_System
             // The view is dropped and then recreated for the current invoice number, because the
             // report reads its data from this fixed view name. On the first run the drop fails
             // because no view exists yet.
-            string dr = "drop view EbillVehInvoice";
-            InsertUpdateMethod(dr);
+            string dropview = "drop view EbillVehInvoice";
+            InsertUpdateMethod(dropview);
             // Single quotes are doubled because the invoice number is placed straight into the
             // view text, and view definitions cannot take parameters.
             string sql = "create view EbillVehInvoice as select C.CUST_NAME as [Customer Name],C.CUST_ADS as [Address],C.CONTACT_NO as [phone( m)],'' as [phone( o)],C.EMAIL as [EMAIL],i.InvoiceNo as [invoice no],i.invoicedate as [inv date],i.bookingNo as [booking no],I.BatteryNo as [battery no],I.KEYNO AS [key no],I.BookletNo AS [booklet no],i.EnqType as [Cust/Enq Category],i.SalesMan as salesman,'' as [salesman mobile],i.PurChaseType as [purchase type],i.FinName as [hypothication],i.Model as [Model],i.Typeid as [Type_Variant],i.colour as [Colour],i.FrameNo as [Frame no],i.engineno as [Engine no],i.BasicAmount as [Unit Price (Rs)],i.Vatper as [Tax %],i.Vatoutput as [Tax Amt(Rs)],i.ExshowroomPrice as [Ex Showroom Price (Rs)],'' as [AmountInWords] from EBILL_RETAILINVOICEMASTER i inner join EBILL_CUST_MASTER C on C.CUST_ID=I.CustomerId WHERE i.InvoiceNo='" + RiInvoiceNo.Text.Replace("'", "''") + "'";
@@ -331,9 +331,9 @@ namespace Automobiles_e_billing_System
             OdbcDataAdapter da = new OdbcDataAdapter(rs);
             DataSet ds = new DataSet();
             da.Fill(ds, "EbillVehInvoice");
-            RetailInvoice cyrpt1 = new RetailInvoice();
-            cyrpt1.SetDataSource(ds);
-            RetailInvoiceView.ReportSource = cyrpt1;
+            RetailInvoice report = new RetailInvoice();
+            report.SetDataSource(ds);
+            RetailInvoiceView.ReportSource = report;
 
             RetailInvoiceView.Visible = true;
 
