@@ -633,7 +633,7 @@ namespace Automobiles_e_billing_System
             // Every column is written. Cells are separated by tabs and lines end with CRLF, so
             // the file is tab-separated text with an .xls name.
             for (int j = 0; j < Dgv.Columns.Count; j++)
-                sHeaders = sHeaders.ToString() + Convert.ToString(Dgv.Columns[j].HeaderText) + "\t";
+                sHeaders = sHeaders + Dgv.Columns[j].HeaderText + "\t";
 
             stOutput +=  sHeaders + "\r\n"; 
             // Export data.
@@ -642,15 +642,15 @@ namespace Automobiles_e_billing_System
                 string stLine = ""; 
                
                 for (int j = 0; j < Dgv.Rows[i].Cells.Count; j++) 
-                    stLine = stLine.ToString() + Convert.ToString(Dgv.Rows[i].Cells[j].Value)  + "\t"; 
+                    stLine = stLine + Convert.ToString(Dgv.Rows[i].Cells[j].Value)  + "\t"; 
                 
                 stOutput +=stLine + "\r\n";
             }
             
-            // The text is written with code page 1254, not UTF-16, whatever the variable name
-            // says. Characters outside that code page are replaced when encoded.
-            Encoding utf16 = Encoding.GetEncoding(1254);
-            byte[] output = utf16.GetBytes(stOutput);
+            // The text is written with code page 1254. Characters outside that code page are
+            // replaced when encoded.
+            Encoding encoding = Encoding.GetEncoding(1254);
+            byte[] output = encoding.GetBytes(stOutput);
             FileStream fs = new FileStream(filename, FileMode.Create); BinaryWriter bw = new
             BinaryWriter(fs); bw.Write(output, 0, output.Length); bw.Flush(); 
             bw.Close(); fs.Close(); 
