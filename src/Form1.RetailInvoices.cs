@@ -768,14 +768,12 @@ namespace Automobiles_e_billing_System
         {
             try
             {
-                DialogResult result = DialogResult.None;
-                result = MessageBox.Show("Are you sure to Proceed", "Info - Lorneren IT", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information);
+                DialogResult result = MessageBox.Show("Are you sure to Proceed", "Info - Lorneren IT", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information);
                 if (result == DialogResult.Yes)
                 {
                     if (VehPurGrid.Rows.Count > 0)
                     {
                         db.Open();
-                        int flag1 = 0; 
                         for (int i = 0; i < VehPurGrid.Rows.Count; i++)
                         {
                             // One stored procedure call per grid row, all on the same open
@@ -802,7 +800,7 @@ namespace Automobiles_e_billing_System
                             rs.Parameters.Add(paramOut);
                             rs.Parameters.AddWithValue("@TypeofVeh",VehPurGrid.Rows[i].Cells[3].Value.ToString());
                             rs.Parameters.AddWithValue("@ColourofVeh", VehPurGrid.Rows[i].Cells[4].Value.ToString());
-                            flag1 = rs.ExecuteNonQuery();
+                            rs.ExecuteNonQuery();
                         }
                         MessageBox.Show("Record Saved", "Info - Lorneren IT", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         // The screen is cleared before the id is read back, so PurchaseId ends up
