@@ -877,7 +877,7 @@ namespace Automobiles_e_billing_System
         }
         private DataTable PurchaseStatement(DateTime fromdt, DateTime todt, string Ttype)
         {
-            DataTable dataTable = new DataTable();
+            DataTable transactions = new DataTable();
             try
             {
                 db.Open();
@@ -889,7 +889,7 @@ namespace Automobiles_e_billing_System
                 rs.Parameters.AddWithValue("@ToDt", todt.ToString("MM/dd/yyyy"));
                 rs.Parameters.AddWithValue("@TransType", Ttype);
                 OdbcDataAdapter da = new OdbcDataAdapter(rs);
-                da.Fill(dataTable);
+                da.Fill(transactions);
             }
             catch (Exception ex)
             {
@@ -900,7 +900,7 @@ namespace Automobiles_e_billing_System
                 if (db != null)
                     db.Close();
             }
-            return dataTable;
+            return transactions;
         }
 
         private void PurUpdate_Click(object sender, EventArgs e)
