@@ -565,7 +565,7 @@ namespace Automobiles_e_billing_System.Tests
             File.Delete(models);
         }
 
-        /// <summary>Fills the GRN fields for frame F{frame} of model M{u} and presses Add.</summary>
+        /// <summary>Fills the GRN fields for frame {frame} (engine E{frame}) of model M{u} and presses Add.</summary>
         static void AddVehicle(Ui ui, string u, string frame)
         {
             ui.Text("ModelListMrn").Text = "M" + u;
