@@ -286,7 +286,7 @@ CREATE TABLE EBILL_MODEL_LIST (
   KEY IX_MODELCODE (MODELCODE, TYPEID, COLOUR)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.17 vehicle stock, one row per frame: 10 values (Form1.VehicleGrn.cs:436)
+-- 1.17 vehicle stock, one row per frame: 10 values (Form1.VehicleGrn.cs:435)
 DROP TABLE IF EXISTS EBILL_VEH_MRN_DETAILS;
 CREATE TABLE EBILL_VEH_MRN_DETAILS (
   CREATED_DATE  VARCHAR(20),          -- name guess; 'MM/dd/yyyy'
@@ -319,7 +319,7 @@ CREATE TABLE EBILL_ENQMASTER (
   CUSTOMER_ID   VARCHAR(20)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.19 enquiry follow-ups (column-list insert, Form1.Enquiries.cs:505)
+-- 1.19 enquiry follow-ups (column-list insert, Form1.Enquiries.cs:508)
 DROP TABLE IF EXISTS EBILL_ENQFOLLOWUPS;
 CREATE TABLE EBILL_ENQFOLLOWUPS (
   ENQ_NO              VARCHAR(20) NOT NULL,
@@ -333,7 +333,7 @@ CREATE TABLE EBILL_ENQFOLLOWUPS (
   PRIMARY KEY (ENQ_NO, SLNO)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.20 bookings: values(?,'date',?,?,?,?)  (Form1.Enquiries.cs:262, 6 values)
+-- 1.20 bookings: values(?,'date',?,?,?,?)  (Form1.Enquiries.cs:261, 6 values)
 DROP TABLE IF EXISTS EBILL_BOOKINGMASTER;
 CREATE TABLE EBILL_BOOKINGMASTER (
   BOOKING_NO     VARCHAR(20) NOT NULL PRIMARY KEY,
@@ -345,7 +345,7 @@ CREATE TABLE EBILL_BOOKINGMASTER (
   KEY IX_BOOKING_ENQ (ENQ_NO)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.21 vehicle sale invoices: 22 parameters + 'I'  (Form1.RetailInvoices.cs:205, 23 values)
+-- 1.21 vehicle sale invoices: 22 parameters + 'I'  (Form1.RetailInvoices.cs:203, 23 values)
 DROP TABLE IF EXISTS EBILL_RETAILINVOICEMASTER;
 CREATE TABLE EBILL_RETAILINVOICEMASTER (
   INVOICENO        VARCHAR(20) NOT NULL PRIMARY KEY,
@@ -532,7 +532,7 @@ BEGIN
   SET @ebill_new_trid = LAST_INSERT_ID();
 END //
 
--- 14 parameters in the order of the call at Form1.RetailInvoices.cs:729; the new id goes out in parameter 12.
+-- 14 parameters in the order of the call at Form1.RetailInvoices.cs:782; the new id goes out in parameter 12.
 -- MariaDB 10.11 has no parameter defaults (11.8 has) and no overloading, so the call at
 -- Form1.12.cs:110 passes all 14 markers too, the two vehicle fields empty.
 --
