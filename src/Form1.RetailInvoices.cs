@@ -169,9 +169,8 @@ namespace Automobiles_e_billing_System
         {
             if (RiCustId.Text.Trim() != "" && RiBookingNo.Text.Trim() != "" && InvModels.Text.Trim() != "" && InvTypeid.Text.Trim() != "" && InvColours.Text.Trim() != "" && RiFrameNo.Text.Trim() != "" && RiEngineNo.Text.Trim() != "" && RiExshowroomPrice.Text.Trim() != "")
             {
-                DialogResult result1 = DialogResult.None;
-                result1 = MessageBox.Show("Confirm to Generate Retail Invoice", "Information", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information);
-                if (result1 == DialogResult.Yes)
+                DialogResult result = MessageBox.Show("Confirm to Generate Retail Invoice", "Information", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information);
+                if (result == DialogResult.Yes)
                 {
 
                     try
@@ -197,23 +196,23 @@ namespace Automobiles_e_billing_System
                     RiInvoiceDate.Text = string.Format("{0:dd/MM/yyyy HH:mm:ss}", DateTime.Now);
 
                     // Updating retail records
-                    int flag1 = 0;
+                    int stockUpdated = 0;
                     // 22 parameters fill the columns in table order, and the status column is
                     // always written as 'I'. The order of the values passed below has to match the
                     // column order of the table.
-                    string rrr = "insert into EBILL_RETAILINVOICEMASTER values(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,'I')";
+                    string insertInvoice = "insert into EBILL_RETAILINVOICEMASTER values(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,'I')";
                     if (!OpenTransaction())
                         return;
 
-                    int flag = ExecuteWithParameters(rrr, RiInvoiceNo.Text, DateTime.ParseExact(RiInvoiceDate.Text, "dd/MM/yyyy HH:mm:ss", null).ToString("MM/dd/yyyy HH:mm:ss"), RiCustId.Text, InvModels.Text, InvTypeid.Text, InvColours.Text, RiFrameNo.Text, RiEngineNo.Text, RiKeyNo.Text, RiBookletNo.Text, FinList.Text, fin_amt.Text, RiExshowroomPrice.Text, BasicAmount.Text, VatOutput.Text, VatPervs.Text, User_id_singin.Text, RiBookingNo.Text, RiBatNo.Text, RiEqnType.Text, RiSalesMan.Text, RiPurchaseType.Text);  // Generating Invoice
+                    int invoiceInserted = ExecuteWithParameters(insertInvoice, RiInvoiceNo.Text, DateTime.ParseExact(RiInvoiceDate.Text, "dd/MM/yyyy HH:mm:ss", null).ToString("MM/dd/yyyy HH:mm:ss"), RiCustId.Text, InvModels.Text, InvTypeid.Text, InvColours.Text, RiFrameNo.Text, RiEngineNo.Text, RiKeyNo.Text, RiBookletNo.Text, FinList.Text, fin_amt.Text, RiExshowroomPrice.Text, BasicAmount.Text, VatOutput.Text, VatPervs.Text, User_id_singin.Text, RiBookingNo.Text, RiBatNo.Text, RiEqnType.Text, RiSalesMan.Text, RiPurchaseType.Text);  // Generating Invoice
                     // Each later update runs only if the step before it changed at least one row.
                     // The steps share one transaction: it is committed only when all four changed
                     // a row, else rolled back. A frame no longer in stock changes no row.
-                    if (flag > 0)
+                    if (invoiceInserted > 0)
                     {
-                        string rr = "update EBILL_VEH_MRN_DETAILS set STOCKSTATUS='I' where frameno=? and STOCKSTATUS='OK'";
+                        string updateStock = "update EBILL_VEH_MRN_DETAILS set STOCKSTATUS='I' where frameno=? and STOCKSTATUS='OK'";
 
-                        flag1 = ExecuteWithParameters(rr, RiFrameNo.Text);  // Updating the Veh Stock
+                        stockUpdated = ExecuteWithParameters(updateStock, RiFrameNo.Text);  // Updating the Veh Stock
                         selectedframe.Text = RiFrameNo.Text;
                     }
                     else
@@ -221,32 +220,32 @@ namespace Automobiles_e_billing_System
                         ;
                     }
 
-                    int flag2 = 0;
-                    if (flag1 > 0)
+                    int enquiryUpdated = 0;
+                    if (stockUpdated > 0)
                     {
-                        string rr1 = "update EBILL_ENQMaster set Status='INVOICED' WHERE Enq_No=?";
+                        string updateEnquiry = "update EBILL_ENQMaster set Status='INVOICED' WHERE Enq_No=?";
 
-                        flag2 = ExecuteWithParameters(rr1, RiEnqNo.Text);
+                        enquiryUpdated = ExecuteWithParameters(updateEnquiry, RiEnqNo.Text);
                     }
                     else
                     {
                         ;
                     }
 
-                    int cs = 0;
-                    if (flag2 > 0)
+                    int customerUpdated = 0;
+                    if (enquiryUpdated > 0)
                     {
-                        string custup = "update EBILL_CUST_MASTER set FRAME=?,ENGINE=?,MODEL=?,TYPE=?,COLOUR=? where CUST_ID=?";
+                        string updateCustomer = "update EBILL_CUST_MASTER set FRAME=?,ENGINE=?,MODEL=?,TYPE=?,COLOUR=? where CUST_ID=?";
                         // The customer record takes the invoiced vehicle's frame, engine and model
                         // details. Invoice cancellation blanks these same fields again.
-                        cs = ExecuteWithParameters(custup, RiFrameNo.Text, RiEngineNo.Text, InvModels.Text, InvTypeid.Text, InvColours.Text, RiCustId.Text);
+                        customerUpdated = ExecuteWithParameters(updateCustomer, RiFrameNo.Text, RiEngineNo.Text, InvModels.Text, InvTypeid.Text, InvColours.Text, RiCustId.Text);
                     }
                     else
                     {
                         ;
                     }
 
-                    if (cs > 0)
+                    if (customerUpdated > 0)
                     {
                         ot.Commit();
                         MessageBox.Show("Invoice Generated", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -322,8 +321,8 @@ namespace Automobiles_e_billing_System
             // The view is dropped and then recreated for the current invoice number, because the
             // report reads its data from this fixed view name. On the first run the drop fails
             // because no view exists yet.
-            string dr = "drop view EbillVehInvoice";
-            InsertUpdateMethod(dr);
+            string dropview = "drop view EbillVehInvoice";
+            InsertUpdateMethod(dropview);
             // Single quotes are doubled because the invoice number is placed straight into the
             // view text, and view definitions cannot take parameters.
             string sql = "create view EbillVehInvoice as select C.CUST_NAME as [Customer Name],C.CUST_ADS as [Address],C.CONTACT_NO as [phone( m)],'' as [phone( o)],C.EMAIL as [EMAIL],i.InvoiceNo as [invoice no],i.invoicedate as [inv date],i.bookingNo as [booking no],I.BatteryNo as [battery no],I.KEYNO AS [key no],I.BookletNo AS [booklet no],i.EnqType as [Cust/Enq Category],i.SalesMan as salesman,'' as [salesman mobile],i.PurChaseType as [purchase type],i.FinName as [hypothication],i.Model as [Model],i.Typeid as [Type_Variant],i.colour as [Colour],i.FrameNo as [Frame no],i.engineno as [Engine no],i.BasicAmount as [Unit Price (Rs)],i.Vatper as [Tax %],i.Vatoutput as [Tax Amt(Rs)],i.ExshowroomPrice as [Ex Showroom Price (Rs)],'' as [AmountInWords] from EBILL_RETAILINVOICEMASTER i inner join EBILL_CUST_MASTER C on C.CUST_ID=I.CustomerId WHERE i.InvoiceNo='" + RiInvoiceNo.Text.Replace("'", "''") + "'";
@@ -332,9 +331,9 @@ namespace Automobiles_e_billing_System
             OdbcDataAdapter da = new OdbcDataAdapter(rs);
             DataSet ds = new DataSet();
             da.Fill(ds, "EbillVehInvoice");
-            RetailInvoice cyrpt1 = new RetailInvoice();
-            cyrpt1.SetDataSource(ds);
-            RetailInvoiceView.ReportSource = cyrpt1;
+            RetailInvoice report = new RetailInvoice();
+            report.SetDataSource(ds);
+            RetailInvoiceView.ReportSource = report;
 
             RetailInvoiceView.Visible = true;
 
@@ -394,8 +393,7 @@ namespace Automobiles_e_billing_System
                 // Only the "Admin" role may cancel an invoice.
                 if (User_Role.Text == "Admin")
                 {
-                    DialogResult result = DialogResult.None;
-                    result = MessageBox.Show("Do you really want to Cancel the Invoice", "Alert", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation);
+                    DialogResult result = MessageBox.Show("Do you really want to Cancel the Invoice", "Alert", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation);
                     if (result == DialogResult.Yes)
                     {
                         if (!OpenTransaction())
@@ -405,27 +403,27 @@ namespace Automobiles_e_billing_System
                         // and the customer's vehicle fields are blanked. Each step runs only if
                         // the one before it changed a row, in one transaction that is committed
                         // only when all four did.
-                        string sql1 = "update EBILL_RETAILINVOICEMASTER set Status='C' WHERE InvoiceNo=?";
-                        int flag1 = ExecuteWithParameters(sql1, RiInvoiceNo.Text); // Update Invoice Master
+                        string cancelInvoice = "update EBILL_RETAILINVOICEMASTER set Status='C' WHERE InvoiceNo=?";
+                        int invoiceCancelled = ExecuteWithParameters(cancelInvoice, RiInvoiceNo.Text); // Update Invoice Master
 
-                        string sql2 = "update EBILL_VEH_MRN_DETAILS set STOCKSTATUS='OK' WHERE frameno=?";
-                        int flag2 = 0;
-                        if (flag1 > 0)
+                        string restoreStock = "update EBILL_VEH_MRN_DETAILS set STOCKSTATUS='OK' WHERE frameno=?";
+                        int stockRestored = 0;
+                        if (invoiceCancelled > 0)
                         {
                             // The frame is taken from selectedframe, which holds the frame of the
                             // invoice reopened (button63) or just generated (button64).
-                            flag2 = ExecuteWithParameters(sql2, selectedframe.Text); // Updates Veh Stock
+                            stockRestored = ExecuteWithParameters(restoreStock, selectedframe.Text); // Updates Veh Stock
                         }
                         else
                         {
                             ;
                         }
 
-                        string sql3 = "update EBILL_ENQMaster set status='CLOSED' WHERE ENQ_NO=?";
-                        int flag3 = 0;
-                        if (flag2 > 0)
+                        string closeEnquiry = "update EBILL_ENQMaster set status='CLOSED' WHERE ENQ_NO=?";
+                        int enquiryClosed = 0;
+                        if (stockRestored > 0)
                         {
-                            flag3 = ExecuteWithParameters(sql3, RiEnqNo.Text); // Update the Enq Master
+                            enquiryClosed = ExecuteWithParameters(closeEnquiry, RiEnqNo.Text); // Update the Enq Master
                         }
                         else
                         {
@@ -433,18 +431,18 @@ namespace Automobiles_e_billing_System
                         }
 
 
-                        int cs = 0;
-                        if (flag3 > 0)          // Updates the Cust Master
+                        int customerCleared = 0;
+                        if (enquiryClosed > 0)          // Updates the Cust Master
                         {
-                            string custup = "update EBILL_CUST_MASTER set FRAME='',ENGINE='',MODEL='',TYPE='',COLOUR='' where CUST_ID=?";
-                            cs = ExecuteWithParameters(custup, RiCustId.Text);
+                            string clearCustomer = "update EBILL_CUST_MASTER set FRAME='',ENGINE='',MODEL='',TYPE='',COLOUR='' where CUST_ID=?";
+                            customerCleared = ExecuteWithParameters(clearCustomer, RiCustId.Text);
                         }
                         else
                         {
                             ;
                         }
 
-                        if (cs > 0)
+                        if (customerCleared > 0)
                         {
                             ot.Commit();
                             MessageBox.Show("Invoice Cancelled...");
@@ -635,7 +633,7 @@ namespace Automobiles_e_billing_System
             // Every column is written. Cells are separated by tabs and lines end with CRLF, so
             // the file is tab-separated text with an .xls name.
             for (int j = 0; j < Dgv.Columns.Count; j++)
-                sHeaders = sHeaders.ToString() + Convert.ToString(Dgv.Columns[j].HeaderText) + "\t";
+                sHeaders = sHeaders + Dgv.Columns[j].HeaderText + "\t";
 
             stOutput +=  sHeaders + "\r\n"; 
             // Export data.
@@ -644,15 +642,15 @@ namespace Automobiles_e_billing_System
                 string stLine = ""; 
                
                 for (int j = 0; j < Dgv.Rows[i].Cells.Count; j++) 
-                    stLine = stLine.ToString() + Convert.ToString(Dgv.Rows[i].Cells[j].Value)  + "\t"; 
+                    stLine = stLine + Convert.ToString(Dgv.Rows[i].Cells[j].Value)  + "\t"; 
                 
                 stOutput +=stLine + "\r\n";
             }
             
-            // The text is written with code page 1254, not UTF-16, whatever the variable name
-            // says. Characters outside that code page are replaced when encoded.
-            Encoding utf16 = Encoding.GetEncoding(1254);
-            byte[] output = utf16.GetBytes(stOutput);
+            // The text is written with code page 1254. Characters outside that code page are
+            // replaced when encoded.
+            Encoding encoding = Encoding.GetEncoding(1254);
+            byte[] output = encoding.GetBytes(stOutput);
             FileStream fs = new FileStream(filename, FileMode.Create); BinaryWriter bw = new
             BinaryWriter(fs); bw.Write(output, 0, output.Length); bw.Flush(); 
             bw.Close(); fs.Close(); 
@@ -770,14 +768,12 @@ namespace Automobiles_e_billing_System
         {
             try
             {
-                DialogResult result = DialogResult.None;
-                result = MessageBox.Show("Are you sure to Proceed", "Info - Lorneren IT", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information);
+                DialogResult result = MessageBox.Show("Are you sure to Proceed", "Info - Lorneren IT", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information);
                 if (result == DialogResult.Yes)
                 {
                     if (VehPurGrid.Rows.Count > 0)
                     {
                         db.Open();
-                        int flag1 = 0; 
                         for (int i = 0; i < VehPurGrid.Rows.Count; i++)
                         {
                             // One stored procedure call per grid row, all on the same open
@@ -804,7 +800,7 @@ namespace Automobiles_e_billing_System
                             rs.Parameters.Add(paramOut);
                             rs.Parameters.AddWithValue("@TypeofVeh",VehPurGrid.Rows[i].Cells[3].Value.ToString());
                             rs.Parameters.AddWithValue("@ColourofVeh", VehPurGrid.Rows[i].Cells[4].Value.ToString());
-                            flag1 = rs.ExecuteNonQuery();
+                            rs.ExecuteNonQuery();
                         }
                         MessageBox.Show("Record Saved", "Info - Lorneren IT", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         // The screen is cleared before the id is read back, so PurchaseId ends up
@@ -881,7 +877,7 @@ namespace Automobiles_e_billing_System
         }
         private DataTable PurchaseStatement(DateTime fromdt, DateTime todt, string Ttype)
         {
-            DataTable dataTable = new DataTable();
+            DataTable transactions = new DataTable();
             try
             {
                 db.Open();
@@ -893,7 +889,7 @@ namespace Automobiles_e_billing_System
                 rs.Parameters.AddWithValue("@ToDt", todt.ToString("MM/dd/yyyy"));
                 rs.Parameters.AddWithValue("@TransType", Ttype);
                 OdbcDataAdapter da = new OdbcDataAdapter(rs);
-                da.Fill(dataTable);
+                da.Fill(transactions);
             }
             catch (Exception ex)
             {
@@ -904,7 +900,7 @@ namespace Automobiles_e_billing_System
                 if (db != null)
                     db.Close();
             }
-            return dataTable;
+            return transactions;
         }
 
         private void PurUpdate_Click(object sender, EventArgs e)

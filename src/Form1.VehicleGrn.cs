@@ -23,14 +23,13 @@ namespace Automobiles_e_billing_System
                 ModelGrid.DataSource = null;
                 OpenFileDialog opf = new OpenFileDialog();
                 opf.Filter = "Excel Only .|*.xls;*.xlsx;*.*;";
-                DialogResult result = opf.ShowDialog();
+                opf.ShowDialog();
                 ExcelPathModel.Text = opf.FileName;
                 // The ACE OLE DB provider lists each worksheet as a table named with a trailing
                 // '$'. That '$' is removed for display and added back when the sheet is queried.
                 Accdb = ExcelConnection(ExcelPathModel.Text);
                 Accdb.Open();
-                DataTable dt = new DataTable();
-                dt = Accdb.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
+                DataTable dt = Accdb.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
                 WorksheetModel.Items.Clear();
                 // The leading empty entry gives the sheet combo a blank first choice.
                 WorksheetModel.Items.Add("");
@@ -54,8 +53,7 @@ namespace Automobiles_e_billing_System
         }
         private void button96_Click(object sender, EventArgs e)
         {
-            string SearchString;
-            SearchString = "select * from  [" + WorksheetModel.Text + "$]";
+            string SearchString = "select * from  [" + WorksheetModel.Text + "$]";
 
             // The sheet is read from the file picked in this panel, not from Accdb, which holds
             // whatever workbook a browse handler opened last.
@@ -231,23 +229,23 @@ namespace Automobiles_e_billing_System
 
         private void InvModels_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> ModelsList = TypeList(InvModels.Text);
+            List<string> types = TypeList(InvModels.Text);
             InvTypeid.Items.Clear();
             InvTypeid.Items.Add("");
-            foreach (string list in ModelsList)
+            foreach (string typeId in types)
             {
-                InvTypeid.Items.Add(list);
+                InvTypeid.Items.Add(typeId);
             }
         }
 
         private void InvTypeid_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> TypeIdList = ColourList(InvModels.Text, InvTypeid.Text);
+            List<string> colours = ColourList(InvModels.Text, InvTypeid.Text);
             InvColours.Items.Clear();
             InvColours.Items.Add("");
-            foreach (string list in TypeIdList)
+            foreach (string colourName in colours)
             {
-                InvColours.Items.Add(list);
+                InvColours.Items.Add(colourName);
             }
         }
 
@@ -258,12 +256,11 @@ namespace Automobiles_e_billing_System
                
                 OpenFileDialog opf = new OpenFileDialog();
                 opf.Filter = "Excel Only .|*.xls;*.xlsx;*.*;";
-                DialogResult result = opf.ShowDialog();
+                opf.ShowDialog();
                 GrnExcelPath.Text = opf.FileName;
                 Accdb = ExcelConnection(GrnExcelPath.Text);
                 Accdb.Open();
-                DataTable dt = new DataTable();
-                dt = Accdb.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
+                DataTable dt = Accdb.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
                 MRNWorksheet.Items.Clear();
                 MRNWorksheet.Items.Add("");
 
@@ -292,8 +289,7 @@ namespace Automobiles_e_billing_System
                 GrnList.Columns.RemoveAt(l);
                 l--;
             }
-            string SearchString;
-            SearchString = "select * from  [" + MRNWorksheet.Text + "$]";
+            string SearchString = "select * from  [" + MRNWorksheet.Text + "$]";
 
             OleDbDataAdapter adpt = new OleDbDataAdapter(SearchString, ExcelConnection(GrnExcelPath.Text));
             DataSet ds = new DataSet();
@@ -315,12 +311,12 @@ namespace Automobiles_e_billing_System
 
         private void ModelListMrn_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> ModelsList = TypeList(ModelListMrn.Text);
+            List<string> types = TypeList(ModelListMrn.Text);
             TypeListMrn.Items.Clear();
             TypeListMrn.Items.Add("");
-            foreach (string list in ModelsList)
+            foreach (string typeId in types)
             {
-                TypeListMrn.Items.Add(list);
+                TypeListMrn.Items.Add(typeId);
             }
         }
         private void DCNo_TextChanged(object sender, EventArgs e)
@@ -329,12 +325,12 @@ namespace Automobiles_e_billing_System
         }
         private void TypeListMrn_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> TypeIdList = ColourList(ModelListMrn.Text, TypeListMrn.Text);
+            List<string> colours = ColourList(ModelListMrn.Text, TypeListMrn.Text);
             ColourListMRN.Items.Clear();
             ColourListMRN.Items.Add("");
-            foreach (string list in TypeIdList)
+            foreach (string colourName in colours)
             {
-                ColourListMRN.Items.Add(list);
+                ColourListMRN.Items.Add(colourName);
             }
         }
 
@@ -526,32 +522,32 @@ namespace Automobiles_e_billing_System
                         RiSalesMan.Text = sales_man_name.Text;
                         RiPurchaseType.Text = c_f.Text;
                         db.Open();
-                        string ss = "select Invoiceno,invoicedate,frameno,engineno,keyno,bookletno,BatteryNo from EBILL_RETAILINVOICEMASTER where bookingno=?";
-                        rs = new OdbcCommand(ss, db);
+                        string query = "select Invoiceno,invoicedate,frameno,engineno,keyno,bookletno,BatteryNo from EBILL_RETAILINVOICEMASTER where bookingno=?";
+                        rs = new OdbcCommand(query, db);
                         rs.Parameters.AddWithValue("@bookingno", Booking_no.Text);
-                        OdbcDataReader da = rs.ExecuteReader();
+                        OdbcDataReader dr = rs.ExecuteReader();
                         // At most one invoice per booking is shown; only the first row read is
                         // used.
-                        da.Read();
-                        if (da.HasRows)
+                        dr.Read();
+                        if (dr.HasRows)
                         {
-                            RiInvoiceNo.Text = da.GetValue(0).ToString();
-                            RiInvoiceDate.Text = da.GetValue(1).ToString();
-                            RiEngineNo.Text = da.GetValue(3).ToString();
-                            RiKeyNo.Text = da.GetValue(4).ToString();
-                            RiBookletNo.Text = da.GetValue(5).ToString();
-                            RiBatNo.Text = da.GetValue(6).ToString();
+                            RiInvoiceNo.Text = dr.GetValue(0).ToString();
+                            RiInvoiceDate.Text = dr.GetValue(1).ToString();
+                            RiEngineNo.Text = dr.GetValue(3).ToString();
+                            RiKeyNo.Text = dr.GetValue(4).ToString();
+                            RiBookletNo.Text = dr.GetValue(5).ToString();
+                            RiBatNo.Text = dr.GetValue(6).ToString();
                             // The frame number is appended to the combo and never cleared, so
                             // opening the screen repeatedly for invoiced bookings builds up
                             // entries.
-                            RiFrameNo.Items.Add(da.GetValue(2).ToString());
-                            selectedframe.Text = da.GetValue(2).ToString();
+                            RiFrameNo.Items.Add(dr.GetValue(2).ToString());
+                            selectedframe.Text = dr.GetValue(2).ToString();
                             // An existing invoice locks the detail fields; with none found they
                             // remain editable for a new invoice and the number shown is cleared.
                             InvDetails.Enabled = false;
                         }
                         else { InvDetails.Enabled = true; RiInvoiceNo.Text = ""; }
-                        da.Close();
+                        dr.Close();
                     }
                     else
                     {
@@ -631,23 +627,23 @@ namespace Automobiles_e_billing_System
 
         private void model_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> ModelsList = TypeList(model.Text);
+            List<string> types = TypeList(model.Text);
             type.Items.Clear();
             type.Items.Add("");
-            foreach (string list in ModelsList)
+            foreach (string typeId in types)
             {
-                type.Items.Add(list);
+                type.Items.Add(typeId);
             }
         }
 
         private void type_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> TypeIdList = ColourList(model.Text, type.Text);
+            List<string> colours = ColourList(model.Text, type.Text);
             colour.Items.Clear();
             colour.Items.Add("");
-            foreach (string list in TypeIdList)
+            foreach (string colourName in colours)
             {
-                colour.Items.Add(list);
+                colour.Items.Add(colourName);
             }
         }
 
