@@ -302,7 +302,7 @@ CREATE TABLE EBILL_VEH_MRN_DETAILS (
   KEY IX_VEH_STOCK (MODEL, TYPEID, COLOUR, STOCKSTATUS)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 1.18 sales enquiries: values(?,?,?,?,?,?,?,?,?,?,?)  (Form1.Sales.cs:162, 11 values; the order
+-- 1.18 sales enquiries: values(?,?,?,?,?,?,?,?,?,?,?)  (Form1.Sales.cs:158, 11 values; the order
 -- also follows the EnqHistory grid)
 DROP TABLE IF EXISTS EBILL_ENQMASTER;
 CREATE TABLE EBILL_ENQMASTER (

@@ -128,9 +128,9 @@ namespace Automobiles_e_billing_System
                 MessageBox.Show("(" + insert + ")Records Saved..\n(" + update + ")Records Updated..");
                 ModelGrid.DataSource = null;
             }
-            catch (Exception xp)
+            catch (Exception ex)
             {
-                MessageBox.Show(xp.Message);
+                MessageBox.Show(ex.Message);
             }
             finally
             {

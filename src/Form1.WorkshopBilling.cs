@@ -165,9 +165,9 @@ namespace Automobiles_e_billing_System
                     MessageBox.Show("Please Enter Jobcard No");
                 }
             }
-            catch (Exception eX)
+            catch (Exception ex)
             {
-                MessageBox.Show(eX.ToString());
+                MessageBox.Show(ex.ToString());
                 // Rolling back here undoes the view drop if the create step fails.
                 if (ot != null && ot.Connection != null)
                 {
@@ -230,10 +230,10 @@ namespace Automobiles_e_billing_System
                 }
                 dr.Close();
             }
-            catch (Exception eX)
+            catch (Exception ex)
             {
                 ot.Rollback();
-                MessageBox.Show(eX.ToString());
+                MessageBox.Show(ex.ToString());
             }
             finally
             {
@@ -300,10 +300,10 @@ namespace Automobiles_e_billing_System
                 }
                 dr.Close();
             }
-            catch (Exception eX)
+            catch (Exception ex)
             {
                 ot.Rollback();
-                MessageBox.Show(eX.ToString());
+                MessageBox.Show(ex.ToString());
             }
             finally
             {
@@ -396,9 +396,9 @@ namespace Automobiles_e_billing_System
                     }
                 }
             }
-            catch (Exception eX)
+            catch (Exception ex)
             {
-                MessageBox.Show(eX.ToString());
+                MessageBox.Show(ex.ToString());
             }
             finally
             {
@@ -499,9 +499,9 @@ namespace Automobiles_e_billing_System
                 }
                 dr.Close();
             }
-            catch (Exception eX)
+            catch (Exception ex)
             {
-                MessageBox.Show(eX.ToString());
+                MessageBox.Show(ex.ToString());
             }
             finally
             {
@@ -555,9 +555,9 @@ namespace Automobiles_e_billing_System
                 }
                 dr.Close();
             }
-            catch (Exception eX)
+            catch (Exception ex)
             {
-                MessageBox.Show(eX.ToString());
+                MessageBox.Show(ex.ToString());
             }
             finally
             {
@@ -653,9 +653,9 @@ namespace Automobiles_e_billing_System
                 }
                 dr.Close();
             }
-            catch (Exception eX)
+            catch (Exception ex)
             {
-                MessageBox.Show(eX.ToString());
+                MessageBox.Show(ex.ToString());
             }
             finally
             {
@@ -714,9 +714,9 @@ namespace Automobiles_e_billing_System
                         }
                 }
             }
-            catch (Exception eX)
+            catch (Exception ex)
             {
-                MessageBox.Show(eX.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -818,9 +818,9 @@ namespace Automobiles_e_billing_System
                 da.Fill(ds);
                 dataGridView5.DataSource = ds.Tables[0];
             }
-            catch (Exception eX)
+            catch (Exception ex)
             {
-                MessageBox.Show(eX.ToString());
+                MessageBox.Show(ex.ToString());
             }
             finally
             {
@@ -929,7 +929,7 @@ namespace Automobiles_e_billing_System
                     MessageBox.Show("Please Enter Jobcard No...");
                 }
             }
-            catch (Exception eX)
+            catch (Exception ex)
             {
                 // A failure while saving rolls back the transaction held in ot, when BillInsert
                 // has started it and not yet committed it.
@@ -937,7 +937,7 @@ namespace Automobiles_e_billing_System
                 {
                     ot.Rollback();
                 }
-                MessageBox.Show(eX.Message);
+                MessageBox.Show(ex.Message);
             }
             finally
             {

@@ -409,9 +409,9 @@ namespace Automobiles_e_billing_System
                 }
             }
 
-            catch (Exception a)
+            catch (Exception ex)
             {
-                MessageBox.Show(a.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -460,9 +460,9 @@ namespace Automobiles_e_billing_System
                 db.Close();
             }
 
-            catch (Exception d)
+            catch (Exception ex)
             {
-                MessageBox.Show(d.ToString());
+                MessageBox.Show(ex.ToString());
             }
             finally { db.Close(); }
         }
@@ -610,9 +610,9 @@ namespace Automobiles_e_billing_System
                     MessageBox.Show("Please check the mandatory fields");
                 }
             }
-            catch (Exception s)
+            catch (Exception ex)
             {
-                MessageBox.Show(s.ToString());
+                MessageBox.Show(ex.ToString());
             }
             finally { db.Close(); }
             // Runs after finally, so the grid is refreshed whether or not the save worked.
@@ -642,9 +642,9 @@ namespace Automobiles_e_billing_System
                 Supp_count.Text = "No of Records: " + dataGridView10.Rows.Count;
                 db.Close();
             }
-            catch (Exception d)
+            catch (Exception ex)
             {
-                MessageBox.Show(d.Message);
+                MessageBox.Show(ex.Message);
             }
             finally { db.Close(); }
 
@@ -674,8 +674,7 @@ namespace Automobiles_e_billing_System
                 if (Supp_id.Text.Trim() != "")
                 {
 
-                    DialogResult dr = DialogResult.None;
-                    dr = MessageBox.Show("Do you really want to Update the Record", "Info", MessageBoxButtons.YesNoCancel);
+                    DialogResult dr = MessageBox.Show("Do you really want to Update the Record", "Info", MessageBoxButtons.YesNoCancel);
                     // Only Yes proceeds. No and Cancel both leave the record and the form
                     // unchanged.
                     if (dr == DialogResult.Yes)
@@ -758,8 +757,7 @@ namespace Automobiles_e_billing_System
                 if (Supp_id.Text.Trim() != "")
                 {
 
-                    DialogResult dr = DialogResult.None;
-                    dr = MessageBox.Show("Do you really want to Delete the Record", "Info", MessageBoxButtons.YesNoCancel);
+                    DialogResult dr = MessageBox.Show("Do you really want to Delete the Record", "Info", MessageBoxButtons.YesNoCancel);
                     if (dr == DialogResult.Yes)
                     {
                         db.Open();
@@ -839,9 +837,9 @@ namespace Automobiles_e_billing_System
                 db.Close();
             }
 
-            catch (Exception d)
+            catch (Exception ex)
             {
-                MessageBox.Show(d.ToString());
+                MessageBox.Show(ex.ToString());
             }
             finally { db.Close(); }
         }
