@@ -256,7 +256,7 @@ namespace Automobiles_e_billing_System
                 PartsGrid.DataSource = null;
                 OpenFileDialog opf = new OpenFileDialog();
                 opf.Filter = "Excel Only .|*.xls;*.xlsx;*.*;";
-                DialogResult result = opf.ShowDialog();
+                opf.ShowDialog();
                 Excelpath.Text = opf.FileName;
                 Accdb = ExcelConnection(Excelpath.Text);
                 Accdb.Open();
